@@ -24,4 +24,10 @@ namespace DefTypSprFin
         public string Zawartosc { get; set; }
 
     }
+
+    /// <summary>
+    /// Schema version of a statement: 1-2, 1-3 and 1-0E (the v2 "Dokument" roots). The member
+    /// names are also the suffix of the report file names.
+    /// </summary>
+    public enum WersjaSpr { none, v1_2, v1_3, v2_0 }
 }

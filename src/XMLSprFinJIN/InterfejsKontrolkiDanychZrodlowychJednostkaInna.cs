@@ -1,4 +1,3 @@
-using SbrXsdKrt;
 using System.Collections.Generic;
 using XMLStrukturyDanychSprFin;
 namespace XMLSprFinJIN

@@ -472,6 +472,10 @@ namespace XMLSprFinEmitent
 		public TAdresZagraniczny AdresPrzedsiebiorcyZagranicznego { get; set; }
 	}
 
+	public class TAdresPolski : DefTypSprFin.AdresPolski { }
+
+	public class TAdresZagraniczny : DefTypSprFin.AdresZagraniczny { }
+
 	public class JednostkaEmitentNaglowek
 	{
 		/// <summary>

@@ -1,5 +1,4 @@
 using DefTypSprFin;
-using Microsoft.Extensions.Options;
 using System;
 using System.Collections.Generic;
 using System.Linq;

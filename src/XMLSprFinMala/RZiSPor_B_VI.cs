@@ -1,5 +1,5 @@
-using XmlSerialization;
-using static DefTypSprFin;
+using System.Xml.Serialization;
+using DefTypSprFin;
 
 namespace XMLSprFinMala
 {

@@ -1,4 +1,4 @@
-using XmlSerialization;
+using System.Xml.Serialization;
 
 namespace XMLSprFinMala
 {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
-using System.Text.Json.Serialization;
 using System.Globalization;
 
 namespace XMLSprFinSk;

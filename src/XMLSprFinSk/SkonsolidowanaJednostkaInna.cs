@@ -185,7 +185,7 @@ namespace XMLSprFinSk
         [XmlElement(Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeTypySprawozdaniaFinansowe/")]
         public string NazwaFirmy { get; set; }
         [XmlElement(Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeTypySprawozdaniaFinansowe/")]
-        public Siedziba Siedziba { get; set; }
+        public DefTypSprFin.Siedziba Siedziba { get; set; }
     }
 
     public class WprowadzenieDoSprawozdaniaFinansowegoP_2

@@ -20,7 +20,7 @@ namespace XMLSprFinWspolne {
         /// The decimal holds the value that callers work with. The element text comes only from
         /// KwotaAAsString, so the two must describe the same amount.
         /// </summary>
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaA {
             get {
@@ -60,7 +60,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaB {
             get {
@@ -89,7 +89,7 @@ namespace XMLSprFinWspolne {
         /// Leaving the element out at zero is decided by ShouldSerializeKwotaB1AsString at the end
         /// of the class. Keep that method in step with this amount if the rule changes.
         /// </summary>
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         [XmlSkipIfZero(null)]
         public decimal KwotaB1 {
@@ -474,7 +474,7 @@ namespace XMLSprFinWspolne {
         
         private DefTypSprFin.KwotyPozycji przeplywyBezp_E_IField;
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaA {
             get {
@@ -503,7 +503,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaB {
             get {
@@ -528,7 +528,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         [XmlSkipIfZero(null)]
         public decimal KwotaB1 {
@@ -589,7 +589,7 @@ namespace XMLSprFinWspolne {
         
         private DefTypSprFin.KwotyPozycji przeplywyBezp_G_IField;
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaA {
             get {
@@ -614,7 +614,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaB {
             get {
@@ -639,7 +639,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         [XmlSkipIfZero(null)]
         public decimal KwotaB1 {
@@ -702,7 +702,7 @@ namespace XMLSprFinWspolne {
         
         private DefTypSprFin.KwotyPozycji przeplywyBezp_A_I_2Field;
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaA {
             get {
@@ -727,7 +727,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaB {
             get {
@@ -752,7 +752,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         [XmlSkipIfZero(null)]
         public decimal KwotaB1 {
@@ -826,7 +826,7 @@ namespace XMLSprFinWspolne {
         
         private DefTypSprFin.KwotyPozycji przeplywyBezp_A_II_5Field;
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaA {
             get {
@@ -851,7 +851,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaB {
             get {
@@ -876,7 +876,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         [XmlSkipIfZero(null)]
         public decimal KwotaB1 {
@@ -979,7 +979,7 @@ namespace XMLSprFinWspolne {
         
         private DefTypSprFin.KwotyPozycji przeplywyBezp_B_I_4Field;
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaA {
             get {
@@ -1004,7 +1004,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaB {
             get {
@@ -1029,7 +1029,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         [XmlSkipIfZero(null)]
         public decimal KwotaB1 {
@@ -1125,7 +1125,7 @@ namespace XMLSprFinWspolne {
         
         private DefTypSprFin.KwotyPozycji przeplywyBezp_B_II_4Field;
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaA {
             get {
@@ -1150,7 +1150,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         public decimal KwotaB {
             get {
@@ -1175,7 +1175,7 @@ namespace XMLSprFinWspolne {
             }
         }
         
-        [System.Xml.Serialization.XmlAsStringAttribute("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
+        [XmlAsString("0.00", TryParse=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeT" +
             "ypySprawozdaniaFinansowe/")]
         [XmlSkipIfZero(null)]
         public decimal KwotaB1 {
