@@ -19,11 +19,11 @@ public class F_SplashScreen : Form
 
 	private IContainer components;
 
-	private Timer timerStart;
+	private System.Windows.Forms.Timer timerStart;
 
-	private Timer timerINFade;
+	private System.Windows.Forms.Timer timerINFade;
 
-	private Timer timerOUTFade;
+	private System.Windows.Forms.Timer timerOUTFade;
 
 	public F_SplashScreen(System.Drawing.Image imageSplash)
 	{

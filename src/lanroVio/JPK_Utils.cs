@@ -47,7 +47,7 @@ internal sealed class AppLibLoadContext(string libraryPath) : AssemblyLoadContex
     }
 }
 
-public static class ParseExtensions
+public static partial class ParseExtensions
 {
     extension(string s)
     {

@@ -13,7 +13,7 @@ using System.Xml.Serialization;
 
 namespace lanroVio
 {
-	class Licence
+	partial class Licence
 	{
 		private readonly string _connString;
 		private bool _noLicence = false;
