@@ -770,7 +770,7 @@ namespace lanroVio
 
         private static readonly Encoding EncW1250 = Encoding.GetEncoding(1250);
         private static readonly byte[] MojKod1 = EncW1250.GetBytes("WsTaŃuNiE");
-        private static readonly byte[] MojKod2 = MojKod1.Reverse().ToArray();
+        private static readonly byte[] MojKod2 = Enumerable.Reverse(MojKod1).ToArray();
 
         public static string CodeLicLine(string line2Code, int version)
         {

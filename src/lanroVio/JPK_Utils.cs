@@ -12,12 +12,7 @@ using System.Globalization;
 using System.Runtime;
 using System.Security.Principal;
 using System.Text;
-using System.Threading.Channels;
 using PostHog;
-using PostHog.Api;
-using PostHog.Features;
-using PostHog.Library;
-using PostHog.Json;
 
 namespace lanroVio;
 
@@ -73,13 +68,16 @@ public static class EnumParseExtensions
     {
         // Accepts names or numeric text. A number that matches no defined member still parses.
         public T ParseOrDefault(T defaultValue = default) =>
-            Enum.TryParse<T>(value, out var result) ? result : defaultValue;
+            Enum.TryParse<T>(value.ToString(), out var result) ? result : defaultValue;
     }
 }
 
 public static class EncodingExtensions
 {
-    public static Encoding SystemDefault => Encoding.GetEncoding(0);
+    extension(Encoding)
+    {
+        public static Encoding SystemDefault => Encoding.GetEncoding(0);
+    }
 }
 
 public class XmlSerializer<T> : XmlSerializer where T : class
@@ -113,8 +111,8 @@ public class XmlSerializer<T> : XmlSerializer where T : class
 
 public static class Telemetry
 {
-    private const string ClientKey = $"{nameof(RENRONEX)}.{nameof(Telemetry)}.Client";
-    private const string SessionKey = $"{nameof(RENRONEX)}.{nameof(Telemetry)}.Session";
+    private const string ClientKey = $"{nameof(GARRILIA)}.{nameof(Telemetry)}.Client";
+    private const string SessionKey = $"{nameof(GARRILIA)}.{nameof(Telemetry)}.Session";
     /// <summary>
     /// Set only while this thread is reporting a first-chance exception, so an exception thrown
     /// during that report does not trigger another report.
@@ -136,8 +134,8 @@ public static class Telemetry
             {
                 // Created on first use and kept in AppContext, so every event from this process
                 // shares one session id.
-                id = Guid.CreateVersion7().ToString();
-                AppContext.SetData(SessionKey, id);
+                id = Guid.NewGuid().ToString();
+                AppDomain.CurrentDomain.SetData(SessionKey, id);
             }
 
             return id;
@@ -170,7 +168,7 @@ public static class Telemetry
             },
             BeforeSend = evt => string.IsNullOrEmpty(evt.DistinctId) ? null : evt
         });
-        AppContext.SetData(ClientKey, client);
+        AppDomain.CurrentDomain.SetData(ClientKey, client);
 
         try
         {
@@ -243,9 +241,7 @@ public static class Telemetry
             // Runs on the thread pool so that blocking here cannot deadlock on the UI context. It
             // waits at most 10 seconds, and a timeout or error is ignored.
             Task.Run(async () => await Client.DisposeAsync().ConfigureAwait(false))
-                .WaitAsync(TimeSpan.FromSeconds(10))
-                .GetAwaiter()
-                .GetResult();
+                .Wait(TimeSpan.FromSeconds(10));
         }
         catch
         {
@@ -300,7 +296,7 @@ public static class Telemetry
     private static Dictionary<string, object> MergeProperties(Dictionary<string, object> properties = null)
     {
         // Works on a copy, so the caller's dictionary is never modified.
-        properties = properties?.ToDictionary() ?? new();
+        properties = properties?.ToDictionary(p => p.Key, p => p.Value) ?? new();
         properties["$session_id"] = SessionId;
         properties["$internal_or_test_user"] = CommonInfo.LoginType == TypesOfLogin.Serwis;
         properties["module_name"] = CommonInfo.ModuleName;
@@ -320,8 +316,8 @@ public static class Telemetry
         properties["thread_name"] = Thread.CurrentThread.Name ?? "";
         properties["thread_pool"] = Thread.CurrentThread.IsThreadPoolThread;
         properties["apartment_state"] = Thread.CurrentThread.GetApartmentState().ToString();
-        properties["uptime_seconds"] = Environment.TickCount64 / 1_000L;
-        properties["high_dpi_mode"] = Application.HighDpiMode.ToString();
+        properties["uptime_seconds"] = (uint)Environment.TickCount / 1_000L;
+        properties["high_dpi_mode"] = "";
         properties["active_form"] = Form.ActiveForm?.GetType().FullName ?? "";
         properties["active_control"] = Form.ActiveForm?.ActiveControl?.GetType().Name ?? "";
         return properties;
@@ -350,10 +346,11 @@ public static class Telemetry
         // the previous flags.
         await RefreshFlagsAsync();
 
-        using var timer = new PeriodicTimer(TimeSpan.FromSeconds(15));
-
-        while (await timer.WaitForNextTickAsync())
+        while (true)
+        {
+            await Task.Delay(TimeSpan.FromSeconds(15));
             await RefreshFlagsAsync();
+        }
     }
 }
 
@@ -362,15 +359,15 @@ public sealed partial class KeyboardCuesScope : IDisposable
     private const uint SPI_GETKEYBOARDCUES = 0x100A;
     private const uint SPI_SETKEYBOARDCUES = 0x100B;
 
-    [LibraryImport("user32.dll", EntryPoint = "SystemParametersInfoW", SetLastError = true)]
-    private static partial int SystemParametersInfoGet(
+    [DllImport("user32.dll", EntryPoint = "SystemParametersInfoW", SetLastError = true)]
+    private static extern int SystemParametersInfoGet(
         uint uiAction,
         uint uiParam,
         out int pvParam,
         uint fWinIni);
 
-    [LibraryImport("user32.dll", EntryPoint = "SystemParametersInfoW", SetLastError = true)]
-    private static partial int SystemParametersInfoSet(
+    [DllImport("user32.dll", EntryPoint = "SystemParametersInfoW", SetLastError = true)]
+    private static extern int SystemParametersInfoSet(
         uint uiAction,
         uint uiParam,
         IntPtr pvParam,
@@ -387,14 +384,14 @@ public sealed partial class KeyboardCuesScope : IDisposable
     public KeyboardCuesScope(bool enabled = true)
     {
         if (SystemParametersInfoGet(SPI_GETKEYBOARDCUES, 0, out var raw, 0) == 0)
-            throw new Win32Exception(Marshal.GetLastPInvokeError());
+            throw new Win32Exception(Marshal.GetLastWin32Error());
 
         _originalValue = raw != 0;
         if (_originalValue == enabled) return;
 
         // fWinIni 0 means the change is not written to the user profile.
-        if (SystemParametersInfoSet(SPI_SETKEYBOARDCUES, 0, enabled ? 1 : 0, 0) == 0)
-            throw new Win32Exception(Marshal.GetLastPInvokeError());
+        if (SystemParametersInfoSet(SPI_SETKEYBOARDCUES, 0, (IntPtr)(enabled ? 1 : 0), 0) == 0)
+            throw new Win32Exception(Marshal.GetLastWin32Error());
 
         _changed = true;
     }
@@ -410,7 +407,7 @@ public sealed partial class KeyboardCuesScope : IDisposable
         SystemParametersInfoSet(
             SPI_SETKEYBOARDCUES,
             0,
-            _originalValue ? 1 : 0,
+            (IntPtr)(_originalValue ? 1 : 0),
             0);
     }
 }

@@ -1,9 +1,3 @@
-using FastReport;
-using FastReport.Data;
-using FastReport.Engine;
-using FastReport.Export.Pdf;
-using FastReport.Utils;
-using FastReport.Wizards;
 using Microsoft.Data.SqlClient;
 using System;
 using System.Data;
@@ -152,7 +146,7 @@ namespace lanroVio
 			var hostName = Environment.MachineName.Left(15);
 			if (System.Windows.Forms.SystemInformation.TerminalServerSession)
 			{
-				var hash = System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(System.Security.Principal.WindowsIdentity.GetCurrent().Name));
+				var hash = System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(System.Security.Principal.WindowsIdentity.GetCurrent().Name));
 				LicMachineId = $"R:{hash[0]:X2}{hash[7]:X2}{hash[15]:X2}:{Environment.UserName}";
 			}
 			else

@@ -100,7 +100,7 @@ namespace norneVia
             // The sign is applied afterwards from the original Text. Only a leading '-' makes the
             // result negative.
             int result = lanroVio.ParseExtensions.ParseOrDefault<int>(lanroVio.CommonRegex.NonDigit.Replace(this.Text, ""), 0);
-            if (Text.StartsWith('-'))
+            if (Text.StartsWith("-"))
             {
                 result *= -1;
             }
