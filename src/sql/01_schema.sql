@@ -257,6 +257,7 @@ CREATE TABLE fkrZest (
 	Lp smallint NULL,
 	Lp1 smallint NULL,
 	Nazwa nvarchar(500) NULL,
+	Poziom smallint NULL,
 	Warunek int NULL,
 	Algorytm nvarchar(2000) NULL,
 	Aktualizacja datetime NULL,
@@ -375,5 +376,355 @@ CREATE TABLE fktVat7 (
 	Suma varchar(10) NULL,
 	Aktualizacja datetime NULL,
 	Uzytkownik nvarchar(50) NULL
+)
+GO
+
+-- ---------------------------------------------------------------------------------------------
+-- Host ERP, finance and ledger module (fks*, fkt*)
+-- ---------------------------------------------------------------------------------------------
+CREATE TABLE fksJednKalk (
+	JK smallint NOT NULL PRIMARY KEY,
+	Nazwa nvarchar(100) NULL,
+	NazwaFirmy nvarchar(250) NULL,
+	NazwaSkr nvarchar(50) NULL,
+	Ulica nvarchar(100) NULL,
+	NrDomu nvarchar(20) NULL,
+	NrLokalu nvarchar(20) NULL,
+	Miasto nvarchar(60) NULL,
+	KodPocztowy nvarchar(10) NULL,
+	Poczta nvarchar(60) NULL,
+	IDKraju nvarchar(3) NULL,
+	NIP nvarchar(20) NULL,
+	REGON nvarchar(14) NULL,
+	KRS varchar(10) NULL,
+	IDWewn varchar(20) NULL,
+	Telefon nvarchar(30) NULL,
+	Fax nvarchar(30) NULL,
+	www nvarchar(100) NULL,
+	email nvarchar(100) NULL,
+	KontoBankowe nvarchar(40) NULL,
+	NazwaBanku nvarchar(100) NULL,
+	IDWojewodztwa nvarchar(2) NULL,
+	Powiat nvarchar(60) NULL,
+	GminaDzielnica nvarchar(60) NULL,
+	UrzSkarbowyT nvarchar(10) NULL,
+	UrzSkarbowyID int NULL,
+	NazwiskoF nvarchar(60) NULL,
+	ImieF nvarchar(60) NULL,
+	DataUrodzeniaF datetime NULL,
+	PeselF nvarchar(11) NULL,
+	FormaPrawnaSFin varchar(10) NULL,
+	FormaPrawnaSFinInna varchar(250) NULL,
+	IDWojewodztwa_S nvarchar(2) NULL,
+	Powiat_S nvarchar(60) NULL,
+	Gmina_S nvarchar(60) NULL,
+	Miasto_S nvarchar(60) NULL,
+	PKD nvarchar(10) NULL,
+	PrzedmiotDzi nvarchar(1000) NULL,
+	DataBlokady datetime NULL,
+	KasaBank bit NULL,
+	OsobaFizyczna bit NULL,
+	LimitKred bit NULL,
+	ProwadziK bit NULL,
+	TypJK bit NULL,
+	Sekretariat bit NULL,
+	Sprawozdania tinyint NULL,
+	Aktualizacja datetime NULL,
+	Uzytkownik nvarchar(50) NULL
+)
+GO
+CREATE TABLE fksOkresySpraw (
+	Symbol nvarchar(20) NOT NULL PRIMARY KEY,
+	DataOd datetime NULL,
+	DataDo datetime NULL,
+	DataBlokady datetime NULL,
+	Aktualizacja datetime NULL,
+	Uzytkownik nvarchar(50) NULL
+)
+GO
+CREATE TABLE fksWojewodztwa (
+	IDWojewodztwa nvarchar(2) NOT NULL PRIMARY KEY,
+	Nazwa nvarchar(50) NULL
+)
+GO
+CREATE TABLE fksUrzedyTypy (
+	TypU nvarchar(10) NOT NULL PRIMARY KEY,
+	NazwaU nvarchar(100) NULL,
+	Aktualizacja datetime NULL,
+	Uzytkownik nvarchar(50) NULL
+)
+GO
+CREATE TABLE fksUrzedyWykaz (
+	ID int IDENTITY(1,1) PRIMARY KEY,
+	TypU nvarchar(10) NULL,
+	Nazwa nvarchar(150) NULL,
+	Ulica nvarchar(100) NULL,
+	NrDomu nvarchar(20) NULL,
+	KodPocztowy nvarchar(10) NULL,
+	Miasto nvarchar(60) NULL,
+	IDKraju nvarchar(3) NULL,
+	IDWojewodztwa nvarchar(2) NULL,
+	KodU nvarchar(4) NULL,
+	KontoBankowe nvarchar(40) NULL,
+	Aktualizacja datetime NULL,
+	Uzytkownik nvarchar(50) NULL
+)
+GO
+CREATE TABLE fksGrupyRej (
+	GRej smallint NOT NULL PRIMARY KEY,
+	Nazwa nvarchar(100) NULL,
+	Typ tinyint NULL
+)
+GO
+CREATE TABLE fksWykazRej (
+	NRej int NOT NULL PRIMARY KEY,
+	Nazwa nvarchar(100) NULL,
+	GRej smallint NULL
+)
+GO
+CREATE TABLE fksGrupyVat (
+	GVat varchar(10) NOT NULL PRIMARY KEY,
+	Nazwa nvarchar(100) NULL,
+	Typ tinyint NULL
+)
+GO
+CREATE TABLE fktPlanKont (
+	UID uniqueidentifier NOT NULL PRIMARY KEY,
+	JK smallint NULL,
+	RokObr nvarchar(20) NULL,
+	Konto nvarchar(50) NULL,
+	Nazwa nvarchar(250) NULL,
+	Wprow bit NULL
+)
+GO
+CREATE TABLE fktRejestr (
+	UID uniqueidentifier NOT NULL PRIMARY KEY,
+	KorP bit NULL,
+	TypJPK tinyint NULL
+)
+GO
+
+-- ---------------------------------------------------------------------------------------------
+-- Host ERP, common, sales and warehouse tables (tsl*, tbl*)
+-- ---------------------------------------------------------------------------------------------
+CREATE TABLE tslKraje (
+	IDKraju nvarchar(3) NOT NULL PRIMARY KEY,
+	Nazwa nvarchar(100) NULL,
+	UE bit NULL,
+	Aktualizacja datetime NULL,
+	Uzytkownik nvarchar(50) NULL
+)
+GO
+CREATE TABLE tblOkresySpraw (
+	Symbol nvarchar(20) NOT NULL PRIMARY KEY,
+	DataOd datetime NULL,
+	DataDo datetime NULL,
+	DataBlokady datetime NULL,
+	DataBlokadyFK datetime NULL,
+	DataBlokadyCz datetime NULL,
+	Domyslny bit NULL,
+	NumeracjaCiagla bit NULL,
+	SposobLiczeniaFa int NULL,
+	SposobLiczeniaPar int NULL,
+	KolejnoscNaFa smallint NULL,
+	ZaokragPodatku smallint NULL,
+	PoziomOplatySk money NULL,
+	ProcentOplatySk decimal(6,3) NULL,
+	ProcentOplatyRodzaj tinyint NULL,
+	Aktualizacja datetime NULL,
+	Uzytkownik nvarchar(50) NULL
+)
+GO
+CREATE TABLE tslMagazyn (
+	Nr_Mag smallint NOT NULL PRIMARY KEY,
+	Nazwa nvarchar(100) NULL,
+	NazwaFirmy nvarchar(250) NULL,
+	Ulica nvarchar(100) NULL,
+	NrDomu nvarchar(20) NULL,
+	NrLokalu nvarchar(20) NULL,
+	Miasto nvarchar(60) NULL,
+	Kod_Pocztowy nvarchar(10) NULL,
+	IDKraju nvarchar(3) NULL,
+	Poczta nvarchar(60) NULL,
+	Gmina nvarchar(60) NULL,
+	Powiat nvarchar(60) NULL,
+	Wojewodztwo nvarchar(50) NULL,
+	KodUrzedu varchar(4) NULL,
+	NIP nvarchar(20) NULL,
+	REGON nvarchar(14) NULL,
+	KRS varchar(10) NULL,
+	MetodaRozchodu int NULL,
+	Telefon nvarchar(30) NULL,
+	Fax nvarchar(30) NULL,
+	www nvarchar(100) NULL,
+	email nvarchar(100) NULL,
+	LiczycWStu bit NULL,
+	DataBlokady datetime NULL,
+	MaskaFaktury varchar(50) NULL,
+	MaskaDokMag varchar(50) NULL,
+	ZakladacCennik bit NULL,
+	NrJednKodujacej varchar(20) NULL,
+	ILN varchar(13) NULL,
+	OE varchar(50) NULL,
+	PozwolNaFa bit NULL,
+	KontrolaZlecen bit NULL,
+	ZlecNaFa bit NULL,
+	GrupujDostawyFa bit NULL,
+	RozbijajSkladowe bit NULL,
+	PrzenosSkladoweNaWZ bit NULL,
+	IndObceNaFa bit NULL,
+	VATMarzaTur bit NULL,
+	WagaNaFa bit NULL,
+	NrBDO varchar(20) NULL,
+	NrEORI varchar(20) NULL,
+	MaskaPartii varchar(50) NULL,
+	ProwadzicPartie bit NULL,
+	DuplikatyPartii bit NULL,
+	PartiaStan bit NULL,
+	bBlokujStanDlaZamowienia bit NULL,
+	bRejestracjaPalet bit NULL,
+	JK smallint NULL,
+	UzywajKase bit NULL,
+	TypMag tinyint NULL,
+	JednPodrz_NazwaFirmy nvarchar(250) NULL,
+	JednPodrz_Ulica nvarchar(100) NULL,
+	JednPodrz_NrDomu varchar(20) NULL,
+	JednPodrz_NrLokalu varchar(20) NULL,
+	JednPodrz_Miasto nvarchar(60) NULL,
+	JednPodrz_Kod_Pocztowy varchar(10) NULL,
+	JednPodrz_NIP varchar(20) NULL,
+	IDWewn varchar(20) NULL,
+	JST bit NULL,
+	GV bit NULL,
+	ZwolnVAT tinyint NULL,
+	PodstZwolnVAT varchar(250) NULL,
+	SprzMieszana bit NULL,
+	Aktualizacja datetime NULL,
+	Uzytkownik nvarchar(50) NULL
+)
+GO
+CREATE TABLE tslBankiWlasne (
+	ID int IDENTITY(1,1) PRIMARY KEY,
+	NrMag smallint NULL,
+	Nazwa nvarchar(100) NULL,
+	Konto nvarchar(40) NULL,
+	Domyslny bit NULL
+)
+GO
+CREATE TABLE tslKodyDok (
+	Nr_Mag smallint NOT NULL,
+	KodDok smallint NOT NULL,
+	FnDok int NULL,
+	Rodzaj smallint NULL,
+	PRIMARY KEY (Nr_Mag, KodDok)
+)
+GO
+CREATE TABLE tslVAT (
+	VAT varchar(4) NOT NULL PRIMARY KEY,
+	Stawka decimal(5,2) NULL,
+	Aktualny bit NULL
+)
+GO
+CREATE TABLE tslSposobyZaplat (
+	Nazwa nvarchar(50) NOT NULL PRIMARY KEY,
+	TekstNaFa nvarchar(100) NULL,
+	SymbKSeF tinyint NULL
+)
+GO
+CREATE TABLE tblKlienci (
+	IDOdbiorcy int NOT NULL PRIMARY KEY,
+	IDPlatnika int NULL,
+	StatusKlienta nvarchar(20) NULL,
+	Typ_Klienta nvarchar(20) NULL,
+	Akronim varchar(50) NULL,
+	Nazwa_Firmy nvarchar(250) NULL,
+	Ulica nvarchar(100) NULL,
+	Miasto nvarchar(60) NULL,
+	Kod_Pocztowy nvarchar(10) NULL,
+	IDKraju nvarchar(3) NULL,
+	NIP nvarchar(20) NULL,
+	NIP_BEZ nvarchar(20) NULL,
+	PESEL varchar(11) NULL,
+	EMAIL nvarchar(100) NULL,
+	ID_UKlienta varchar(50) NULL,
+	Region varchar(50) NULL,
+	Grupa varchar(50) NULL,
+	Kanal varchar(50) NULL,
+	Obszar varchar(50) NULL,
+	Zrzeszenie varchar(50) NULL,
+	UID nvarchar(38) NULL,
+	Aktualny bit NULL DEFAULT 1,
+	Aktualizacja datetime NULL,
+	Uzytkownik nvarchar(50) NULL
+)
+GO
+CREATE TABLE tblKartOp (
+	WK smallint NOT NULL,
+	Indeks varchar(30) NOT NULL,
+	JM nvarchar(10) NULL,
+	Nazwa nvarchar(250) NULL,
+	PRIMARY KEY (WK, Indeks)
+)
+GO
+CREATE TABLE tblDokMag (
+	ID int IDENTITY(1,1) PRIMARY KEY,
+	Nr_Mag smallint NULL,
+	KodDok smallint NULL,
+	DataWystawienia datetime NULL,
+	NrDokum varchar(30) NULL,
+	NrFaktury varchar(30) NULL,
+	DataFaktury datetime NULL,
+	IDOdbiorcy int NULL,
+	ID_DokSprz int NULL,
+	ID_DokMM int NULL,
+	Nr_MagMM smallint NULL
+)
+GO
+CREATE TABLE tblDokMagSzcz (
+	ID int IDENTITY(1,1) PRIMARY KEY,
+	ID_DokMag int NULL,
+	ID_Dostawy int NULL,
+	WK smallint NULL,
+	Indeks varchar(30) NULL,
+	Ilosc decimal(15,4) NULL,
+	CenaEwid decimal(15,4) NULL
+)
+GO
+CREATE TABLE tblDokSprz (
+	ID int IDENTITY(1,1) PRIMARY KEY,
+	NrDokum varchar(30) NULL,
+	DataWystawienia datetime NULL
+)
+GO
+CREATE TABLE tblDokSprzedazy (
+	UID varchar(38) NOT NULL PRIMARY KEY,
+	Typ varchar(10) NULL,
+	NrMag smallint NULL,
+	IDOdbiorcy int NULL,
+	DataWystawienia datetime NULL,
+	DataSprzedazy datetime NULL,
+	Prefix varchar(10) NULL,
+	NrDokumentu int NULL,
+	Suffix varchar(20) NULL,
+	PrzyczynaKorekty nvarchar(250) NULL,
+	DataZaliczki datetime NULL,
+	KwotaZaliczki decimal(15,2) NULL
+)
+GO
+CREATE TABLE tblDokTRans (
+	UID varchar(38) NOT NULL PRIMARY KEY,
+	Nr_Mag smallint NULL,
+	KodDok smallint NULL,
+	Data_Wystawienia datetime NULL,
+	Prefix varchar(10) NULL,
+	Nr_Dokum int NULL,
+	Suffix varchar(20) NULL,
+	Nr_Faktury varchar(30) NULL,
+	Data_Faktury datetime NULL,
+	IDOdbiorcy int NULL,
+	IDOdbWew int NULL,
+	UID_DokSprzedazy varchar(38) NULL,
+	Nr_MagPMM smallint NULL,
+	Z_Nr_Mag smallint NULL
 )
 GO
