@@ -127,7 +127,7 @@ CREATE TABLE tblDeklaracje (
 	JK smallint NULL,
 	DataW datetime NULL,
 	TypDok varchar(1) NULL,
-	Typ varchar(20) NULL,
+	Typ varchar(50) NULL,
 	Wersja tinyint NULL,
 	Cel tinyint NULL,
 	Okres varchar(30) NULL,
