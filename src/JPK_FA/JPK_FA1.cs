@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using XTransfer.Extensions;
 
 namespace JPK_FA
 {
@@ -21,14 +20,14 @@ namespace JPK_FA
         /// writes nothing.
         /// </summary>
         [XmlElement("Faktura")]
-        public List<JPK_FA_2.JPKFaktura> Faktura { get; set; }
+        public List<JPKFaktura> Faktura { get; set; }
 
-        public JPK_FA_2.JPKFakturaCtrl FakturaCtrl { get; set; }
-        public JPK_FA_2.JPKStawkiPodatku StawkiPodatku { get; set; }
+        public JPKFakturaCtrl FakturaCtrl { get; set; }
+        public JPKStawkiPodatku StawkiPodatku { get; set; }
 
         [XmlElement("FakturaWiersz")]
-        public List<JPK_FA_2.JPKFakturaWiersz> FakturaWiersz { get; set; }
-        public JPK_FA_2.JPKFakturaWierszCtrl FakturaWierszCtrl { get; set; }
+        public List<JPKFakturaWiersz> FakturaWiersz { get; set; }
+        public JPKFakturaWierszCtrl FakturaWierszCtrl { get; set; }
 
 
     }
