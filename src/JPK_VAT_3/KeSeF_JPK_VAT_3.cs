@@ -25,13 +25,13 @@ namespace JPK_VAT_3
         [XmlElement(ElementName = "SprzedazWiersz")]
         public List<JPKSprzedazWiersz> SprzedazWiersz { get; set; } = new List<JPKSprzedazWiersz>();
 
-        [XmlSkipIfNullOrEmpty(parentXmlElement:"SprzedazWiersz")]
+        [XmlSkipIfNullOrEmpty(targetProperty:"SprzedazWiersz")]
         public JPKSprzedazCtrl SprzedazCtrl { get; set; } = new JPKSprzedazCtrl();
 
         [XmlElement(ElementName = "ZakupWiersz")]
         public List<JPKZakupWiersz> ZakupWiersz { get; set; } = new List<JPKZakupWiersz>();
 
-        [XmlSkipIfNullOrEmpty(parentXmlElement: "ZakupWiersz")]
+        [XmlSkipIfNullOrEmpty(targetProperty: "ZakupWiersz")]
         public JPKZakupCtrl ZakupCtrl { get; set; } = new JPKZakupCtrl();
 
         /// <summary>
