@@ -1,4 +1,3 @@
-using POSRest.Model;
 using System;
 using System.Globalization;
 using System.Linq;
