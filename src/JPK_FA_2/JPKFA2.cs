@@ -1,4 +1,4 @@
-using POSRest.Model;
+using JPK_FA;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using XTransfer.Extensions;
+using JPK_FA;
 using System.Globalization;
 using System.ComponentModel;
 
