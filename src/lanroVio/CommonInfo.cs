@@ -61,14 +61,16 @@ namespace lanroVio
 
 		/// <summary>
 		/// Zwraca true, gdy zalogowany ma prawo o podanej literze: wielka litera w AppsRights = pełny dostęp,
-		/// mała = tylko odczyt. Administrator i serwis mają pełny dostęp.
+		/// mała = tylko odczyt (wystarcza, gdy readOnlyAllowed). Administrator i serwis mają wszystkie prawa.
 		/// </summary>
-		public static bool LoginHasAppsRights(string letter, bool fullAccess, bool readOnlyAccess)
+		public static bool LoginHasAppsRights(string right, bool showMessage, bool readOnlyAllowed)
 		{
 			if (LoginType != TypesOfLogin.User) return true;
-			if (string.IsNullOrEmpty(letter) || AppsRights == null) return false;
-			if (fullAccess && AppsRights.Contains(letter.ToUpper())) return true;
-			if (readOnlyAccess && (AppsRights.Contains(letter.ToUpper()) || AppsRights.Contains(letter.ToLower()))) return true;
+			var rights = AppsRights ?? string.Empty;
+			if (!string.IsNullOrEmpty(right) && (rights.Contains(right.ToUpper()) || (readOnlyAllowed && rights.Contains(right.ToLower()))))
+				return true;
+			if (showMessage)
+				MsgBox.Show("Brak uprawnień do tej funkcji", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			return false;
 		}
 
