@@ -36,7 +36,7 @@ namespace lanroVio
 
 		public static string AppVersion => Assembly.GetExecutingAssembly().GetName().Version.ToString();
 
-		/// <summary>Identyfikator sesji: ID wpisu w toolSysLicencjaWyk * 65536 + numer procesu.</summary>
+		/// <summary>Identyfikator sesji: IDMod licencji modułu (toolSysLicencja) * 65536 + numer procesu.</summary>
 		public static long? ContextInfo { get; private set; }
 
 		public static void ResetSessionId() => ContextInfo = null;
@@ -46,9 +46,8 @@ namespace lanroVio
 			if (ContextInfo != null) return;
 			try
 			{
-				using var cmd = new SqlCommand("select ID FROM toolSysLicencjaWyk WHERE NazwaMod = @NazwaMod AND IDMaszyny = @IDMaszyny", conn);
+				using var cmd = new SqlCommand("select IDMod FROM toolSysLicencja WHERE NazwaMod = @NazwaMod", conn);
 				cmd.Parameters.AddWithValue("@NazwaMod", ModuleName ?? "");
-				cmd.Parameters.AddWithValue("@IDMaszyny", MachineID ?? "");
 				var id = cmd.ExecuteScalar();
 				if (id != null && id != DBNull.Value)
 					ContextInfo = Convert.ToInt64(id) * 65536L + (System.Diagnostics.Process.GetCurrentProcess().Id & 0xFFFF);

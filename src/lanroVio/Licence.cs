@@ -12,7 +12,8 @@ namespace lanroVio
 		public Licence(string connString)
 		{
 			_connString = connString;
-			LicAppBuildDate = RetrieveLinkerTimestamp();
+			// Without an entry assembly (program loaded by a test host) the date is read from this assembly's file.
+			LicAppBuildDate = System.Reflection.Assembly.GetEntryAssembly() is null ? new System.IO.FileInfo(typeof(Licence).Assembly.Location).LastWriteTime : RetrieveLinkerTimestamp();
 			LicIDAktywacji = string.Empty;
 			var information = System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(System.Reflection.AssemblyProductAttribute), false);
 			if (information.Length != 0)
