@@ -78,7 +78,7 @@ namespace lanroVio
 		#region Firma (jednostka kalkulacyjna)
 
 		private static bool _companyRead;
-		private static string _companyName, _companyStreet, _companyPostCode, _companyCity, _companyVatID;
+		private static string _companyName = "", _companyStreet = "", _companyPostCode = "", _companyCity = "", _companyVatID = "";
 
 		public static string CompanyName { get { ReadCompany(); return _companyName; } }
 		public static string CompanyStreet { get { ReadCompany(); return _companyStreet; } }
@@ -93,6 +93,7 @@ namespace lanroVio
 		{
 			if (_companyRead || Conn == null || Conn.State != ConnectionState.Open) return;
 			_companyRead = true;
+			_companyName = _companyStreet = _companyPostCode = _companyCity = _companyVatID = "";
 			try
 			{
 				using var cmd = new SqlCommand("SELECT TOP 1 Nazwa, Ulica, NrDomu, NrLokalu, KodPocztowy, Miasto, NIP FROM fksJednKalk ORDER BY JK", Conn);
