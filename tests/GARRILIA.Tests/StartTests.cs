@@ -46,7 +46,7 @@ public class StartTests
 		Assert.False(lic.LicenceIsValid(false));
 		Assert.Equal(1, lic.LicErrorNo);
 		Assert.True(lic.CreateDemoLic());
-		Assert.True(new Licence(CommonInfo.ConnectionString).LicenceIsValid());
+		Assert.True(lic.LicenceIsValid());
 		Assert.Equal(1, Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL("SELECT COUNT(*) FROM toolSysLicencjaWyk")));
 	}
 
