@@ -202,14 +202,8 @@ namespace lanroVio
 
 		public static void SQLErrorHandlerMsg(Exception ex)
 		{
-			var sb = new StringBuilder();
-			if (ex is SqlException sqlEx)
-			{
-				foreach (SqlError err in sqlEx.Errors)
-					sb.AppendLine($"Błąd SQL {err.Number}: {err.Message}");
-			}
-			if (sb.Length == 0) sb.AppendLine(ex.Message);
-			MsgBox.Show(sb.ToString(), "Błąd bazy danych", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			var text = ex is SqlException sqlEx ? $"Błąd SQL {sqlEx.Number}: {sqlEx.Message}" : ex.Message;
+			MsgBox.Show(text, "Błąd bazy danych", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 
 		/// <summary>Pierwszy wiersz wyniku przepisany do obiektu (kolumna = właściwość o tej samej nazwie), null gdy brak wiersza.</summary>
