@@ -38,11 +38,13 @@ namespace lanroVio
 			this.tbDetails.ReadOnly = true;
 			this.tbDetails.ScrollBars = ScrollBars.Both;
 			this.tbDetails.Size = new Size(536, 240);
+			this.tbDetails.TabIndex = 1;
 			this.btnOK.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			this.btnOK.DialogResult = DialogResult.OK;
 			this.btnOK.Location = new Point(473, 298);
 			this.btnOK.Name = "btnOK";
 			this.btnOK.Size = new Size(75, 25);
+			this.btnOK.TabIndex = 0;
 			this.btnOK.Text = "OK";
 			this.AcceptButton = this.btnOK;
 			this.CancelButton = this.btnOK;
