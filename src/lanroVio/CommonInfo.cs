@@ -36,7 +36,7 @@ namespace lanroVio
 
 		public static string AppVersion => Assembly.GetExecutingAssembly().GetName().Version.ToString();
 
-		/// <summary>Identyfikator sesji: ID wpisu w toolSysLicencjaWyk * 65536 + numer procesu.</summary>
+		/// <summary>Identyfikator sesji: IDMod licencji modułu (toolSysLicencja) * 65536 + numer procesu.</summary>
 		public static long? ContextInfo { get; private set; }
 
 		public static void ResetSessionId() => ContextInfo = null;
@@ -46,9 +46,8 @@ namespace lanroVio
 			if (ContextInfo != null) return;
 			try
 			{
-				using var cmd = new SqlCommand("select ID FROM toolSysLicencjaWyk WHERE NazwaMod = @NazwaMod AND IDMaszyny = @IDMaszyny", conn);
+				using var cmd = new SqlCommand("select IDMod FROM toolSysLicencja WHERE NazwaMod = @NazwaMod", conn);
 				cmd.Parameters.AddWithValue("@NazwaMod", ModuleName ?? "");
-				cmd.Parameters.AddWithValue("@IDMaszyny", MachineID ?? "");
 				var id = cmd.ExecuteScalar();
 				if (id != null && id != DBNull.Value)
 					ContextInfo = Convert.ToInt64(id) * 65536L + (System.Diagnostics.Process.GetCurrentProcess().Id & 0xFFFF);
@@ -61,14 +60,16 @@ namespace lanroVio
 
 		/// <summary>
 		/// Zwraca true, gdy zalogowany ma prawo o podanej literze: wielka litera w AppsRights = pełny dostęp,
-		/// mała = tylko odczyt. Administrator i serwis mają pełny dostęp.
+		/// mała = tylko odczyt (wystarcza, gdy readOnlyAllowed). Administrator i serwis mają wszystkie prawa.
 		/// </summary>
-		public static bool LoginHasAppsRights(string letter, bool fullAccess, bool readOnlyAccess)
+		public static bool LoginHasAppsRights(string right, bool showMessage, bool readOnlyAllowed)
 		{
 			if (LoginType != TypesOfLogin.User) return true;
-			if (string.IsNullOrEmpty(letter) || AppsRights == null) return false;
-			if (fullAccess && AppsRights.Contains(letter.ToUpper())) return true;
-			if (readOnlyAccess && (AppsRights.Contains(letter.ToUpper()) || AppsRights.Contains(letter.ToLower()))) return true;
+			var rights = AppsRights ?? string.Empty;
+			if (!string.IsNullOrEmpty(right) && (rights.Contains(right.ToUpper()) || (readOnlyAllowed && rights.Contains(right.ToLower()))))
+				return true;
+			if (showMessage)
+				MsgBox.Show("Brak uprawnień do tej funkcji", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			return false;
 		}
 
@@ -77,7 +78,7 @@ namespace lanroVio
 		#region Firma (jednostka kalkulacyjna)
 
 		private static bool _companyRead;
-		private static string _companyName, _companyStreet, _companyPostCode, _companyCity, _companyVatID;
+		private static string _companyName = "", _companyStreet = "", _companyPostCode = "", _companyCity = "", _companyVatID = "";
 
 		public static string CompanyName { get { ReadCompany(); return _companyName; } }
 		public static string CompanyStreet { get { ReadCompany(); return _companyStreet; } }
@@ -92,6 +93,7 @@ namespace lanroVio
 		{
 			if (_companyRead || Conn == null || Conn.State != ConnectionState.Open) return;
 			_companyRead = true;
+			_companyName = _companyStreet = _companyPostCode = _companyCity = _companyVatID = "";
 			try
 			{
 				using var cmd = new SqlCommand("SELECT TOP 1 Nazwa, Ulica, NrDomu, NrLokalu, KodPocztowy, Miasto, NIP FROM fksJednKalk ORDER BY JK", Conn);
@@ -200,14 +202,8 @@ namespace lanroVio
 
 		public static void SQLErrorHandlerMsg(Exception ex)
 		{
-			var sb = new StringBuilder();
-			if (ex is SqlException sqlEx)
-			{
-				foreach (SqlError err in sqlEx.Errors)
-					sb.AppendLine($"Błąd SQL {err.Number}: {err.Message}");
-			}
-			if (sb.Length == 0) sb.AppendLine(ex.Message);
-			MsgBox.Show(sb.ToString(), "Błąd bazy danych", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			var text = ex is SqlException sqlEx ? $"Błąd SQL {sqlEx.Number}: {sqlEx.Message}" : ex.Message;
+			MsgBox.Show(text, "Błąd bazy danych", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 
 		/// <summary>Pierwszy wiersz wyniku przepisany do obiektu (kolumna = właściwość o tej samej nazwie), null gdy brak wiersza.</summary>
