@@ -3,7 +3,9 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+#if NETCOREAPP
 using System.Runtime.Loader;
+#endif
 using System.Runtime.InteropServices;
 using System.Xml;
 using System.Xml.Serialization;
@@ -16,6 +18,8 @@ using PostHog;
 
 namespace lanroVio;
 
+// AssemblyLoadContext is .NET Core only and nothing calls this class: it stays out of the net48 build.
+#if NETCOREAPP
 internal sealed class AppLibLoadContext(string libraryPath) : AssemblyLoadContext
 {
     private readonly string _libraryDirectory = Path.GetDirectoryName(libraryPath);
@@ -41,6 +45,7 @@ internal sealed class AppLibLoadContext(string libraryPath) : AssemblyLoadContex
         return File.Exists(path) ? LoadUnmanagedDllFromPath(path) : base.LoadUnmanagedDll(unmanagedDllName);
     }
 }
+#endif
 
 public static partial class ParseExtensions
 {
