@@ -179,7 +179,7 @@ namespace Microsoft.Data.SqlClient
 					foreach (var x in b.StatementList.Statements) Exec(x, c, tr);
 					break;
 				case IfStatement i:
-					if (Convert.ToInt64(Scalar("CASE WHEN " + tr.Translate(i.Predicate) + " THEN 1 ELSE 0 END", c, tr)) == 1) Exec(i.ThenStatement, c, tr);
+					if (Convert.ToInt64(Scalar("CASE WHEN " + tr.Translate(i.Predicate, i.FirstTokenIndex + 1) + " THEN 1 ELSE 0 END", c, tr)) == 1) Exec(i.ThenStatement, c, tr);
 					else if (i.ElseStatement != null) Exec(i.ElseStatement, c, tr);
 					break;
 				case DeclareVariableStatement d:
@@ -280,8 +280,10 @@ namespace Microsoft.Data.SqlClient
 			return cat[table] = l;
 		}
 
+		static readonly bool trace = Environment.GetEnvironmentVariable("SQLSTUB_TRACE") == "1";
 		SqliteCommand Cmd(string sql, Ctx c, Translator tr)
 		{
+			if (trace) Console.Error.WriteLine("SQLITE> " + sql + "  [" + string.Join(", ", tr.Used.Select(n => n + "=" + Lookup(c, n).Value)) + "]");
 			var cmd = new SqliteCommand(sql, conn.Lite, conn.Tran?.T);
 			foreach (var n in tr.Used)
 			{

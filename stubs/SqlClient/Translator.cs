@@ -44,6 +44,14 @@ namespace Microsoft.Data.SqlClient
 		static string Lit(string s) => "'" + s.Replace("'", "''") + "'";
 		string Args(IList<ScalarExpression> a, int from = 0) => string.Join(", ", a.Skip(from).Select(R));
 
+		/// <summary>IF's predicate from the token after IF (ScriptDom leaves EXISTS out of an ExistsPredicate's tokens).</summary>
+		internal string Translate(BooleanExpression f, int from)
+		{
+			Used.Clear();
+			f.Accept(this);
+			return R(from, f.LastTokenIndex);
+		}
+
 		internal string Translate(TSqlFragment f)
 		{
 			Used.Clear();
@@ -518,11 +526,28 @@ namespace Microsoft.Data.SqlClient
 			foreach (var a in node.SetClauses.OfType<AssignmentSetClause>())
 				if (a.Column != null && a.Column.MultiPartIdentifier.Identifiers.Count > 1) Set(a.Column, Q(a.Column.MultiPartIdentifier.Identifiers.Last().Value));
 			if (node.FromClause == null) return;
-			// T-SQL's UPDATE t ... FROM ... (t may be re-aliased in FROM) -> SQLite's UPDATE ... FROM with the row matched by rowid
-			string sql = "UPDATE " + Q(self?.Table ?? tname) + (self != null ? " AS \"__u\"" : "") + " SET " + string.Join(", ", node.SetClauses.Select(R))
-				+ " " + R(node.FromClause) + " WHERE (" + (node.WhereClause != null ? R(node.WhereClause.SearchCondition) : "1") + ")"
-				+ (self != null ? " AND \"__u\".rowid = " + Q(self.Alias) + ".rowid" : "");
-			Set(node, sql);
+			// T-SQL's UPDATE t ... FROM ... JOIN t x ...: SQLite updates t AS x and takes x out of the FROM, its ON into WHERE
+			var conds = new List<string>();
+			var rest = node.FromClause.TableReferences.Select(t => Without(t, self, conds)).Where(t => t != null).ToList();
+			if (node.WhereClause != null) conds.Add(R(node.WhereClause.SearchCondition));
+			Set(node, "UPDATE " + Q(self?.Table ?? tname) + (self != null ? " AS " + Q(self.Alias) : "") + " SET " + string.Join(", ", node.SetClauses.Select(R))
+				+ (rest.Count > 0 ? " FROM " + string.Join(", ", rest) : "") + (conds.Count > 0 ? " WHERE (" + string.Join(") AND (", conds) + ")" : ""));
+		}
+
+		string Without(TableReference t, Src self, List<string> conds)
+		{
+			switch (t)
+			{
+				case NamedTableReference n when self != null && string.Equals(n.Alias?.Value ?? n.SchemaObject.BaseIdentifier.Value, self.Alias, StringComparison.OrdinalIgnoreCase):
+					return null;
+				case QualifiedJoin q:
+					string l = Without(q.FirstTableReference, self, conds), r = Without(q.SecondTableReference, self, conds);
+					if (l == null || r == null) { conds.Add(R(q.SearchCondition)); return l ?? r; }
+					return l + R(q.FirstTableReference.LastTokenIndex + 1, q.SecondTableReference.FirstTokenIndex - 1) + r + " ON " + R(q.SearchCondition);
+				case JoinParenthesisTableReference p:
+					return Without(p.Join, self, conds) is string x ? "(" + x + ")" : null;
+				default: return R(t);
+			}
 		}
 
 		public override void ExplicitVisit(DeleteSpecification node)
