@@ -94,7 +94,7 @@ namespace Microsoft.Data.SqlClient
 		{
 			if (registered) return;
 			registered = true;
-			foreach (var t in new[] { typeof(NoCase), typeof(Like), typeof(Upper), typeof(Lower) }) SqliteFunction.RegisterFunction(t);
+			foreach (var t in new[] { typeof(NoCase), typeof(Like), typeof(Upper), typeof(Lower), typeof(DateAdd), typeof(DateDiff) }) SqliteFunction.RegisterFunction(t);
 		}
 
 		internal void Raw(string sql) { using (var c = new SqliteCommand(sql, conn.Lite)) c.ExecuteNonQuery(); }
@@ -423,5 +423,48 @@ namespace Microsoft.Data.SqlClient
 	internal sealed class Lower : SqliteFunction
 	{
 		public override object Invoke(object[] a) => a[0] is string s ? s.ToLowerInvariant() : a[0];
+	}
+}
+
+namespace Microsoft.Data.SqlClient
+{
+	/// <summary>T-SQL DATEADD(unit, n, date) as dateadd('days'|'months'|..., n, date): month ends clamp as in SQL Server.</summary>
+	[SqliteFunction(Name = "dateadd", Arguments = 3, FuncType = FunctionType.Scalar)]
+	internal sealed class DateAdd : SqliteFunction
+	{
+		internal static DateTime? Date(object v) => v is DBNull || v == null ? (DateTime?)null : v is string s ? (Translator.TryDate(s, out var d) ? d : DateTime.Parse(s, Engine.Inv)) : Convert.ToDateTime(v, Engine.Inv);
+		public override object Invoke(object[] a)
+		{
+			var d = Date(a[2]);
+			if (d == null || a[1] is DBNull) return null;
+			double n = Convert.ToDouble(a[1], Engine.Inv);
+			var r = (string)a[0] switch
+			{
+				"years" => d.Value.AddYears((int)n), "months" => d.Value.AddMonths((int)n), "hours" => d.Value.AddHours(n),
+				"minutes" => d.Value.AddMinutes(n), "seconds" => d.Value.AddSeconds(n), _ => d.Value.AddDays((int)n),
+			};
+			return Engine.ToDb(r);
+		}
+	}
+
+	/// <summary>T-SQL DATEDIFF(unit, a, b): the number of unit boundaries crossed from a to b.</summary>
+	[SqliteFunction(Name = "datediff", Arguments = 3, FuncType = FunctionType.Scalar)]
+	internal sealed class DateDiff : SqliteFunction
+	{
+		public override object Invoke(object[] a)
+		{
+			DateTime? x = DateAdd.Date(a[1]), y = DateAdd.Date(a[2]);
+			if (x == null || y == null) return null;
+			DateTime p = x.Value, q = y.Value;
+			return (string)a[0] switch
+			{
+				"years" => q.Year - p.Year,
+				"months" => (q.Year * 12 + q.Month) - (p.Year * 12 + p.Month),
+				"hours" => (long)(q.Date.AddHours(q.Hour) - p.Date.AddHours(p.Hour)).TotalHours,
+				"minutes" => (long)(q.Date.AddMinutes(q.Hour * 60 + q.Minute) - p.Date.AddMinutes(p.Hour * 60 + p.Minute)).TotalMinutes,
+				"seconds" => (long)(q - p).TotalSeconds,
+				_ => (long)(q.Date - p.Date).TotalDays,
+			};
+		}
 	}
 }

@@ -132,7 +132,12 @@ namespace Microsoft.Data.SqlClient
 				case UnaryExpression u: return T(u.Expression);
 				case BinaryExpression b:
 					string l = T(b.FirstExpression), r = T(b.SecondExpression);
-					return b.BinaryExpressionType == BinaryExpressionType.Add && (IsStr(l) || IsStr(r)) ? "nvarchar" : Wider(l, r);
+					if (b.BinaryExpressionType == BinaryExpressionType.Add && (IsStr(l) || IsStr(r))) return "nvarchar";
+					string w = Wider(l, r);
+					if (Base(w) is not ("decimal" or "numeric")) return w;
+					int sl = Math.Max(0, ScaleOf(l)), sr = Math.Max(0, ScaleOf(r));   // SQL Server's result scale of * and /
+					return b.BinaryExpressionType == BinaryExpressionType.Multiply ? $"decimal(38,{Math.Min(38, sl + sr)})"
+						: b.BinaryExpressionType == BinaryExpressionType.Divide ? $"decimal(38,{Math.Max(6, sl + 1)})" : $"decimal(38,{Math.Max(sl, sr)})";
 				case CastCall cc: return TypeName(cc.DataType);
 				case ConvertCall cv: return TypeName(cv.DataType);
 				case SearchedCaseExpression sc: return sc.WhenClauses.Select(w => T(w.ThenExpression)).Aggregate(T(sc.ElseExpression), Wider);
@@ -322,6 +327,7 @@ namespace Microsoft.Data.SqlClient
 		{
 			base.ExplicitVisit(node);
 			string t = T(node.FirstExpression);
+			DateCtx(node.FirstExpression, T(node.SecondExpression));
 			DateCtx(node.SecondExpression, t);
 			DateCtx(node.ThirdExpression, t);
 		}
@@ -375,10 +381,10 @@ namespace Microsoft.Data.SqlClient
 			Set(node, "substr(" + R(node.Parameters[0]) + ", -(" + R(node.Parameters[1]) + "))");
 		}
 
-		static string Unit(ScalarExpression part, out int times)
+		string Unit(ScalarExpression part, out int times)
 		{
 			times = 1;
-			switch (((part as ColumnReferenceExpression)?.MultiPartIdentifier.Identifiers.Last().Value ?? "day").ToLowerInvariant())
+			switch (tk[part.FirstTokenIndex].Text.Trim('[', ']').ToLowerInvariant())
 			{
 				case "year": case "yy": case "yyyy": return "years";
 				case "quarter": case "qq": case "q": times = 3; return "months";
@@ -408,18 +414,8 @@ namespace Microsoft.Data.SqlClient
 					Set(node, a.Count > 2 ? $"(CASE WHEN instr(substr({R(a[1])}, {R(a[2])}), {R(a[0])}) > 0 THEN instr(substr({R(a[1])}, {R(a[2])}), {R(a[0])}) + {R(a[2])} - 1 ELSE 0 END)"
 						: "instr(" + R(a[1]) + ", " + R(a[0]) + ")");
 					break;
-				case "DATEADD":
-					u = Unit(a[0], out int times);
-					Set(node, $"datetime({D(a[2])}, ({R(a[1])}){(times > 1 ? "*" + times : "")} || ' {u}')");
-					break;
-				case "DATEDIFF":
-					string x = D(a[1]), y = D(a[2]);
-					u = Unit(a[0], out _);
-					Set(node, u == "years" ? $"({Part("%Y", y)} - {Part("%Y", x)})"
-						: u == "months" ? $"(({Part("%Y", y)}*12 + {Part("%m", y)}) - ({Part("%Y", x)}*12 + {Part("%m", x)}))"
-						: u == "days" ? $"CAST(julianday(date({y})) - julianday(date({x})) AS INTEGER)"
-						: $"CAST((julianday({y}) - julianday({x})) * {(u == "hours" ? 24 : u == "minutes" ? 1440 : 86400)} AS INTEGER)");
-					break;
+				case "DATEADD": Set(node, $"dateadd('{Unit(a[0], out _)}', {R(a[1])}, {D(a[2])})"); break;
+				case "DATEDIFF": Set(node, $"datediff('{Unit(a[0], out _)}', {D(a[1])}, {D(a[2])})"); break;
 				case "YEAR": Set(node, Part("%Y", D(a[0]))); break;
 				case "MONTH": Set(node, Part("%m", D(a[0]))); break;
 				case "DAY": Set(node, Part("%d", D(a[0]))); break;
