@@ -365,6 +365,8 @@ namespace Microsoft.Data.SqlClient
 		internal static object Coerce(object v, Type t, int scale)
 		{
 			if (v == null || v is DBNull) return DBNull.Value;
+			if (v is string e && e.Trim() == "" && t != typeof(string) && t != typeof(byte[]))   // '' converts as SQL Server does it
+				return t == typeof(DateTime) ? new DateTime(1900, 1, 1) : t == typeof(Guid) ? throw new SqlException("Conversion failed when converting from a character string to uniqueidentifier.", 8169) : Coerce(0L, t, scale);
 			if (t == typeof(decimal))
 			{
 				decimal d = v is decimal m ? m : v is string s ? decimal.Parse(s, NumberStyles.Float, Inv) : Convert.ToDecimal(v, Inv);

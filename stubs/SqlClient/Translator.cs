@@ -76,6 +76,9 @@ namespace Microsoft.Data.SqlClient
 		internal static string Base(string t) => t == null ? null : (t.IndexOf('(') is int i && i >= 0 ? t.Substring(0, i) : t).Trim().ToLowerInvariant();
 		internal static bool IsStr(string t) => Base(t) is "varchar" or "nvarchar" or "char" or "nchar" or "text" or "ntext" or "sysname" or "xml";
 		static bool IsDate(string t) => Base(t) is "datetime" or "date" or "smalldatetime" or "datetime2";
+		static bool IsNum(string t) => IsDec(t) || Base(t) is "int" or "integer" or "smallint" or "tinyint" or "bigint" or "bit";
+		/// <summary>+ joins strings; a string and a number add up as numbers (SQL Server converts the string).</summary>
+		static bool Concat(string l, string r) => IsStr(l) && !IsNum(r) || IsStr(r) && !IsNum(l);
 		static bool IsDec(string t) => Base(t) is "money" or "smallmoney" or "decimal" or "numeric" or "float" or "real";
 
 		internal static Type Clr(string t) => Base(t) switch
@@ -132,7 +135,7 @@ namespace Microsoft.Data.SqlClient
 				case UnaryExpression u: return T(u.Expression);
 				case BinaryExpression b:
 					string l = T(b.FirstExpression), r = T(b.SecondExpression);
-					if (b.BinaryExpressionType == BinaryExpressionType.Add && (IsStr(l) || IsStr(r))) return "nvarchar";
+					if (b.BinaryExpressionType == BinaryExpressionType.Add && Concat(l, r)) return "nvarchar";
 					string w = Wider(l, r);
 					if (Base(w) is not ("decimal" or "numeric")) return w;
 					int sl = Math.Max(0, ScaleOf(l)), sr = Math.Max(0, ScaleOf(r));   // SQL Server's result scale of * and /
@@ -342,7 +345,7 @@ namespace Microsoft.Data.SqlClient
 		{
 			base.ExplicitVisit(node);
 			string l = T(node.FirstExpression), r = T(node.SecondExpression);
-			if (node.BinaryExpressionType == BinaryExpressionType.Add && (IsStr(l) || IsStr(r)))
+			if (node.BinaryExpressionType == BinaryExpressionType.Add && Concat(l, r))
 			{
 				for (int i = node.FirstExpression.LastTokenIndex + 1; i < node.SecondExpression.FirstTokenIndex; i++)
 					if (tk[i].TokenType == TSqlTokenType.Plus) Set(i, i, "||");
