@@ -54,7 +54,7 @@ namespace Microsoft.Data.SqlClient
 				r["ColumnName"] = Names[i]; r["ColumnOrdinal"] = i; r["DataType"] = Types[i]; r["ProviderType"] = 0;
 				r["ColumnSize"] = Types[i] == typeof(string) || Types[i] == typeof(byte[]) ? M("ColumnSize", -1) : -1;
 				r["NumericPrecision"] = (short)0; r["NumericScale"] = (short)0;
-				r["AllowDBNull"] = M("AllowDBNull", true); r["IsReadOnly"] = ReadOnly[i]; r["IsLong"] = false; r["IsRowVersion"] = false;
+				r["AllowDBNull"] = M("AllowDBNull", true); r["IsReadOnly"] = ReadOnly[i] || (bool)M("IsAutoIncrement", false); r["IsLong"] = false; r["IsRowVersion"] = false;
 				r["IsUnique"] = M("IsUnique", false); r["IsKey"] = M("IsKey", false); r["IsAutoIncrement"] = M("IsAutoIncrement", false);
 				r["IsHidden"] = false; r["IsAliased"] = false; r["IsExpression"] = ReadOnly[i];
 				r["BaseTableName"] = M("BaseTableName", ""); r["BaseColumnName"] = M("BaseColumnName", "");
