@@ -138,7 +138,7 @@ CREATE TABLE tblDeklaracje (
 	RefID varchar(100) NULL,
 	UPO varchar(100) NULL,
 	ZawartoscUPO nvarchar(max) NULL,
-	Pomin bit NOT NULL DEFAULT 0,
+	Pomin bit NULL DEFAULT 0,
 	Aktualizacja datetime NULL,
 	Uzytkownik nvarchar(50) NULL
 )
