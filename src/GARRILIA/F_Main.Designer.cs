@@ -108,6 +108,7 @@ public partial class F_Main
         lblCurrentConnection.Name = "lblCurrentConnection";
         lblCurrentConnection.Size = new System.Drawing.Size(105, 19);
         lblCurrentConnection.Text = "Połączenie..";
+        lblCurrentConnection.DoubleClick += new System.EventHandler(lblCurrentConnection_DoubleClick);
         lblSpace.Name = "lblSpace";
         lblSpace.Size = new System.Drawing.Size(776, 19);
         lblSpace.Spring = true;
@@ -476,6 +477,7 @@ public partial class F_Main
         mnuOkna.Size = new System.Drawing.Size(68, 40);
         mnuOkna.Text = "Okna";
         timerLic.Interval = 30000;
+        timerLic.Tick += new System.EventHandler(timerLic_Tick);
         AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
         AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         ClientSize = new System.Drawing.Size(1161, 564);

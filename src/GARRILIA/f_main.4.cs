@@ -22,7 +22,7 @@ namespace GARRILIA
     {
         private readonly FormSettingStore formSettings;
         private readonly string[] _args;
-        private readonly bool _loggedIn;
+        private bool _loggedIn;
 
         private System.ComponentModel.IContainer components;
         private StatusStrip statusStrip;
@@ -447,6 +447,7 @@ namespace GARRILIA
                 timerLic.Start();
             }
 
+            _loggedIn = true;
             this.mnuMain.Enabled = true;
             this.Refresh();
 
