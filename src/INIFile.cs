@@ -22,8 +22,18 @@ class INIFile
         {
             // The buffer holds at most 254 characters plus the terminator, so longer values come
             // back cut short. A missing key reads as "". Surrounding spaces are trimmed.
-            StringBuilder sb = new StringBuilder(255);
-            GetPrivateProfileString(SectionName, KeyName, "", sb, 255, FileName);
-            return sb.ToString().Trim();
+            // GetPrivateProfileString does not exist under Mono, so the file is read here: section
+            // and key match in any letter case and the first match wins.
+            string section = null;
+            foreach (string line in System.IO.File.Exists(FileName) ? System.IO.File.ReadAllLines(FileName, Encoding.Default) : new string[0])
+            {
+                string l = line.Trim();
+                int eq = l.IndexOf('=');
+                if (l.StartsWith("[") && l.EndsWith("]"))
+                    section = l.Substring(1, l.Length - 2).Trim();
+                else if (eq > 0 && string.Equals(section, SectionName, StringComparison.OrdinalIgnoreCase) && string.Equals(l.Substring(0, eq).Trim(), KeyName, StringComparison.OrdinalIgnoreCase))
+                    return (l.Length - eq - 1 > 254 ? l.Substring(eq + 1, 254) : l.Substring(eq + 1)).Trim();
+            }
+            return "";
         }
 }
