@@ -1,0 +1,16 @@
+namespace GARRILIA.Properties {
+
+    // The address of update.ini read by ZmianyInfo (f_main.4.cs). The default is the real update server;
+    // GARRILIA.exe.config may point it elsewhere (applicationSettings/GARRILIA.Properties.Settings/UpdateIniUrl),
+    // e.g. at the stand-in in stubs/UpdateServer.
+    internal sealed partial class Settings {
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://aktualizacja.vendor.example/Pliki/update.ini")]
+        public string UpdateIniUrl {
+            get {
+                return ((string)(this["UpdateIniUrl"]));
+            }
+        }
+    }
+}
