@@ -1,26 +1,15 @@
 #region
 
-using FastReport;
-using sybeVoSupportLIB;
 using lanroVio;
-using JPKGATE;
-using JPKGATE.KSeF;
 using JPK_V7M_1;
-using KSeF.Client.Api.Services;
-using KSeF.Client.Core.Models;
 using Microsoft.VisualBasic;
 using SYRORIX;
-using GARRILIA.Exceptions;
-using GARRILIA.Validation;
-using GARRILIA.Xades;
 using PostHog;
 using System.Data;
 using System.IO.Compression;
 using System.Net;
 using System.Xml.Serialization;
 using static System.Net.WebRequestMethods;
-using strutilProvider = sybeVoSupportLIB.StrUtil;
-using StrUtil = lanroVio.StrUtil;
 
 #endregion
 
@@ -1224,6 +1213,118 @@ public partial class F_JPK_V7_Add : Form
 
         // This point is reached only when every data check above passed.
         ZapiszDeklaracje21();
+    }
+
+    /// <summary>
+    /// Versions 22 and 23 are computed as version 21 is; ZapiszDeklaracje21 moves the result into the JPK_V7M_2 or
+    /// JPK_V7M_3 model (with P_540, P_560 and P_660 from their boxes) before storing it.
+    /// </summary>
+    private void Nalicz22()
+    {
+        Nalicz21();
+    }
+
+    private void Nalicz23()
+    {
+        Nalicz21();
+    }
+
+    /// <summary>
+    /// Writes the declaration built for the selected form (DeklaracjaV7 or DeklaracjaV7K) to a temporary XML file and
+    /// stores it through SaveXMLToDatabase as a 'J' row of the unit for the month, with the form code and the form
+    /// version F_JPK_V7_Edit reads it by (V7M 21/22/23, V7K 15/16/17). A stored row sets ID and closes with OK.
+    /// </summary>
+    private void ZapiszDeklaracje21()
+    {
+        var m = rb7M.Checked;
+        object dek = m ? DeklaracjaV7 : DeklaracjaV7K;
+        var wersja = (sbyte)(m ? _Wersja : _Wersja - 6);
+        // Root and definitions namespaces of each version, as F_JPK_V7_Edit writes them back.
+        string[] ns = _Wersja == 22
+            ? new[] { m ? "http://crd.gov.pl/wzor/2021/12/27/11148/" : "http://crd.gov.pl/wzor/2021/12/27/11149/", "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2021/06/08/eD/DefinicjeTypy/" }
+            : _Wersja == 23
+            ? new[] { m ? "http://crd.gov.pl/wzor/2025/12/19/14090/" : "http://crd.gov.pl/wzor/2025/12/19/14089/", "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2022/09/13/eD/DefinicjeTypy/" }
+            : new[] { m ? "http://crd.gov.pl/wzor/2020/05/08/9393/" : "http://crd.gov.pl/wzor/2020/05/08/9394/", "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/08/24/eD/DefinicjeTypy/" };
+        if (_Wersja == 22 || _Wersja == 23)
+            dek = Przenies(dek, ns, wersja);
+        var xmlNamespaces = new XmlSerializerNamespaces();
+        xmlNamespaces.Add("", ns[0]);
+        xmlNamespaces.Add("etd", ns[1]);
+
+        var fileName = Path.ChangeExtension(Path.GetTempFileName(), "xml");
+        try
+        {
+            using (var sw = new StreamWriter(fileName))
+            {
+                new XmlSerializer(dek.GetType()).Serialize(sw, dek, xmlNamespaces);
+                sw.Flush();
+            }
+
+            var odDnia = new DateTime(Convert.ToInt32(tbRok.Text), Convert.ToInt32(tbMies.Text), 1);
+            _ID = GARRILIA.GARRILIAHelperClass.SaveXMLToDatabase(GARRILIA.P88Modules.FK, fileName, _JK, "J",
+                m ? "JPK_V7M" : "JPK_V7K", wersja, (sbyte)(cel1.Checked ? 1 : 2), odDnia, odDnia.AddMonths(1).AddDays(-1), true, true);
+            if (_ID >= 0)
+            {
+                this.DialogResult = DialogResult.OK;
+                this.Close();
+            }
+        }
+        catch (Exception e)
+        {
+            MessageBox.Show("Błąd: " + e.Message);
+        }
+    }
+
+    /// <summary>
+    /// Moves a version-21/15 declaration into the model of version 22/16 or 23/17: its XML is read into that model
+    /// with the version's namespaces and form codes.
+    /// </summary>
+    private object Przenies(object dek, string[] ns, sbyte wersja)
+    {
+        var sw = new StringWriter();
+        new XmlSerializer(dek.GetType()).Serialize(sw, dek);
+        var n = _Wersja == 22 ? "2" : "3";
+        var xml = sw.ToString()
+            .Replace("http://crd.gov.pl/wzor/2020/05/08/9393/", ns[0]).Replace("http://crd.gov.pl/wzor/2020/05/08/9394/", ns[0])
+            .Replace("http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2020/03/11/eD/DefinicjeTypy/", ns[1])
+            .Replace("JPK_V7M (1)", "JPK_V7M (" + n + ")").Replace("JPK_V7K (1)", "JPK_V7K (" + n + ")")
+            .Replace("VAT-7 (21)", "VAT-7 (" + wersja + ")").Replace("VAT-7K (15)", "VAT-7K (" + wersja + ")")
+            .Replace("\"1-2E\"", "\"1-0E\"").Replace("<WariantFormularza>1<", "<WariantFormularza>" + n + "<")
+            .Replace("<WariantFormularzaDekl>21<", "<WariantFormularzaDekl>" + wersja + "<")
+            .Replace("<WariantFormularzaDekl>15<", "<WariantFormularzaDekl>" + wersja + "<");
+        var typ = _Wersja == 22
+            ? (rb7M.Checked ? typeof(JPK_V7M_2.JPK_V7M) : typeof(JPK_V7M_2.JPK_V7K))
+            : (rb7M.Checked ? typeof(JPK_V7M_3.JPK_V7M) : typeof(JPK_V7M_3.JPK_V7K));
+        var wynik = new XmlSerializer(typ).Deserialize(new StringReader(xml));
+        // P_540 and P_560 are refund terms the new versions add; a chosen one takes the refund (P_54) in place of
+        // the carry-forward (P_62) Nalicz21 wrote for a choice it does not know.
+        var zwrot = ch540.Checked || ch560.Checked;
+        switch (wynik)
+        {
+            case JPK_V7M_2.JPK_V7M d: Ustaw(d.Deklaracja?.PozycjeSzczegolowe, zwrot); break;
+            case JPK_V7M_2.JPK_V7K d: Ustaw(d.Deklaracja?.PozycjeSzczegolowe, zwrot); break;
+            case JPK_V7M_3.JPK_V7M d: Ustaw(d.Deklaracja?.PozycjeSzczegolowe, zwrot); break;
+            case JPK_V7M_3.JPK_V7K d: Ustaw(d.Deklaracja?.PozycjeSzczegolowe, zwrot); break;
+        }
+        return wynik;
+    }
+
+    private void Ustaw(JPK_V7M_2.TPozycjeSzczegolowe p, bool zwrot)
+    {
+        if (p == null) return;
+        if (ch540.Checked) p.P_540 = 1;
+        if (ch560.Checked) p.P_560 = 1;
+        if (ch660.Checked) p.P_660 = 1;
+        if (zwrot && p.P_62 != null) { p.P_54 = p.P_62; p.P_62 = null; }
+    }
+
+    private void Ustaw(JPK_V7M_3.TPozycjeSzczegolowe p, bool zwrot)
+    {
+        if (p == null) return;
+        if (ch540.Checked) p.P_540 = 1;
+        if (ch560.Checked) p.P_560 = 1;
+        if (ch660.Checked) p.P_660 = 1;
+        if (zwrot && p.P_62 != null) { p.P_54 = p.P_62; p.P_62 = null; }
     }
 
     #endregion

@@ -166,6 +166,45 @@ namespace SYRORIX
                 System.Windows.Forms.MessageBox.Show("Nie wszystkie pola zostały prawidłowo wypełnione", "Uwaga", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
         }
 
+        /// <summary>
+        /// The lists are bound first and _Start is cleared only then, so selections made while binding
+        /// are not taken for the user's.
+        /// </summary>
+        private void F_JPK_V7_Add_Shown(object sender, System.EventArgs e)
+        {
+            Slowniki();
+            _Start = false;
+        }
+
+        private void btnSave_Click(object sender, System.EventArgs e)
+        {
+            SaveData();
+        }
+
+        private void btnExit_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void F_JPK_V7_Add_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            e.Handled = false;
+            AcceleratorKey AccKey = new AcceleratorKey(e.KeyData);
+            if (Parametry.accelHash.ContainsKey(AccKey))
+            {
+                switch ((Accelerators)Parametry.accelHash[e.KeyData])
+                {
+                    case Accelerators.Exit:
+                        this.Close();
+                        break;
+                    case Accelerators.Save:
+                        SaveData();
+                        break;
+                }
+                e.Handled = true;
+            }
+        }
+
         private readonly lanroVio.FormSettingStore frmSettings;
         DataTable dtOkrOd;
         private object DeklaracjaV7;

@@ -184,25 +184,25 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_39 is { } and not 0)
                             {
-                                p39 = (long)d.Deklaracja.PozycjeSzczegolowe.P_39;
+                                p39 = (int)d.Deklaracja.PozycjeSzczegolowe.P_39;
                                 P_39.Text = p39.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_48 is { } and not 0)
                             {
-                                p48 = (long)d.Deklaracja.PozycjeSzczegolowe.P_48;
+                                p48 = (int)d.Deklaracja.PozycjeSzczegolowe.P_48;
                                 P_48.Text = p48.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_49 is { } and not 0)
                             {
-                                p49 = (long)d.Deklaracja.PozycjeSzczegolowe.P_49;
+                                p49 = (int)d.Deklaracja.PozycjeSzczegolowe.P_49;
                                 P_49.Text = p49.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_50 is { } and not 0)
                             {
-                                p50 = (long)d.Deklaracja.PozycjeSzczegolowe.P_50;
+                                p50 = (int)d.Deklaracja.PozycjeSzczegolowe.P_50;
                                 P_50.Text = p50.ToString();
                             }
 
@@ -214,19 +214,19 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_52 is { } and not 0)
                             {
-                                p52 = (long)d.Deklaracja.PozycjeSzczegolowe.P_52;
+                                p52 = (int)d.Deklaracja.PozycjeSzczegolowe.P_52;
                                 P_52.Text = p52.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_53 is { } and not 0)
                             {
-                                p53 = (long)d.Deklaracja.PozycjeSzczegolowe.P_53;
+                                p53 = (int)d.Deklaracja.PozycjeSzczegolowe.P_53;
                                 P_53.Text = p53.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_54 is { } and not 0)
                             {
-                                p54 = (long)d.Deklaracja.PozycjeSzczegolowe.P_54;
+                                p54 = (int)d.Deklaracja.PozycjeSzczegolowe.P_54;
                                 P_54.Text = p54.ToString();
                             }
 
@@ -238,7 +238,7 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_60 is not null and not 0)
                             {
-                                p60 = (long)d.Deklaracja.PozycjeSzczegolowe.P_60;
+                                p60 = (int)d.Deklaracja.PozycjeSzczegolowe.P_60;
                                 P_60.Text = p60.ToString();
                             }
 
@@ -249,7 +249,7 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_62 is { } and not 0)
                             {
-                                p62 = (long)d.Deklaracja.PozycjeSzczegolowe.P_62;
+                                p62 = (int)d.Deklaracja.PozycjeSzczegolowe.P_62;
                                 P_62.Text = p62.ToString();
                             }
 
@@ -278,25 +278,25 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_39 is { } and not 0)
                             {
-                                p39 = (long)d.Deklaracja.PozycjeSzczegolowe.P_39;
+                                p39 = (int)d.Deklaracja.PozycjeSzczegolowe.P_39;
                                 P_39.Text = p39.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_48 is { } and not 0)
                             {
-                                p48 = (long)d.Deklaracja.PozycjeSzczegolowe.P_48;
+                                p48 = (int)d.Deklaracja.PozycjeSzczegolowe.P_48;
                                 P_48.Text = p48.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_49 is { } and not 0)
                             {
-                                p49 = (long)d.Deklaracja.PozycjeSzczegolowe.P_49;
+                                p49 = (int)d.Deklaracja.PozycjeSzczegolowe.P_49;
                                 P_49.Text = p49.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_50 is { } and not 0)
                             {
-                                p50 = (long)d.Deklaracja.PozycjeSzczegolowe.P_50;
+                                p50 = (int)d.Deklaracja.PozycjeSzczegolowe.P_50;
                                 P_50.Text = p50.ToString();
                             }
 
@@ -308,19 +308,19 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_52 is { } and not 0)
                             {
-                                p52 = (long)d.Deklaracja.PozycjeSzczegolowe.P_52;
+                                p52 = (int)d.Deklaracja.PozycjeSzczegolowe.P_52;
                                 P_52.Text = p52.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_53 is { } and not 0)
                             {
-                                p53 = (long)d.Deklaracja.PozycjeSzczegolowe.P_53;
+                                p53 = (int)d.Deklaracja.PozycjeSzczegolowe.P_53;
                                 P_53.Text = p53.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_54 is { } and not 0)
                             {
-                                p54 = (long)d.Deklaracja.PozycjeSzczegolowe.P_54;
+                                p54 = (int)d.Deklaracja.PozycjeSzczegolowe.P_54;
                                 P_54.Text = p54.ToString();
                             }
 
@@ -332,7 +332,7 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_60 is not null and not 0)
                             {
-                                p60 = (long)d.Deklaracja.PozycjeSzczegolowe.P_60;
+                                p60 = (int)d.Deklaracja.PozycjeSzczegolowe.P_60;
                                 P_60.Text = p60.ToString();
                             }
 
@@ -343,7 +343,7 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_62 is not null and not 0)
                             {
-                                p62 = (long)d.Deklaracja.PozycjeSzczegolowe.P_62;
+                                p62 = (int)d.Deklaracja.PozycjeSzczegolowe.P_62;
                                 P_62.Text = p62.ToString();
                             }
 
@@ -372,25 +372,25 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_39 is { } and not 0)
                             {
-                                p39 = (long)d.Deklaracja.PozycjeSzczegolowe.P_39;
+                                p39 = (int)d.Deklaracja.PozycjeSzczegolowe.P_39;
                                 P_39.Text = p39.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_48 is { } and not 0)
                             {
-                                p48 = (long)d.Deklaracja.PozycjeSzczegolowe.P_48;
+                                p48 = (int)d.Deklaracja.PozycjeSzczegolowe.P_48;
                                 P_48.Text = p48.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_49 is { } and not 0)
                             {
-                                p49 = (long)d.Deklaracja.PozycjeSzczegolowe.P_49;
+                                p49 = (int)d.Deklaracja.PozycjeSzczegolowe.P_49;
                                 P_49.Text = p49.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_50 is { } and not 0)
                             {
-                                p50 = (long)d.Deklaracja.PozycjeSzczegolowe.P_50;
+                                p50 = (int)d.Deklaracja.PozycjeSzczegolowe.P_50;
                                 P_50.Text = p50.ToString();
                             }
 
@@ -402,19 +402,19 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_52 is { } and not 0)
                             {
-                                p52 = (long)d.Deklaracja.PozycjeSzczegolowe.P_52;
+                                p52 = (int)d.Deklaracja.PozycjeSzczegolowe.P_52;
                                 P_52.Text = p52.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_53 is { } and not 0)
                             {
-                                p53 = (long)d.Deklaracja.PozycjeSzczegolowe.P_53;
+                                p53 = (int)d.Deklaracja.PozycjeSzczegolowe.P_53;
                                 P_53.Text = p53.ToString();
                             }
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_54 is { } and not 0)
                             {
-                                p54 = (long)d.Deklaracja.PozycjeSzczegolowe.P_54;
+                                p54 = (int)d.Deklaracja.PozycjeSzczegolowe.P_54;
                                 P_54.Text = p54.ToString();
                             }
 
@@ -426,7 +426,7 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_60 is not null and not 0)
                             {
-                                p60 = (long)d.Deklaracja.PozycjeSzczegolowe.P_60;
+                                p60 = (int)d.Deklaracja.PozycjeSzczegolowe.P_60;
                                 P_60.Text = p60.ToString();
                             }
 
@@ -437,7 +437,7 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d?.Deklaracja?.PozycjeSzczegolowe?.P_62 is not null and not 0)
                             {
-                                p62 = (long)d.Deklaracja.PozycjeSzczegolowe.P_62;
+                                p62 = (int)d.Deklaracja.PozycjeSzczegolowe.P_62;
                                 P_62.Text = p62.ToString();
                             }
 
@@ -669,25 +669,25 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_39 is not null and not 0)
                             {
-                                p39 = (long)d.Deklaracja.PozycjeSzczegolowe.P_39;
+                                p39 = (int)d.Deklaracja.PozycjeSzczegolowe.P_39;
                                 P_39.Text = p39.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_48 is not null and not 0)
                             {
-                                p48 = (long)d.Deklaracja.PozycjeSzczegolowe.P_48;
+                                p48 = (int)d.Deklaracja.PozycjeSzczegolowe.P_48;
                                 P_48.Text = p48.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_49 is not null and not 0)
                             {
-                                p49 = (long)d.Deklaracja.PozycjeSzczegolowe.P_49;
+                                p49 = (int)d.Deklaracja.PozycjeSzczegolowe.P_49;
                                 P_49.Text = p49.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_50 is not null and not 0)
                             {
-                                p50 = (long)d.Deklaracja.PozycjeSzczegolowe.P_50;
+                                p50 = (int)d.Deklaracja.PozycjeSzczegolowe.P_50;
                                 P_50.Text = p50.ToString();
                             }
 
@@ -699,19 +699,19 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_52 is { } and not 0)
                             {
-                                p52 = (long)d.Deklaracja.PozycjeSzczegolowe.P_52;
+                                p52 = (int)d.Deklaracja.PozycjeSzczegolowe.P_52;
                                 P_52.Text = p52.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_53 is { } and not 0)
                             {
-                                p53 = (long)d.Deklaracja.PozycjeSzczegolowe.P_53;
+                                p53 = (int)d.Deklaracja.PozycjeSzczegolowe.P_53;
                                 P_53.Text = p53.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_54 is { } and not 0)
                             {
-                                p54 = (long)d.Deklaracja.PozycjeSzczegolowe.P_54;
+                                p54 = (int)d.Deklaracja.PozycjeSzczegolowe.P_54;
                                 P_54.Text = p54.ToString();
                             }
 
@@ -723,7 +723,7 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_60 is not null and not 0)
                             {
-                                p60 = (long)d.Deklaracja.PozycjeSzczegolowe.P_60;
+                                p60 = (int)d.Deklaracja.PozycjeSzczegolowe.P_60;
                                 P_60.Text = p60.ToString();
                             }
 
@@ -734,7 +734,7 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_62 is not null and not 0)
                             {
-                                p62 = (long)d.Deklaracja.PozycjeSzczegolowe.P_62;
+                                p62 = (int)d.Deklaracja.PozycjeSzczegolowe.P_62;
                                 P_62.Text = p62.ToString();
                             }
 
@@ -763,25 +763,25 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_39 is not null and not 0)
                             {
-                                p39 = (long)d.Deklaracja.PozycjeSzczegolowe.P_39;
+                                p39 = (int)d.Deklaracja.PozycjeSzczegolowe.P_39;
                                 P_39.Text = p39.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_48 is not null and not 0)
                             {
-                                p48 = (long)d.Deklaracja.PozycjeSzczegolowe.P_48;
+                                p48 = (int)d.Deklaracja.PozycjeSzczegolowe.P_48;
                                 P_48.Text = p48.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_49 is not null and not 0)
                             {
-                                p49 = (long)d.Deklaracja.PozycjeSzczegolowe.P_49;
+                                p49 = (int)d.Deklaracja.PozycjeSzczegolowe.P_49;
                                 P_49.Text = p49.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_50 is not null and not 0)
                             {
-                                p50 = (long)d.Deklaracja.PozycjeSzczegolowe.P_50;
+                                p50 = (int)d.Deklaracja.PozycjeSzczegolowe.P_50;
                                 P_50.Text = p50.ToString();
                             }
 
@@ -793,19 +793,19 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_52 is { } and not 0)
                             {
-                                p52 = (long)d.Deklaracja.PozycjeSzczegolowe.P_52;
+                                p52 = (int)d.Deklaracja.PozycjeSzczegolowe.P_52;
                                 P_52.Text = p52.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_53 is { } and not 0)
                             {
-                                p53 = (long)d.Deklaracja.PozycjeSzczegolowe.P_53;
+                                p53 = (int)d.Deklaracja.PozycjeSzczegolowe.P_53;
                                 P_53.Text = p53.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_54 is { } and not 0)
                             {
-                                p54 = (long)d.Deklaracja.PozycjeSzczegolowe.P_54;
+                                p54 = (int)d.Deklaracja.PozycjeSzczegolowe.P_54;
                                 P_54.Text = p54.ToString();
                             }
 
@@ -817,7 +817,7 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_60 is not null and not 0)
                             {
-                                p60 = (long)d.Deklaracja.PozycjeSzczegolowe.P_60;
+                                p60 = (int)d.Deklaracja.PozycjeSzczegolowe.P_60;
                                 P_60.Text = p60.ToString();
                             }
 
@@ -828,7 +828,7 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_62 is not null and not 0)
                             {
-                                p62 = (long)d.Deklaracja.PozycjeSzczegolowe.P_62;
+                                p62 = (int)d.Deklaracja.PozycjeSzczegolowe.P_62;
                                 P_62.Text = p62.ToString();
                             }
 
@@ -857,25 +857,25 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_39 is not null and not 0)
                             {
-                                p39 = (long)d.Deklaracja.PozycjeSzczegolowe.P_39;
+                                p39 = (int)d.Deklaracja.PozycjeSzczegolowe.P_39;
                                 P_39.Text = p39.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_48 is not null and not 0)
                             {
-                                p48 = (long)d.Deklaracja.PozycjeSzczegolowe.P_48;
+                                p48 = (int)d.Deklaracja.PozycjeSzczegolowe.P_48;
                                 P_48.Text = p48.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_49 is not null and not 0)
                             {
-                                p49 = (long)d.Deklaracja.PozycjeSzczegolowe.P_49;
+                                p49 = (int)d.Deklaracja.PozycjeSzczegolowe.P_49;
                                 P_49.Text = p49.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_50 is not null and not 0)
                             {
-                                p50 = (long)d.Deklaracja.PozycjeSzczegolowe.P_50;
+                                p50 = (int)d.Deklaracja.PozycjeSzczegolowe.P_50;
                                 P_50.Text = p50.ToString();
                             }
 
@@ -887,19 +887,19 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_52 is { } and not 0)
                             {
-                                p52 = (long)d.Deklaracja.PozycjeSzczegolowe.P_52;
+                                p52 = (int)d.Deklaracja.PozycjeSzczegolowe.P_52;
                                 P_52.Text = p52.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_53 is { } and not 0)
                             {
-                                p53 = (long)d.Deklaracja.PozycjeSzczegolowe.P_53;
+                                p53 = (int)d.Deklaracja.PozycjeSzczegolowe.P_53;
                                 P_53.Text = p53.ToString();
                             }
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_54 is { } and not 0)
                             {
-                                p54 = (long)d.Deklaracja.PozycjeSzczegolowe.P_54;
+                                p54 = (int)d.Deklaracja.PozycjeSzczegolowe.P_54;
                                 P_54.Text = p54.ToString();
                             }
 
@@ -911,7 +911,7 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_60 is not null and not 0)
                             {
-                                p60 = (long)d.Deklaracja.PozycjeSzczegolowe.P_60;
+                                p60 = (int)d.Deklaracja.PozycjeSzczegolowe.P_60;
                                 P_60.Text = p60.ToString();
                             }
 
@@ -922,7 +922,7 @@ public partial class F_JPK_V7_Edit : Form
 
                             if (d.Deklaracja?.PozycjeSzczegolowe?.P_62 is not null and not 0)
                             {
-                                p62 = (long)d.Deklaracja.PozycjeSzczegolowe.P_62;
+                                p62 = (int)d.Deklaracja.PozycjeSzczegolowe.P_62;
                                 P_62.Text = p62.ToString();
                             }
 

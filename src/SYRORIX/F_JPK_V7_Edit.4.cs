@@ -407,9 +407,7 @@ public partial class F_JPK_V7_Edit : Form
         }
         else if ( _Wersja == 15 )
         {
-            // The cast must match the object held in DeklaracjaV7K for version 15, or it throws
-            // InvalidCastException.
-            JPK_V7M_1.JPK_V7M dek = (JPK_V7M_1.JPK_V7M)DeklaracjaV7K;
+            JPK_V7M_1.JPK_V7K dek = (JPK_V7M_1.JPK_V7K)DeklaracjaV7K;
             dek.Naglowek.KodUrzedu = tbKodUrz.Text.Trim();
 
             if ( cel1.Checked )

@@ -3,14 +3,11 @@ using System;
 using System.IO.Compression;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using System.Reflection.PortableExecutable;
 using System.Windows.Forms;
 
-using Formatki;
 
 using norneVia;
 
-using kCONF;
 
 using Microsoft.Win32;
 
