@@ -17,6 +17,7 @@ namespace Microsoft.Data.SqlClient
 		{
 			["Fn_fkTypyRej"] = Fn_fkTypyRej.Run,
 			["Fn_SFin_FormaPrawnaa"] = Fn_SFin_FormaPrawnaa.Run,
+			["jpk_V7"] = jpk_V7.Run,
 		};
 
 		/// <summary>Runs T-SQL on the caller's connection with @p0, @p1 ... bound to args.</summary>
