@@ -22,6 +22,32 @@ namespace SYRORIX
             _Wersja = Wersja;
 		}
 		/// <summary>
+		/// Opens a V7 algorithm row of the unit, form (TypD 'M' or 'K') and version: with nowy a new one (ID -1), else the
+		/// one picked in F_SearchForm from fktVat7. True when a row was written.
+		/// </summary>
+		public static bool Otworz(short JK, string TypD, byte Wersja, bool nowy)
+		{
+			int id = -1;
+			if (!nowy)
+			{
+				F_SearchForm F_search = new F_SearchForm();
+				F_search.SearchQuery = string.Format(@"SELECT <DisplayFields> FROM fktVat7 WHERE (JK={0}) AND (TypD='{1}') AND (Wersja={2}) AND <SearchFields> ORDER BY Lp",
+					JK, TypD.Replace("'", "''"), Wersja);
+				F_search.KeyField = "ID";
+				F_search.KeyFieldVisble = false;
+				F_search.Fields4Filter = new string[] { "Lp", "Nazwa" };
+				F_search.Fields4FilterType = new string[] { "N", "S" };
+				F_search.FieldsNames = new string[] { "Lp", "Nazwa" };
+				F_search.DefaultField = "Nazwa";
+				F_search.ConnectionString = CommonInfo.ConnectionString;
+				if (F_search.ShowDialog() != DialogResult.OK || F_search.KeyValue == null)
+					return false;
+				id = Convert.ToInt32(F_search.KeyValue);
+			}
+			using (var f = new F_JPK_V7_Alg_Add(id, JK, TypD, Wersja))
+				return f.ShowDialog() == DialogResult.OK;
+		}
+		/// <summary>
 		/// Loads the five pick lists. SelectedItem is set to null so no value is preselected. The
 		/// first pick a user makes then appends exactly one value.
 		/// </summary>
