@@ -56,10 +56,10 @@ namespace SYRORIX
             this.rb7K = Rb(this.xTyp, 128, 16, 110, "JPK_V7K");
             this.rb7M.Checked = true;
             this.groupBox1 = Grp(this.pan1, 266, 98, 420, 66, "Cel złożenia");
-            this.cel1 = Rb(this.groupBox1, 8, 16, 120, "Złożenie");
-            this.korC = Rb(this.groupBox1, 136, 16, 270, "Korekta deklaracji i ewidencji");
-            this.korD = Rb(this.groupBox1, 8, 40, 120, "Korekta deklaracji");
-            this.korE = Rb(this.groupBox1, 136, 40, 270, "Korekta ewidencji");
+            this.cel1 = Rb(this.groupBox1, 8, 16, 140, "Złożenie");
+            this.korC = Rb(this.groupBox1, 150, 16, 260, "Korekta deklaracji i ewidencji");
+            this.korD = Rb(this.groupBox1, 8, 40, 140, "Korekta deklaracji");
+            this.korE = Rb(this.groupBox1, 150, 40, 260, "Korekta ewidencji");
             this.cel1.Checked = true;
 
             this.panel1 = new System.Windows.Forms.Panel { Location = new System.Drawing.Point(0, 168), Size = new System.Drawing.Size(700, 60) };

@@ -168,10 +168,11 @@ namespace SYRORIX
 
         /// <summary>
         /// The lists are bound first and _Start is cleared only then, so selections made while binding
-        /// are not taken for the user's.
+        /// are not taken for the user's. P_540, P_560 and P_660 exist from version 22 on.
         /// </summary>
         private void F_JPK_V7_Add_Shown(object sender, System.EventArgs e)
         {
+            ch540.Enabled = ch560.Enabled = ch660.Enabled = lblP660.Enabled = _Wersja != 21;
             Slowniki();
             _Start = false;
         }
