@@ -24,7 +24,7 @@ namespace GARRILIA
 
         private readonly string _fileToValidate = "";
         private readonly string _xsdLocalFolder = "";
-        private const string schemaLocationOnP88site = "http://aktualizacja.example/pliki/schemy/";
+        private static readonly string schemaLocationOnP88site = Properties.Settings.Default.AdresSchemXSD;
         private readonly XmlDocument xDoc = new XmlDocument();
         private readonly DataTable table;
         private readonly XmlSchemaSet schemas = new XmlSchemaSet();

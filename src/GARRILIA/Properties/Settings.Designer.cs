@@ -32,5 +32,14 @@ namespace GARRILIA.Properties {
                 return ((string)(this["GARRILIA_bramkaUBDs_GateService"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/pliki/schemy/")]
+        public string AdresSchemXSD {
+            get {
+                return ((string)(this["AdresSchemXSD"]));
+            }
+        }
     }
 }
