@@ -17,6 +17,8 @@ namespace Microsoft.Data.SqlClient
 		{
 			["Fn_fkTypyRej"] = Fn_fkTypyRej.Run,
 			["Fn_SFin_FormaPrawnaa"] = Fn_SFin_FormaPrawnaa.Run,
+			["rp_DokSprzedazy_szcz"] = rp_DokSprzedazy_szcz.Run,
+			["rp_DokSprzedazy_VAT"] = rp_DokSprzedazy_VAT.Run,
 		};
 
 		/// <summary>Runs T-SQL on the caller's connection with @p0, @p1 ... bound to args.</summary>
