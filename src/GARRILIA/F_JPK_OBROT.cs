@@ -1512,7 +1512,7 @@ namespace GARRILIA
                     var ns = new XmlSerializerNamespaces();
                     // Only the default namespace is declared for JPK_FA; there is no etd prefix
                     // here.
-                    ns.Add("", "http://jpk.mf.gov.pl/wzor/2016/03/09/03093/");
+                    ns.Add("", "http://jpk.mf.gov.pl/wzor/2016/03/09/03095/");
                     var s = new lanroVio.XmlSerializer<JPK_FA.JPK_FA1>();
                     s.Serialize(sw, jpk, ns);
 
