@@ -77,6 +77,22 @@ public class JpkV7Tests : IDisposable
 	}
 
 	[Fact]
+	public void Edited_quarterly_V7K_is_stored_in_its_own_form()
+	{
+		var id = Generuj(1, "2025/03", "2025", "3", kwartal: true);
+
+		var f = new F_JPK_V7_Edit(1, id);
+		f.Show();
+		Application.DoEvents();
+		Pole<TextBox>(f, "P_39").Text = "50";
+		Wywolaj(f, "P39_Leave");
+		Klik(f, "btnSave");
+
+		var d = Czytaj<JPK_V7M_1.JPK_V7K>(id);
+		Assert.Equal((15, 50, 234), (Convert.ToInt32(Wiersz(id)["Wersja"]), d.Deklaracja.PozycjeSzczegolowe.P_39, d.Deklaracja.PozycjeSzczegolowe.P_48));
+	}
+
+	[Fact]
 	public void Merged_file_appends_its_rows_and_recomputes_the_totals()
 	{
 		Sql("INSERT INTO fksJednKalk (JK, Nazwa, NazwaFirmy, NIP, email, UrzSkarbowyID, OsobaFizyczna) VALUES (2, N'Oddział', N'Oddział Sp. z o.o.', N'1234563218', N'oddzial@przyklad.pl', 1, 0)");
