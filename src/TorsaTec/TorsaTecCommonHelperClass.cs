@@ -121,8 +121,7 @@ namespace TorsaTec
             BindingSource bs = new BindingSource();
             DataTable dt = new DataTable();
 
-            string sSQL = "SELECT ID FROM tblDeklaracje WHERE Modul='{0}' AND JK={1} AND TypDok='{2}' AND Okres = '{3}' AND Wersja={4} AND Cel={5} AND REFID IS NULL" +
-                (typ == "K" ? " AND Plik='" + Path.GetFileName(fileName)?.Replace("'", "''") + "'" : string.Empty);
+            string sSQL = "SELECT ID FROM tblDeklaracje WHERE Modul='{0}' AND JK={1} AND TypDok='{2}' AND Okres = '{3}' AND Wersja={4} AND Cel={5} AND REFID IS NULL";
 
             int ID = Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL(string.Format(sSQL, "RENRONEX-FK", currID, (typ ?? "").Replace("'", "''"),
                 (typ == "J") ? $"{odDnia:yyyy-MM-dd} - {doDnia:yyyy-MM-dd}" : $"{odDnia:yyyy-MM-dd}"

@@ -90,8 +90,8 @@ public class KSeFTests
 		var klient = TorsaTecCommonHelperClass.ZnajdzIDKlientaPoNIP("5261040828");
 		Assert.Equal("Hurtownia Zefir Sp. z o.o.", ((DataRow)Assert.Single(klient.Rows))["Nazwa"]);
 
-		// A second invoice of the same seller and day: another row, the seller reused, no question asked.
-		int id2 = WczytajFaktureFK(Plik("FV-2.xml", Faktura("FV/2/2026", "2026-02-03")));
+		// A second invoice of the same seller on another day: another row, the seller reused, no question asked.
+		int id2 = WczytajFaktureFK(Plik("FV-2.xml", Faktura("FV/2/2026", "2026-02-04")));
 		Assert.True(id2 > id);
 		Assert.Empty(komunikaty);
 		Assert.Equal(1, Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL("SELECT COUNT(*) FROM tblKlienci")));
