@@ -747,6 +747,7 @@ namespace FRPrintingForm
                             this.frReport.SetParameterValue("DataK", this.CurrDataW);
                             this.frReport.SetParameterValue("OkrSprPoprz", this.CurrTextID1);
                             this.frReport.SetParameterValue("OkrSprAkt", this.CurrTextID);
+                            flag = true;
                             break;
                         }
                     case zest.Wsp_KontaSprFin:
@@ -756,6 +757,7 @@ namespace FRPrintingForm
                             this.frReport.SetParameterValue("DataK", this.CurrDataW);
                             this.frReport.SetParameterValue("OkrSprPoprz", this.CurrTextID1);
                             this.frReport.SetParameterValue("OkrSprAkt", this.CurrTextID);
+                            flag = true;
                             break;
                         }
                     case zest.SprFin:

@@ -138,7 +138,7 @@ namespace FastRepSup
             if (tbVersion.TextLength == 0)
                 return;
 
-            if (tbVersion.Text.AsSpan().ContainsAny(_invalidChars))
+            if (tbVersion.Text.IndexOfAny(_invalidChars) >= 0)
             {
                 // Cancelling makes ValidateChildren fail, so neither FileName nor saving accepts
                 // the text.

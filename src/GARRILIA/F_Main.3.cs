@@ -840,7 +840,7 @@ namespace GARRILIA
                                         }
                                     }
                                     break;
-                                case "JJ":
+                                case "SkonsolidowanaJednostkaInna":
                                     if (version == DefTypSprFin.WersjaSpr.v1_2)
                                     {
                                         // The consolidated model classes come from XMLSprFinSk,
@@ -898,7 +898,7 @@ namespace GARRILIA
                                                         }
                                                     }
                                                     break;
-                                                case "PR":
+                                                case "RP":
                                                     if (skons.RachPrzeplywow.PrzeplywyPosr != null)
                                                     {
                                                         LOb = new List<XMLSprFinSk.PrzeplywyPosr>() { skons.RachPrzeplywow.PrzeplywyPosr };
@@ -992,7 +992,7 @@ namespace GARRILIA
                                                             }
                                                         }
                                                         break;
-                                                    case "PR":
+                                                    case "RP":
                                                         if (skons13.RachPrzeplywow.PrzeplywyPosr != null)
                                                         {
                                                             LOb = new List<XMLSprFinSk.PrzeplywyPosr>() { skons13.RachPrzeplywow.PrzeplywyPosr };
