@@ -17,30 +17,53 @@ public class PrintTests
 		CommonInfo.LoginType = TypesOfLogin.Admin;
 	}
 
-	// Shows the print window, saves the chosen template to "PDF" (answering the save dialog) and reads the export.
-	static XmlDocument DrukujDoPDF(F_PrintFR f)
+	// Runs the action, answering the windows it opens modally, one answer a window, in order.
+	static void Odpowiadaj(Action act, params Action<Form>[] odpowiedzi)
 	{
-		string plik = Path.Combine(Path.GetTempPath(), "wydruk-" + Guid.NewGuid().ToString("N") + ".pdf");
+		var kolejka = new Queue<Action<Form>>(odpowiedzi);
 		var seen = new HashSet<Form>();
+		Exception blad = null;
 		EventHandler answer = (s, e) =>
 		{
 			foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
-				if (d.Modal && d.Visible && seen.Add(d))
-				{
-					Controls(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = plik;
-					Controls(d).OfType<Button>().First(b => b.Text is "Save" or "&Save" or "Zapisz" or "&Zapisz").PerformClick();
-				}
+				if (d.Modal && d.Visible && kolejka.Count > 0 && seen.Add(d))
+					try
+					{
+						kolejka.Dequeue()(d);
+					}
+					catch (Exception ex)
+					{
+						// An answer that does not fit its window closes it, so the test ends instead of waiting.
+						blad ??= new InvalidOperationException("Okno '" + d.Text + "': " + ex.Message, ex);
+						d.Close();
+					}
 		};
-		f.Show();
 		Application.Idle += answer;
 		try
 		{
-			f.LoadReport(F_PrintFR.TypWydruku.PDF);
+			act();
 		}
 		finally
 		{
 			Application.Idle -= answer;
 		}
+		if (blad != null)
+			throw blad;
+		Assert.Empty(kolejka);
+	}
+
+	static Button Przycisk(Form d, params string[] teksty) => Controls(d).OfType<Button>().First(b => teksty.Contains(b.Text));
+
+	// Shows the print window, saves the chosen template to "PDF" (answering the save dialog) and reads the export.
+	static XmlDocument DrukujDoPDF(F_PrintFR f)
+	{
+		string plik = Path.Combine(Path.GetTempPath(), "wydruk-" + Guid.NewGuid().ToString("N") + ".pdf");
+		f.Show();
+		Odpowiadaj(() => f.LoadReport(F_PrintFR.TypWydruku.PDF), d =>
+		{
+			Controls(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = plik;
+			Przycisk(d, "Save", "&Save", "Zapisz", "&Zapisz").PerformClick();
+		});
 		Assert.True(f.IsDisposed, "the print window closes after the PDF");
 		var doc = new XmlDocument();
 		doc.Load(plik);
@@ -210,5 +233,31 @@ public class PrintTests
 		Assert.Equal("1", Parametr(wydruk, "JK"));
 		Assert.Equal("2025", Parametr(wydruk, "OkrSprAkt"));
 		Assert.Equal("2025-12-31", Parametr(wydruk, "DataK"));
+	}
+
+	/// <summary>
+	/// "Projektuj" on the UPO print: the designer's Save asks F_FRSaveFile for the name (base "UPO" + version "2"), the
+	/// template lands in the templates folder and the window's list of templates then offers it.
+	/// </summary>
+	[Fact]
+	public void Projekt_ZapisJakoWersja()
+	{
+		var f = new F_PrintFR(F_PrintFR.zest.UPO) { CurrXMLstring = Upo };
+		f.Show();
+		string nowy = Path.Combine(CommonInfo.GetFilesPath("Wydruki", "Wspolne"), "UPO_2.frx");
+		try
+		{
+			Odpowiadaj(() => f.LoadReport(F_PrintFR.TypWydruku.Design),
+				projekt => { Przycisk(projekt, "Zapisz").PerformClick(); projekt.Close(); },
+				nazwa => { Controls(nazwa).First(c => c.Name == "tbVersion").Text = "2"; Przycisk(nazwa, "Zapisz").PerformClick(); });
+			Assert.Contains("ReportInfo.Name=\"UPO\"", File.ReadAllText(nowy));
+			var szablony = Controls(f).OfType<ComboBox>().First(c => c.Name == "cbSzablon");
+			Assert.Contains("UPO_2", szablony.Items.Cast<string>());
+		}
+		finally
+		{
+			File.Delete(nowy);
+			f.Close();
+		}
 	}
 }
