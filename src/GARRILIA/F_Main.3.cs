@@ -319,21 +319,22 @@ namespace GARRILIA
                                             case "RZIS":
                                                 // Same choice as for JednostkaInna: RZiSKalk when
                                                 // present, otherwise RZiSPor. Only the model
-                                                // namespace and the "JednostkaMala" prefix of the
-                                                // report name differ.
+                                                // namespace and the "JednostkaMalaRZIS" prefix of
+                                                // the report name (as the 1.2/1.3 files and the
+                                                // statements screen spell it) differ.
                                                 if (((XMLSprFinJM.TJednostkaMala)unit).RZiSJednostkaMala.RZiSKalk != null)
                                                 {
                                                     LOb = new List<XMLSprFinJM.RZiSKalk>() { ((XMLSprFinJM.TJednostkaMala)unit).RZiSJednostkaMala.RZiSKalk };
                                                     printForm.ObjectToPrint = LOb;
                                                     printForm.ObjectType = typeof(List<XMLSprFinJM.RZiSKalk>);
-                                                    printForm.ReportFileName = "JednostkaMalaRZiSKalk_v" + ((XMLSprFinJM.TJednostkaMala)unit).Naglowek.WariantSprawozdania.ToString();
+                                                    printForm.ReportFileName = "JednostkaMalaRZISKalk_v" + ((XMLSprFinJM.TJednostkaMala)unit).Naglowek.WariantSprawozdania.ToString();
                                                 }
                                                 else
                                                 {
                                                     LOb = new List<XMLSprFinJM.RZiSPor>() { ((XMLSprFinJM.TJednostkaMala)unit).RZiSJednostkaMala.RZiSPor };
                                                     printForm.ObjectType = typeof(List<XMLSprFinJM.RZiSPor>);
                                                     printForm.ObjectToPrint = LOb;
-                                                    printForm.ReportFileName = "JednostkaMalaRZiSPor_v" + ((XMLSprFinJM.TJednostkaMala)unit).Naglowek.WariantSprawozdania.ToString();
+                                                    printForm.ReportFileName = "JednostkaMalaRZISPor_v" + ((XMLSprFinJM.TJednostkaMala)unit).Naglowek.WariantSprawozdania.ToString();
                                                 }
                                                 break;
                                             case "PD":

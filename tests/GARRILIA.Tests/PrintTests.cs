@@ -236,6 +236,26 @@ public class PrintTests
 	}
 
 	/// <summary>
+	/// The print of the VAT file information window (Wsp_SumaJPKVAT): its summary table (Pole, Wartosc) is the report's
+	/// qSzczegoly data.
+	/// </summary>
+	[Fact]
+	public void PodsumowanieJPK_VAT()
+	{
+		var dtPodsumy = new DataTable();
+		dtPodsumy.Columns.Add("Pole");
+		dtPodsumy.Columns.Add("Wartosc");
+		dtPodsumy.Rows.Add("Liczba wierszy zakupów", "3");
+		dtPodsumy.Rows.Add("Podatek naliczony", 460m.ToString("N2"));
+		var f = new F_PrintFR(F_PrintFR.zest.Wsp_SumaJPKVAT) { DaneSzczegolowe = dtPodsumy };
+		var wydruk = DrukujDoPDF(f);
+		var wiersze = wydruk.SelectNodes("/PreparedReport/DataSource[@Name='qSzczegoly']/Row");
+		Assert.Equal(2, wiersze.Count);
+		Assert.Equal("Podatek naliczony", wiersze[1].SelectSingleNode("Value[@Name='Pole']").InnerText);
+		Assert.Equal(460m.ToString("N2"), wiersze[1].SelectSingleNode("Value[@Name='Wartosc']").InnerText);
+	}
+
+	/// <summary>
 	/// "Projektuj" on the UPO print: the designer's Save asks F_FRSaveFile for the name (base "UPO" + version "2"), the
 	/// template lands in the templates folder and the window's list of templates then offers it.
 	/// </summary>
