@@ -4,10 +4,15 @@ using lanroVio;
 
 namespace GARRILIA.Tests;
 
+/// <summary>The print tests drive windows (Mono's WinForms is not thread-safe): they run alone.</summary>
+[CollectionDefinition("Wydruki", DisableParallelization = true)]
+public class WydrukiCollection { }
+
 /// <summary>
 /// Print jobs through F_PrintFR, set up as their callers set it up, ending in "Zapisz do PDF": the engine stand-in's
 /// export of the prepared report must hold the values the program registered from the input.
 /// </summary>
+[Collection("Wydruki")]
 public class PrintTests
 {
 	public PrintTests()
