@@ -163,9 +163,10 @@ namespace FastReport
 			}
 		}
 
+		// Values of the framework's own types (other than collections) are written as text, not taken apart.
 		private static bool IsSimple(Type t) =>
-			t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(DateTimeOffset)
-			|| t == typeof(TimeSpan) || t == typeof(Guid) || t == typeof(byte[]) || typeof(XmlNode).IsAssignableFrom(t);
+			t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(byte[]) || typeof(XmlNode).IsAssignableFrom(t)
+			|| (t.Namespace != null && t.Namespace.StartsWith("System") && !typeof(IEnumerable).IsAssignableFrom(t));
 
 		// Simple values become path = text; objects give their public properties, lists their items, down to maxLevel.
 		private static void Flatten(object value, string path, int level, int maxLevel, List<KeyValuePair<string, string>> fields)
