@@ -2,19 +2,7 @@
 -- The host procedure jpk_V7 (its stand-in: stubs/SqlClient/Procedures/jpk_V7.cs) reads for each entry of fktRejestr
 -- its unit, period, register, counterparty, dates and JPK marks, and its VAT lines from fktRejestrVAT, and maps the
 -- lines to the declaration's fields by fktVat7.
---
--- fktRejestr (01_schema.sql) needs these columns as well (to be added there, in its CREATE TABLE):
---	JK smallint NULL,                  -- unit
---	OkrSpr nvarchar(20) NULL,          -- fksOkresySpraw.Symbol
---	NRej int NULL,                     -- fksWykazRej.NRej (its group's Typ: 1 sales, 2 purchases)
---	Faktura nvarchar(50) NULL,         -- document number
---	NIP nvarchar(20) NULL,             -- counterparty's tax number
---	NazwaK nvarchar(250) NULL,         -- counterparty's name
---	KodKraju nvarchar(2) NULL,         -- counterparty's country code (only when not PL)
---	DataWystawienia datetime NULL,     -- issue date
---	DataDostawy datetime NULL,         -- delivery / receipt date
---	Oznaczenia varchar(250) NULL       -- JPK marks, comma-separated: GTU_01..GTU_13, SW, EE, TP, TT_WNT, TT_D, MR_T, MR_UZ,
---	                                   -- I42, I63, B_SPV, B_SPV_DOSTAWA, B_MPV_PROWIZJA, MPP, IMP
+
 CREATE TABLE fktRejestrVAT (
 	ID int IDENTITY(1,1) PRIMARY KEY,
 	UID uniqueidentifier NOT NULL,

@@ -16,10 +16,6 @@ public class JpkV7Tests : IDisposable
 	{
 		TestDatabase.Open();
 		CommonInfo.ModuleName = "GARRILIA";
-		// fktRejestr's columns the jpk_V7 stand-in reads (04_v7.sql lists them), until 01_schema.sql has them.
-		foreach (var c in new[] { "JK smallint", "OkrSpr nvarchar(20)", "NRej int", "Faktura nvarchar(50)", "NIP nvarchar(20)", "NazwaK nvarchar(250)",
-			"KodKraju nvarchar(2)", "DataWystawienia datetime", "DataDostawy datetime", "Oznaczenia varchar(250)" })
-			try { Sql("ALTER TABLE fktRejestr ADD " + c); } catch (SqlException) { }
 		Wpis(1, "2025/01", 1, "FS/1/2025", "1234563218", "Odbiorca A", "2025-01-10", "GTU_01", ("23", null, 1000m, 230m), ("8", null, 200m, 16m));
 		Wpis(1, "2025/01", 3, "FZ/7/2025", "5259876542", "Dostawca B", "2025-01-12", "", ("23", "TH", 500m, 115m));
 		Wpis(1, "2025/01", 3, "FZ/8/2025", "5259876542", "Dostawca B", "2025-01-20", "MPP", ("23", "ST", 300m, 69m));

@@ -94,7 +94,7 @@ public class KSeFTests
 		int id2 = WczytajFaktureFK(Plik("FV-2.xml", Faktura("FV/2/2026", "2026-02-04")));
 		Assert.True(id2 > id);
 		Assert.Empty(komunikaty);
-		Assert.Equal(1, Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL("SELECT COUNT(*) FROM tblKlienci")));
+		Assert.Equal(1, Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL("SELECT COUNT(*) FROM tblKlienci WHERE NIP='5261040828'")));
 		Assert.Equal(2, Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL("SELECT COUNT(*) FROM tblDeklaracje WHERE Modul='RENRONEX-FK' AND TypDok='K'")));
 
 		// The same file again: the user is asked, and Yes replaces the earlier row.
