@@ -91,7 +91,7 @@ public class HelpMenuTests
 	{
 		LoginLicence();
 		var result = true;
-		var messages = Modal(() => result = LicHelpersClass.CheckLic4Function("WydrukXML"), f =>
+		var messages = Modal(() => result = LicHelpersClass.CheckLic4Function("WydrSprXML"), f =>
 		{
 			if (f is not F_LicFunctionActivator a || "Anuluj".Equals(a.Tag))
 				return null;
