@@ -163,3 +163,17 @@ public class HelpMenuTests
 		Assert.Contains($"Serwer: {CommonInfo.Conn.DataSource}", f.tbInfo.Lines);
 	}
 }
+
+public class UpdateIniTests
+{
+	[Fact]
+	public void INIFile_reads_the_update_ini_values_as_GetPrivateProfileString_does()
+	{
+		var ini = Path.GetTempFileName();
+		File.WriteAllText(ini, "[Inne]\r\nDBVersion=9.9.9\r\n[dbinfo]\r\n; komentarz\r\nDBVersion = 1.2.3 \r\nCreate date=13-12-2026\r\nDBVersion=7.7.7\r\n");
+		Assert.Equal("1.2.3", INIFile.ReadValue("DBInfo", "DBVersion", ini));
+		Assert.Equal("13-12-2026", INIFile.ReadValue("DBInfo", "Create date", ini));
+		Assert.Equal("", INIFile.ReadValue("DBInfo", "Brak", ini));
+		Assert.Equal("", INIFile.ReadValue("DBInfo", "DBVersion", ini + ".brak"));
+	}
+}
