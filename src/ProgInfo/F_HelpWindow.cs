@@ -41,6 +41,7 @@ namespace ProgInfo
 			this.tbTekst.Name = "tbTekst";
 			this.tbTekst.ReadOnly = true;
 			this.tbTekst.ScrollBars = ScrollBars.Both;
+			this.tbTekst.TabStop = false;
 			this.tbTekst.Size = new Size(624, 384);
 			this.btnZamknij.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			this.btnZamknij.DialogResult = DialogResult.Cancel;

@@ -66,6 +66,7 @@ namespace lanroVio
 			this.tbInfo.Name = "tbInfo";
 			this.tbInfo.ReadOnly = true;
 			this.tbInfo.ScrollBars = ScrollBars.Vertical;
+			this.tbInfo.TabStop = false;
 			this.tbInfo.Size = new Size(416, 170);
 			this.btnOK.DialogResult = DialogResult.OK;
 			this.btnOK.Location = new Point(353, 224);
