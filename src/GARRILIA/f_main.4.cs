@@ -498,7 +498,7 @@ namespace GARRILIA
                         string tempINI = Path.GetTempFileName();
                         try
                         {
-                            wc.DownloadFile(@"http://aktualizacja.vendor.example/Pliki/update.ini", tempINI);
+                            wc.DownloadFile(Properties.Settings.Default.UpdateIniUrl, tempINI);
                             if (File.Exists(tempINI))
                             {
                                 string newVersion = INIFile.ReadValue("DBInfo", "DBVersion", tempINI);
