@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
 using System.Data.Common;
-using MainBase;
 using Microsoft.Data.SqlClient;
 using lanroVio;
 using ProgInfo;

@@ -10,9 +10,7 @@ using Microsoft.Win32; //registry
 using System.Globalization; //change language
 using System.Net.Http;
 using FastReport;
-using FastReport.Data;
 using FastReport.Design;
-using FastReport.Preview;
 using FastReport.Utils;
 
 using lanroVio; //mdlOPISmethods

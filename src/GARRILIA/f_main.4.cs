@@ -10,11 +10,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Net.Mail;
 using TorsaTec;
-using P88SP;
-using FastReport.Table;
 using Microsoft.Win32;
 using System.Threading;
-using KSeF.Client.Api.Services.Interfaces;
 
 namespace GARRILIA
 {
