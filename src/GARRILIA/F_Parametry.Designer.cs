@@ -258,6 +258,7 @@ namespace GARRILIA
             this.Text = "Parametry programu";
             this.Load += new System.EventHandler(this.F_Parametry_Load);
             this.Shown += new System.EventHandler(this.F_Parametry_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.F_Parametry_KeyDown);
             this.tabCtrl.ResumeLayout(false);
             this.tbPgLokalne.ResumeLayout(false);
             this.tbPgLokalne.PerformLayout();

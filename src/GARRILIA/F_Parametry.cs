@@ -49,7 +49,7 @@ namespace GARRILIA
 
         private void LoadTabGlobalne()
         {
-            chbUprawnienia.Checked = (FormSettingStore.GetSysVarsInt(CommonInfo.ModuleName, "Globalne", "DziedziczUprawn", CommonInfo.ConnectionString) == 1);
+            chbUprawnienia.Checked = (FormSettingStore.GetSysVarsInt(CommonInfo.ModuleName, "Globalne", "DziedziczUprawn", CommonInfo.ConnectionString, 0) == 1);
             chbUprawnienia.Tag = chbUprawnienia.Checked;
         }
 

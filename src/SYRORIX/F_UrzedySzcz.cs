@@ -7,7 +7,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using FastReport;
 using norneVia;
 using lanroVio;
 using gnMsgBox;

@@ -116,7 +116,7 @@ namespace TorsaTec
         {
             // A new number is written to the row, and ResetCurrentItem shows it in the bound
             // controls.
-            this.drv["Nr_Mag"] = this.NewMagNumber();
+            this.drv["Nr_Mag"] = NewMagNumber();
             this.bs.ResetCurrentItem();
         }
 

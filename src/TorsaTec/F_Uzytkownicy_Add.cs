@@ -506,7 +506,7 @@ namespace TorsaTec
             string r = text.Trim();
             if (r.Length > 0)
             {
-                r = SHA1.HashData(Encoding.Unicode.GetBytes(r)).Aggregate(string.Empty, (string current, byte x) => current + $"{x:x2}");
+                r = SHA1.Create().ComputeHash(Encoding.Unicode.GetBytes(r)).Aggregate(string.Empty, (string current, byte x) => current + $"{x:x2}");
             }
             cevent.Value = r;
         }
