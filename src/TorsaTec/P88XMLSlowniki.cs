@@ -18,7 +18,8 @@ namespace TorsaTec {
 
         public P88XMLSlowniki(string moduleName = "Wspolne") {
             _moduleName = moduleName;
-            _P88BaseWebLink = @"http://updates.example/Pliki/XMLSlowniki";
+            // P88XMLSLOWNIKI_URL points the downloads at another server (stubs/DictServer on this machine).
+            _P88BaseWebLink = Environment.GetEnvironmentVariable("P88XMLSLOWNIKI_URL") ?? @"http://updates.example/Pliki/XMLSlowniki";
             SetFullWebLink();
         }
 
