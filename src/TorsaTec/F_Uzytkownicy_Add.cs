@@ -496,6 +496,11 @@ namespace TorsaTec
         {
             if (cevent.DesiredType != typeof(string))
                 return;
+            // Mono's Binding formats the box again after every typed change and parses what it shows,
+            // so typed text whose hash is already stored stays in the (masked) box instead of "****".
+            var typed = new ConvertEventArgs((sender as Binding)?.Control.Text, typeof(string));
+            PwdHash(null, typed);
+            if (cevent.Value is string h && h.Length > 0 && h.Equals(typed.Value)) { cevent.Value = ((Binding)sender!).Control.Text; return; }
             cevent.Value = "****";
         }
 

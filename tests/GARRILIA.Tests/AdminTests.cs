@@ -56,4 +56,49 @@ public class AdminTests
 		Assert.Equal("Polska", db.Scalar("SELECT Nazwa FROM tslKraje WHERE IDKraju='PL'"));
 		f.Close();
 	}
+
+	static string Login(TestDb db, string login, string password)
+	{
+		using var f = new F_Login();
+		f.cbConnection.Items.Add(new ConnectionString { Name = "test", DataSource = db.Dir, InitialCatalog = "Test", UserID = "", Password = "" });
+		f.cbConnection.SelectedIndex = f.cbConnection.Items.Count - 1;
+		f.tbLogin.Text = login;
+		f.tbPassword.Text = password;
+		return f.CheckLogin() ?? "OK " + f.LoginType;
+	}
+
+	[Fact]
+	public void Uzytkownicy_add_a_user_who_logs_in_and_changes_the_password()
+	{
+		using var db = new TestDb();
+		var f = Ui.OpenMdi(new F_Uzytkownicy(true));
+		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a =>
+		{
+			Ui.Field<TextBox>(a, "tbLogin").Text = "jan";
+			Ui.Field<TextBox>(a, "tbNazwa").Text = "Jan Kowalski";
+			Ui.Field<TextBox>(a, "tbPwd").Text = "tajne";
+			Ui.Click(a, "btnSave_Click");
+			Ui.Click(a, "btnExit_Click");
+		})))
+			f.AddEdit(true);
+		Assert.Equal("U", db.Scalar("SELECT typ FROM toolSysUzytkownicy WHERE Login='jan'"));
+		Assert.Equal("OK U", Login(db, "jan", "tajne"));
+		Assert.Equal("Nieprawidłowy login lub hasło", Login(db, "jan", "zle"));
+
+		// Program → "Zmień hasło", logged in as jan: a mismatching repeat is refused, then the change is made.
+		using (new Ui(Ui.Do<F_ChangePassword>(p =>
+		{
+			Ui.Field<Control>(p, "tbOldPwd").Text = "tajne";
+			Ui.Field<Control>(p, "tbNewPwd").Text = "nowe";
+			Ui.Field<Control>(p, "tbRepeatNewPwd").Text = "inne";
+			Ui.Click(p, "btnChangePwd_Click");
+			Assert.Equal("OK U", Login(db, "jan", "tajne"));
+			Ui.Field<Control>(p, "tbRepeatNewPwd").Text = "nowe";
+			Ui.Click(p, "btnChangePwd_Click");
+		}), Ui.Reply(DialogResult.OK)))
+		using (var p = new F_ChangePassword("jan", CommonInfo.ConnectionString))
+			Assert.Equal(DialogResult.OK, p.ShowDialog());
+		Assert.Equal("OK U", Login(db, "jan", "nowe"));
+		f.Close();
+	}
 }

@@ -22,14 +22,14 @@ public sealed class Ui : IDisposable
 	void OnIdle(object sender, EventArgs e)
 	{
 		foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-			if (f.Modal && f.Visible && answers.Count > 0 && seen.Add(f))
+			if (f.Modal && f.Visible && seen.Add(f) && answers.Count > 0)
 				answers.Dequeue()(f);
 	}
 
 	public void Dispose()
 	{
 		Application.Idle -= OnIdle;
-		Assert.Empty(answers);
+		Assert.True(answers.Count == 0, "Unanswered; windows seen: " + string.Join(", ", seen.Select(f => f.GetType().Name + " \"" + f.Text + "\"")));
 	}
 
 	/// <summary>Shows the form as an MDI child of the main window, as F_Main's menu handlers do.</summary>
