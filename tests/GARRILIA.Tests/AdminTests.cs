@@ -101,4 +101,73 @@ public class AdminTests
 		Assert.Equal("OK U", Login(db, "jan", "nowe"));
 		f.Close();
 	}
+
+	[Fact]
+	public void JK_add_a_unit_picking_a_voivodeship_the_NIP_is_checked()
+	{
+		using var db = new TestDb();
+		var f = Ui.OpenMdi(new F_JK());
+		string nipError = null;
+		using (new Ui(Ui.Do<F_JK_Add>(a =>
+			{
+				// A unit without a name is refused.
+				Ui.Field<Control>(a, "tbNazwaFirmy").Text = "Nowa Firma Sp. z o.o.";
+				Ui.Field<Control>(a, "tbMiasto").Text = "Kraków";
+				Ui.Field<ComboBox>(a, "cbKraj").SelectedValue = "PL";
+				Ui.Field<Control>(a, "tbNIP").Text = "1234563219";
+				Ui.Click(a, "btnSave_Click");
+				Assert.Equal(DialogResult.None, a.DialogResult);
+				nipError = Ui.Field<ErrorProvider>(a, "errorProv").GetError(Ui.Field<Control>(a, "tbNIP"));
+				Ui.Field<Control>(a, "tbNazwa").Text = "Nowa";
+				Ui.Field<Control>(a, "tbNIP").Text = "1234563218";
+				Ui.Click(a, "btnWoj_Add_Click");
+				Ui.Click(a, "btnSave_Click");
+			}),
+			Ui.Reply(DialogResult.OK),
+			Ui.Do<F_Wojewodztwa>(w => { w.LoadData("12", false); Ui.Click(w, "ChooseIt"); })))
+			Ui.Click(f, "btnAdd_Click");
+		Assert.Equal("NIP wydaje się nieprawidłowy", nipError);
+		Assert.Equal("1234563218", db.Scalar("SELECT NIP FROM fksJednKalk WHERE Nazwa='Nowa'"));
+		Assert.Equal("12", db.Scalar("SELECT IDWojewodztwa FROM fksJednKalk WHERE Nazwa='Nowa'"));
+		f.Close();
+	}
+
+	// Mono's binding does not show the defaults a new row gets after AddNew (ResetCurrentItem pushes nothing),
+	// so the dates are typed in as a user there would.
+	static void Dates(Form a, DateTime od, DateTime @do)
+	{
+		Ui.Field<norneVia.gnDateTimePicker>(a, "dtpDataOd").Value = od;
+		Ui.Field<norneVia.gnDateTimePicker>(a, "dtpDataDo").Value = @do;
+	}
+
+	[Fact]
+	public void Okresy_add_a_fiscal_year_and_a_period_an_overlapping_one_is_refused()
+	{
+		using var db = new TestDb();
+		var lata = Ui.OpenMdi(new F_OkresSpraw());
+		using (new Ui(Ui.Do<F_OkresSpraw_Add>(a =>
+			{
+				Ui.Field<Control>(a, "tbSymbol").Text = "2027";
+				Dates(a, new DateTime(2026, 6, 1), new DateTime(2027, 5, 31));
+				Ui.Click(a, "btnSave_Click");
+				Dates(a, new DateTime(2027, 1, 1), new DateTime(2027, 12, 31));
+				Ui.Click(a, "btnSave_Click");
+			}), Ui.Reply(DialogResult.OK)))
+			Ui.Click(lata, "AddEdit", true);
+		Assert.Equal("2027", lata.CurSymbol);
+		Assert.Equal(new DateTime(2027, 12, 31), db.Scalar("SELECT DataDo FROM tblOkresySpraw WHERE Symbol='2027'"));
+
+		var okresy = Ui.OpenMdi(new F_OkrSpraw());
+		using (new Ui(Ui.Do<F_OkrSpraw_Add>(a =>
+			{
+				Ui.Field<Control>(a, "tbSymbol").Text = "2099/01";
+				Dates(a, new DateTime(2099, 1, 1), new DateTime(2099, 1, 31));
+				Ui.Click(a, "btnSave_Click");
+			})))
+			Ui.Click(okresy, "AddEdit", true);
+		Assert.Equal("2099/01", okresy.CurSymbol);
+		Assert.Equal(1, db.Scalar("SELECT COUNT(*) FROM fksOkresySpraw WHERE Symbol='2099/01'"));
+		lata.Close();
+		okresy.Close();
+	}
 }

@@ -12,6 +12,10 @@ public sealed class Ui : IDisposable
 	static Form main;
 	readonly Queue<Action<Form>> answers;
 	readonly HashSet<Form> seen = new HashSet<Form>();
+	readonly List<string> unexpected = new List<string>();
+	readonly HashSet<Form> busy = new HashSet<Form>();
+
+	static string Describe(Form f) => f.GetType().Name + " \"" + f.Text + "\" " + string.Join(" ", All(f).OfType<Label>().Select(l => l.Text));
 
 	public Ui(params Action<Form>[] answers)
 	{
@@ -22,14 +26,27 @@ public sealed class Ui : IDisposable
 	void OnIdle(object sender, EventArgs e)
 	{
 		foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-			if (f.Modal && f.Visible && seen.Add(f) && answers.Count > 0)
-				answers.Dequeue()(f);
+			if (f.Modal && f.Visible && !busy.Contains(f) && (seen.Add(f) || answers.Count == 0))
+			{
+				if (answers.Count == 0)
+				{
+					// Nothing more to answer: a window still open (or a new one) is closed so the test fails instead of hanging.
+					unexpected.Add(Describe(f));
+					var b = f.CancelButton as Button ?? (f.GetType().Name == "MessageBoxForm" ? All(f).OfType<Button>().FirstOrDefault() : null);
+					if (b != null) b.PerformClick(); else f.DialogResult = DialogResult.Cancel;
+					continue;
+				}
+				busy.Add(f);
+				try { answers.Dequeue()(f); }
+				catch (Exception ex) { unexpected.Add((ex.InnerException ?? ex).ToString()); }
+				finally { busy.Remove(f); }
+			}
 	}
 
 	public void Dispose()
 	{
 		Application.Idle -= OnIdle;
-		Assert.True(answers.Count == 0, "Unanswered; windows seen: " + string.Join(", ", seen.Select(f => f.GetType().Name + " \"" + f.Text + "\"")));
+		Assert.True(answers.Count == 0 && unexpected.Count == 0, $"{answers.Count} unanswered; closed unasked: {string.Join(", ", unexpected)}; seen: {string.Join(", ", seen.Select(f => f.GetType().Name))}");
 	}
 
 	/// <summary>Shows the form as an MDI child of the main window, as F_Main's menu handlers do.</summary>
@@ -42,13 +59,23 @@ public sealed class Ui : IDisposable
 		return f;
 	}
 
-	/// <summary>Calls a private event handler of the form (a button click, a menu item).</summary>
-	public static void Click(object form, string handler) =>
-		form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-			.Invoke(form, new object[] { null, EventArgs.Empty });
+	const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly;
 
-	public static T Field<T>(object o, string name) =>
-		(T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+	static T Member<T>(object o, Func<Type, T> find) where T : MemberInfo
+	{
+		for (Type t = o.GetType(); t != null; t = t.BaseType)
+			if (find(t) is T m) return m;
+		throw new MissingMemberException(o.GetType().Name);
+	}
+
+	/// <summary>Calls a private event handler of the form (a button click, a menu item), or another method with args.</summary>
+	public static void Click(object form, string handler, params object[] args)
+	{
+		var m = Member(form, t => t.GetMethod(handler, Any));
+		m.Invoke(form, m.GetParameters().Length == 2 && args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
+	}
+
+	public static T Field<T>(object o, string name) => (T)Member(o, t => t.GetField(name, Any)).GetValue(o);
 
 	public static Action<Form> Reply(DialogResult r) => f => f.DialogResult = r;
 
