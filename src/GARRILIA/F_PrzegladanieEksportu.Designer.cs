@@ -39,6 +39,13 @@ namespace GARRILIA
             this.btnWczytajXML = new System.Windows.Forms.ToolStripButton();
             this.btnPodmienXML = new System.Windows.Forms.ToolStripButton();
             this.btnDelete = new System.Windows.Forms.ToolStripButton();
+            this.btnEdytujV7 = new System.Windows.Forms.ToolStripButton();
+            this.btnScalV7 = new System.Windows.Forms.ToolStripButton();
+            this.btnAlgorytmV7 = new System.Windows.Forms.ToolStripDropDownButton();
+            this.btnAlgorytmNowy = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnAlgorytmPopraw = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnDrukuj = new System.Windows.Forms.ToolStripButton();
+            this.btnDrukujUPO = new System.Windows.Forms.ToolStripButton();
             this.btnInfo = new System.Windows.Forms.ToolStripButton();
             this.btnWaliduj = new System.Windows.Forms.ToolStripButton();
             this.btnFilter = new System.Windows.Forms.ToolStripButton();
@@ -69,9 +76,14 @@ namespace GARRILIA
             this.btnWczytajXML,
             this.btnPodmienXML,
             this.btnDelete,
+            this.btnEdytujV7,
+            this.btnScalV7,
+            this.btnAlgorytmV7,
             new System.Windows.Forms.ToolStripSeparator(),
             this.btnInfo,
             this.btnWaliduj,
+            this.btnDrukuj,
+            this.btnDrukujUPO,
             new System.Windows.Forms.ToolStripSeparator(),
             this.btnFilter,
             this.btnExportToCSV,
@@ -85,7 +97,7 @@ namespace GARRILIA
             this.bindingNavi.MovePreviousItem = this.bindingNaviMovePrevious;
             this.bindingNavi.Name = "bindingNavi";
             this.bindingNavi.PositionItem = this.bindingNaviPosition;
-            this.bindingNavi.Size = new System.Drawing.Size(984, 25);
+            this.bindingNavi.Size = new System.Drawing.Size(1184, 25);
             this.bindingNavi.TabIndex = 1;
             this.bindingNavi.Text = "Nawigacja";
             this.bindingNavigatorCount.Text = "z {0}";
@@ -114,6 +126,27 @@ namespace GARRILIA
             this.btnDelete.Text = "Usuń";
             this.btnDelete.ToolTipText = "Usuń pozycję";
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            this.btnEdytujV7.Text = "Popraw V7";
+            this.btnEdytujV7.ToolTipText = "Popraw deklarację i ewidencję JPK_V7";
+            this.btnEdytujV7.Click += new System.EventHandler(this.btnEdytujV7_Click);
+            this.btnScalV7.Text = "Scal V7";
+            this.btnScalV7.ToolTipText = "Scal z innym plikiem JPK_V7";
+            this.btnScalV7.Click += new System.EventHandler(this.btnScalV7_Click);
+            this.btnAlgorytmV7.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.btnAlgorytmNowy,
+            this.btnAlgorytmPopraw});
+            this.btnAlgorytmV7.Text = "Algorytm V7";
+            this.btnAlgorytmV7.ToolTipText = "Algorytm JPK_V7 jednostki, formularza i wersji bieżącej pozycji";
+            this.btnAlgorytmNowy.Text = "Nowa pozycja algorytmu";
+            this.btnAlgorytmNowy.Click += new System.EventHandler(this.btnAlgorytmNowy_Click);
+            this.btnAlgorytmPopraw.Text = "Popraw pozycję algorytmu";
+            this.btnAlgorytmPopraw.Click += new System.EventHandler(this.btnAlgorytmPopraw_Click);
+            this.btnDrukuj.Text = "Drukuj";
+            this.btnDrukuj.ToolTipText = "Wydruk pliku";
+            this.btnDrukuj.Click += new System.EventHandler(this.btnDrukuj_Click);
+            this.btnDrukujUPO.Text = "Drukuj UPO";
+            this.btnDrukujUPO.ToolTipText = "Wydruk UPO pozycji";
+            this.btnDrukujUPO.Click += new System.EventHandler(this.btnDrukujUPO_Click);
             this.btnInfo.Text = "Informacje";
             this.btnInfo.ToolTipText = "Informacje o pliku";
             this.btnInfo.Click += new System.EventHandler(this.btnInfo_Click);
@@ -160,7 +193,7 @@ namespace GARRILIA
             this.dgMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgMain.Location = new System.Drawing.Point(0, 25);
             this.dgMain.Name = "dgMain";
-            this.dgMain.Size = new System.Drawing.Size(984, 436);
+            this.dgMain.Size = new System.Drawing.Size(1184, 436);
             this.dgMain.TabIndex = 0;
             this.dgMain.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgMain_CellDoubleClick);
             // 
@@ -173,7 +206,7 @@ namespace GARRILIA
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(984, 461);
+            this.ClientSize = new System.Drawing.Size(1184, 461);
             this.Controls.Add(this.dgMain);
             this.Controls.Add(this.bindingNavi);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
@@ -203,6 +236,13 @@ namespace GARRILIA
         private System.Windows.Forms.ToolStripButton btnWczytajXML;
         private System.Windows.Forms.ToolStripButton btnPodmienXML;
         private System.Windows.Forms.ToolStripButton btnDelete;
+        private System.Windows.Forms.ToolStripButton btnEdytujV7;
+        private System.Windows.Forms.ToolStripButton btnScalV7;
+        private System.Windows.Forms.ToolStripDropDownButton btnAlgorytmV7;
+        private System.Windows.Forms.ToolStripMenuItem btnAlgorytmNowy;
+        private System.Windows.Forms.ToolStripMenuItem btnAlgorytmPopraw;
+        private System.Windows.Forms.ToolStripButton btnDrukuj;
+        private System.Windows.Forms.ToolStripButton btnDrukujUPO;
         private System.Windows.Forms.ToolStripButton btnInfo;
         private System.Windows.Forms.ToolStripButton btnWaliduj;
         private System.Windows.Forms.ToolStripButton btnFilter;

@@ -1,12 +1,16 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Collections.Generic;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 using Microsoft.Data.SqlClient;
 using lanroVio;
 using gnMsgBox;
+using FRPrintingForm;
+using SYRORIX;
 
 namespace GARRILIA
 {
@@ -52,17 +56,15 @@ namespace GARRILIA
 
         /// <summary>
         /// Form code and variant of the files of this JPK type: the KodFormularza text and the
-        /// WariantFormularza the program writes. V7 files carry the code JPK_VAT like JPK_VAT ones.
+        /// WariantFormularza the program writes.
         /// </summary>
-        private (string Kod, int Wariant) KodFormularza()
-        {
-            switch (_typJPK)
-            {
-                case P88TypJPK.VAT: return ("JPK_VAT", 3);
-                case P88TypJPK.V7: return ("JPK_VAT", 1);
-                default: return ("JPK_" + _typJPK.ToString(), 1);
-            }
-        }
+        private (string Kod, int Wariant) KodFormularza() => _typJPK == P88TypJPK.VAT ? ("JPK_VAT", 3) : ("JPK_" + _typJPK.ToString(), 1);
+
+        /// <summary>
+        /// tblDeklaracje.Typ of this JPK type's rows: the form code, but for V7, whose files carry the
+        /// code JPK_VAT and whose rows F_JPK_V7_Add keeps as JPK_V7M and JPK_V7K.
+        /// </summary>
+        private string[] TypyWierszy() => _typJPK == P88TypJPK.V7 ? new[] { "JPK_V7M", "JPK_V7K" } : new[] { KodFormularza().Kod };
 
         // Pobieranie danych
         public void LoadData(int id)
@@ -79,12 +81,9 @@ namespace GARRILIA
                 cmd.Parameters.AddWithValue("@TypDok", TypDok);
                 if (_typD == P88TypDok.JPK)
                 {
-                    cmd.CommandText += " AND Typ=@Typ";
-                    cmd.Parameters.AddWithValue("@Typ", KodFormularza().Kod);
-                    // JPK_VAT and JPK_V7 share the form code; the V7 files name their schema in
-                    // kodSystemowy ("JPK_V7M (1)", "JPK_V7K (1)").
-                    if (_typJPK == P88TypJPK.V7) cmd.CommandText += " AND Zawartosc LIKE '%JPK_V7%'";
-                    if (_typJPK == P88TypJPK.VAT) cmd.CommandText += " AND Zawartosc NOT LIKE '%JPK_V7%'";
+                    string[] typy = TypyWierszy();
+                    cmd.CommandText += " AND Typ IN (@Typ0, @Typ" + (typy.Length - 1) + ")";
+                    for (int i = 0; i < typy.Length; i++) cmd.Parameters.AddWithValue("@Typ" + i, typy[i]);
                 }
                 cmd.CommandText += " ORDER BY ID";
                 new SqlDataAdapter(cmd).Fill(dt);
@@ -114,18 +113,26 @@ namespace GARRILIA
         }
 
         #region Polecenia
-        // One method a command. The buttons show where their mode fits (UstawPolecenia). Commands
-        // whose screens come with other issues plug in here the same way: V7 add/edit/merge and
-        // the V7 algorithms (NowyJPK's V7 case), sending and fetching the UPO (F_SendJPK /
-        // F_SendDeclaration(ID, getUPOOnly)), printing (F_PrintFR), the VAT/V7 information
-        // window (InfoOPliku) and the KSeF invoices.
+        // One method a command; UstawPolecenia shows each button where its mode fits. Commands whose
+        // screens come with other issues plug in the same way: sending and fetching the UPO
+        // (F_SendJPK / F_SendDeclaration(ID, getUPOOnly)) and the KSeF invoices (KSeF mode).
 
         private void UstawPolecenia()
         {
-            bool pelnyDostep = CommonInfo.LoginHasAppsRights(TypDok, true, false);
-            btnNowy.Visible = pelnyDostep && _mod == P88Modules.OBROT && (_typJPK == P88TypJPK.MAG || _typJPK == P88TypJPK.FA);
+            bool pelnyDostep = CommonInfo.LoginHasAppsRights(TypDok, false, false);
+            bool v7 = _typJPK == P88TypJPK.V7;
+            btnNowy.Visible = pelnyDostep && (v7 || _mod == P88Modules.OBROT && (_typJPK == P88TypJPK.MAG || _typJPK == P88TypJPK.FA));
             btnWczytajXML.Visible = btnPodmienXML.Visible = btnDelete.Visible = pelnyDostep && _typD != P88TypDok.KSeF;
-            btnInfo.Visible = _typJPK == P88TypJPK.FA || _typJPK == P88TypJPK.KR || _typJPK == P88TypJPK.MAG || _typJPK == P88TypJPK.WB;
+            btnEdytujV7.Visible = btnScalV7.Visible = btnAlgorytmV7.Visible = pelnyDostep && v7;
+            btnInfo.Visible = _typD == P88TypDok.JPK && _typJPK != P88TypJPK.ST;
+            btnDrukuj.Visible = btnDrukujUPO.Visible = _typD != P88TypDok.KSeF;
+        }
+
+        /// <summary>Typ, Wersja and JK of the current row.</summary>
+        private (string Typ, int Wersja, short JK) Wiersz()
+        {
+            DataRowView r = (DataRowView)bs.Current;
+            return (Convert.ToString(r["Typ"]), r["Wersja"] == DBNull.Value ? 0 : Convert.ToInt32(r["Wersja"]), r["JK"] == DBNull.Value ? (short)-1 : Convert.ToInt16(r["JK"]));
         }
 
         // Nowy plik JPK
@@ -141,7 +148,37 @@ namespace GARRILIA
                         if (f.ShowDialog() == DialogResult.OK) LoadData(f.CurrID);
                     }
                     break;
+                case P88TypJPK.V7:
+                    using (F_JPK_V7_Add f = new F_JPK_V7_Add(bs.Current == null ? (short)-1 : Wiersz().JK))
+                    {
+                        if (f.ShowDialog() == DialogResult.OK) LoadData(f.ID);
+                    }
+                    break;
             }
+        }
+
+        // Poprawa deklaracji i ewidencji V7
+        private void EdytujV7()
+        {
+            if (!btnEdytujV7.Visible || bs.Current == null) return;
+            using (F_JPK_V7_Edit f = new F_JPK_V7_Edit(Wiersz().JK, CurrID)) f.ShowDialog();
+            LoadData(-1);
+        }
+
+        // Scalenie z drugim plikiem V7
+        private void ScalV7()
+        {
+            if (!btnScalV7.Visible || bs.Current == null) return;
+            using (F_JPK_V7_Scal f = new F_JPK_V7_Scal(CurrID)) f.ShowDialog();
+            LoadData(-1);
+        }
+
+        // Algorytm V7 jednostki, formularza (M/K) i wersji bieżącej pozycji
+        private void AlgorytmV7(bool nowy)
+        {
+            if (!btnAlgorytmV7.Visible || bs.Current == null) return;
+            var w = Wiersz();
+            F_JPK_V7_Alg_Add.Otworz(w.JK, w.Typ.Substring(w.Typ.Length - 1), (byte)w.Wersja, nowy);
         }
 
         // Wczytanie pliku XML z dysku jako nowej pozycji
@@ -152,15 +189,47 @@ namespace GARRILIA
 
         internal void WczytajXML(string fileName)
         {
-            var (kod, wariant) = _typD == P88TypDok.JPK ? KodFormularza() : (WartoscZPliku(fileName, "KodFormularza"), WartoscZPliku(fileName, "WariantFormularza").ParseOrDefault<int>(0));
-            if (!GARRILIAHelperClass.SprawdzTypPlikuXML(fileName, kod, wariant)) return;
+            if (!RodzajPliku(fileName, out string typ, out int wersja)) return;
 
             DateTime odDnia, doDnia;
             OkresPliku(fileName, out odDnia, out doDnia);
             short jk = Convert.ToInt16(frmSettings.GetUsersVarsInt(CommonInfo.ModuleName, CommonInfo.LoginName, "Parametry", "JK", CommonInfo.ConnectionString, 1, -1));
-            int id = GARRILIAHelperClass.SaveXMLToDatabase(_mod, fileName, jk, TypDok, kod, (sbyte)wariant,
+            int id = GARRILIAHelperClass.SaveXMLToDatabase(_mod, fileName, jk, TypDok, typ, (sbyte)wersja,
                 WartoscZPliku(fileName, "CelZlozenia").ParseOrDefault<sbyte>(1), odDnia, doDnia, false, false);
             if (id >= 0) LoadData(id);
+        }
+
+        /// <summary>
+        /// Checks that the file is of this browser's kind (GARRILIAHelperClass.SprawdzTypPlikuXML) and
+        /// gives the Typ and Wersja of its row. A declaration is taken with its own form code and
+        /// variant. A V7 file (code JPK_VAT) is kept as JPK_V7M/JPK_V7K in the version F_JPK_V7_Edit
+        /// reads it by: V7M (1)-(3) 21-23, V7K (1)-(3) 15-17.
+        /// </summary>
+        private bool RodzajPliku(string fileName, out string typ, out int wersja)
+        {
+            (typ, wersja) = (WartoscZPliku(fileName, "KodFormularza"), WartoscZPliku(fileName, "WariantFormularza").ParseOrDefault<int>(0));
+            if (_typD == P88TypDok.JPK && _typJPK != P88TypJPK.V7) (typ, wersja) = KodFormularza();
+            if (_typJPK == P88TypJPK.V7) typ = "JPK_VAT";
+            if (!GARRILIAHelperClass.SprawdzTypPlikuXML(fileName, typ, wersja)) return false;
+            if (_typD != P88TypDok.JPK) return true;
+
+            // JPK_VAT and JPK_V7 files share the form code; their system code tells them apart.
+            string kodSystemowy = WartoscZPliku(fileName, "KodFormularza/@kodSystemowy");
+            Match m = Regex.Match(kodSystemowy, @"^JPK_V7([MK]) \(([1-3])\)$");
+            if (_typJPK != P88TypJPK.V7 && !kodSystemowy.StartsWith(typ + " ("))
+            {
+                MessageBox.Show("Błędny kod formularza, oczekiwany " + typ + ", znaleziony " + kodSystemowy);
+                return false;
+            }
+            if (_typJPK != P88TypJPK.V7) return true;
+            if (!m.Success)
+            {
+                MessageBox.Show("Błędny kod formularza, oczekiwany JPK_V7M lub JPK_V7K, znaleziony " + kodSystemowy);
+                return false;
+            }
+            typ = "JPK_V7" + m.Groups[1].Value;
+            wersja = (m.Groups[1].Value == "M" ? 20 : 14) + int.Parse(m.Groups[2].Value);
+            return true;
         }
 
         // Zastąpienie pliku bieżącej pozycji plikiem z dysku
@@ -172,9 +241,13 @@ namespace GARRILIA
 
         internal void PodmienXML(string fileName)
         {
-            if (!(bs.Current is DataRowView r)) return;
+            if (bs.Current == null || !RodzajPliku(fileName, out string typ, out int wersja)) return;
             // The new file must be of the row's form code and variant.
-            if (!GARRILIAHelperClass.SprawdzTypPlikuXML(fileName, Convert.ToString(r["Typ"]), Convert.ToInt32(r["Wersja"]))) return;
+            if (typ != Wiersz().Typ || wersja != Wiersz().Wersja)
+            {
+                MessageBox.Show("Plik jest innego rodzaju niż bieżąca pozycja (" + Wiersz().Typ + ", wersja " + Wiersz().Wersja + ")");
+                return;
+            }
             if (!MsgBox.YesNo("Czy zastąpić plik bieżącej pozycji wskazanym plikiem? Status wysyłki i UPO zostaną wyczyszczone.", "Uwaga")) return;
 
             DateTime odDnia, doDnia;
@@ -205,7 +278,9 @@ namespace GARRILIA
             {
                 XmlDocument doc = new XmlDocument();
                 doc.Load(fileName);
-                return doc.SelectSingleNode("//*[local-name()='" + element + "']")?.InnerText.Trim() ?? string.Empty;
+                string[] czesci = element.Split('/');
+                string sciezka = "//*[local-name()='" + czesci[0] + "']" + (czesci.Length > 1 ? "/" + czesci[1] : string.Empty);
+                return doc.SelectSingleNode(sciezka)?.InnerText.Trim() ?? string.Empty;
             }
             catch (Exception)
             {
@@ -226,9 +301,73 @@ namespace GARRILIA
                 case P88TypJPK.KR: f = new F_GetInfoAboutJPK_KR(xml); break;
                 case P88TypJPK.MAG: f = new F_GetInfoAboutJPK_MAG(xml); break;
                 case P88TypJPK.WB: f = new F_GetInfoAboutJPK_WB(xml); break;
-                // VAT and V7: TorsaTec.F_GetInfoAboutJPK_VAT(xml, "JPK_V7" for V7) with the print window.
+                case P88TypJPK.VAT: f = new TorsaTec.F_GetInfoAboutJPK_VAT(xml); break;
+                case P88TypJPK.V7: f = new TorsaTec.F_GetInfoAboutJPK_VAT(xml, "JPK_V7"); break;
             }
+            // The VAT window's print hands its table to F_PrintFR, a child of F_Main.
             using (f) f?.ShowDialog();
+        }
+
+        // Wydruk pliku: deklaracje (V7, VAT-7, JPK_ST) z szablonu formularza, inne pliki jako XML
+        private void Drukuj()
+        {
+            if (!btnDrukuj.Visible || !(bs.Current is DataRowView r)) return;
+            string xml = ZawartoscXML(CurrID);
+            if (xml == null) return;
+            string refID = r["RefID"] as string;
+            var w = Wiersz();
+            switch (w.Typ + " " + w.Wersja)
+            {
+                case "JPK_V7M 21": DrukujDeklaracje<JPK_V7M_1.JPK_V7M>(xml, "JPK_V7M", refID); break;
+                case "JPK_V7M 22": DrukujDeklaracje<JPK_V7M_2.JPK_V7M>(xml, "JPK_V7M", refID); break;
+                case "JPK_V7M 23": DrukujDeklaracje<JPK_V7M_3.JPK_V7M>(xml, "JPK_V7M", refID); break;
+                case "JPK_V7K 15": DrukujDeklaracje<JPK_V7M_1.JPK_V7K>(xml, "JPK_V7K", refID); break;
+                case "JPK_V7K 16": DrukujDeklaracje<JPK_V7M_2.JPK_V7K>(xml, "JPK_V7K", refID); break;
+                case "JPK_V7K 17": DrukujDeklaracje<JPK_V7M_3.JPK_V7K>(xml, "JPK_V7K", refID); break;
+                default:
+                    if (w.Typ == "VAT-7") DrukujDeklaracje<VAT7_20.Deklaracja>(xml, "VAT7_20", refID);
+                    else if (w.Typ == "VAT-7K") DrukujDeklaracje<VAT7_20.DeklaracjaK>(xml, "VAT7K_20", refID);
+                    else if (w.Typ == "JPK_ST") DrukujDeklaracje<JPK_ST.JPK_ST1>(xml, "JPK_ST1", refID);
+                    else Pokaz(new F_PrintFR(F_PrintFR.zest.XMLFile) { CurrDataRowView = r, CurrXMLstring = xml });
+                    break;
+            }
+        }
+
+        private void DrukujDeklaracje<T>(string xml, string szablon, string refID) where T : class
+        {
+            T plik;
+            try
+            {
+                plik = new lanroVio.XmlSerializer<T>().Deserialize(new StringReader(xml));
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show("Błąd odczytu pliku: " + e.Message + " " + e.InnerException?.Message);
+                return;
+            }
+            Pokaz(new F_PrintFR(F_PrintFR.zest.Deklaracja) { ObjectToPrint = new List<T> { plik }, ObjectType = typeof(List<T>), ReportFileName = szablon, CurrTextID = refID });
+        }
+
+        // Wydruk UPO pozycji
+        private void DrukujUPO()
+        {
+            if (!btnDrukujUPO.Visible || bs.Current == null) return;
+            SqlCommand cmd = new SqlCommand("SELECT ZawartoscUPO FROM tblDeklaracje WHERE ID=@ID", CommonInfo.Conn);
+            cmd.Parameters.AddWithValue("@ID", CurrID);
+            string upo = cmd.ExecuteScalar() as string;
+            if (string.IsNullOrEmpty(upo))
+            {
+                MessageBox.Show("Pozycja nie ma jeszcze UPO", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            Pokaz(new F_PrintFR(F_PrintFR.zest.UPO) { CurrXMLstring = upo });
+        }
+
+        /// <summary>The print window opens beside the browser, a child of F_Main.</summary>
+        private void Pokaz(F_PrintFR f)
+        {
+            f.MdiParent = MdiParent;
+            f.Show();
         }
 
         // Walidacja pliku względem schemy
@@ -319,6 +458,12 @@ namespace GARRILIA
                     case Accelerators.Insert:
                         NowyJPK();
                         break;
+                    case Accelerators.Edit:
+                        EdytujV7();
+                        break;
+                    case Accelerators.Print:
+                        Drukuj();
+                        break;
                     case Accelerators.Refresh:
                         LoadData(-1);
                         break;
@@ -340,6 +485,12 @@ namespace GARRILIA
         private void btnInfo_Click(object sender, EventArgs e) => InfoOPliku();
         private void dgMain_CellDoubleClick(object sender, DataGridViewCellEventArgs e) => InfoOPliku();
         private void btnWaliduj_Click(object sender, EventArgs e) => Waliduj();
+        private void btnEdytujV7_Click(object sender, EventArgs e) => EdytujV7();
+        private void btnScalV7_Click(object sender, EventArgs e) => ScalV7();
+        private void btnAlgorytmNowy_Click(object sender, EventArgs e) => AlgorytmV7(true);
+        private void btnAlgorytmPopraw_Click(object sender, EventArgs e) => AlgorytmV7(false);
+        private void btnDrukuj_Click(object sender, EventArgs e) => Drukuj();
+        private void btnDrukujUPO_Click(object sender, EventArgs e) => DrukujUPO();
         private void btnFilter_Click(object sender, EventArgs e) => FilterIt();
         private void btnRefresh_Click(object sender, EventArgs e) => LoadData(-1);
         private void btnExit_Click(object sender, EventArgs e) => Close();
