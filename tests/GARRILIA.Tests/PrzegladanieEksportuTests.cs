@@ -1,0 +1,328 @@
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Xml;
+using Microsoft.Data.SqlClient;
+using lanroVio;
+
+namespace GARRILIA.Tests;
+
+/// <summary>
+/// The export browser as F_Main's LoadPrzegladanieXML opens it, on a new database of the SQL stand-in
+/// (sql/*.sql with the example warehouse and sales documents of January 2026). Modal windows and
+/// message boxes that the commands open are answered by a timer while the command runs.
+/// </summary>
+[Collection("database")]
+public class PrzegladanieEksportuTests : IDisposable
+{
+	private readonly Form main = new Form { IsMdiContainer = true, Name = "F_Main" };
+	private readonly List<string> komunikaty = new List<string>();
+
+	public PrzegladanieEksportuTests()
+	{
+		TestDatabase.Open();
+		main.Show();
+	}
+
+	public void Dispose() => main.Close();
+
+	/// <summary>The code of F_Main.LoadPrzegladanieXML (F_Main.2.cs:59-83).</summary>
+	private F_PrzegladanieEksportu Otworz(P88Modules mod, P88TypDok typD, P88TypJPK typJPK)
+	{
+		if (!CommonInfo.LoginHasAppsRights(typD.ToString().Substring(0, 1), false, true)) return null;
+		F_PrzegladanieEksportu Afp = (F_PrzegladanieEksportu)CommonInfo.FindFormOpen("F_PrzegladanieEksportu_" + mod.ToString() + "_" + typD.ToString().Substring(0, 1) + "_" + typJPK.ToString());
+		if (Afp is not null)
+		{
+			Afp.LoadData(-1);
+			Afp.BringToFront();
+		}
+		else
+		{
+			Afp = new F_PrzegladanieEksportu(mod, typD, typJPK);
+			Afp.MdiParent = main;
+			Afp.Show();
+		}
+		return Afp;
+	}
+
+	private static T Pole<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+	private static void Klik(Form f, string przycisk) => Pole<ToolStripItem>(f, przycisk).PerformClick();
+
+	private static DataTable Wiersze(F_PrzegladanieEksportu f) => (DataTable)Pole<BindingSource>(f, "bs").DataSource;
+
+	/// <summary>
+	/// Runs the command; each modal window it opens goes to okno (which closes it), message boxes
+	/// are noted in komunikaty and answered Yes.
+	/// </summary>
+	private void Polecenie(Action polecenie, Action<Form> okno = null)
+	{
+		var obsluzone = new HashSet<Form>();
+		var timer = new System.Windows.Forms.Timer { Interval = 100 };
+		timer.Tick += (s, e) =>
+		{
+			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && obsluzone.Add(f)).ToList())
+			{
+				if (f.GetType().Name == "MessageBoxForm")
+				{
+					komunikaty.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+					f.DialogResult = DialogResult.Yes;
+				}
+				// After the tick (so that the window's own commands may open message boxes) and after
+				// the window's Shown handler.
+				else f.BeginInvoke((Action)(() => f.BeginInvoke((Action)(() => { if (okno != null) okno(f); else f.Close(); }))));
+			}
+		};
+		timer.Start();
+		try { polecenie(); }
+		finally { timer.Dispose(); }
+	}
+
+	/// <summary>Generates the OBROT file of January 2026 of warehouse 1 through the browser's "new JPK".</summary>
+	private XmlDocument NowyJPK(F_PrzegladanieEksportu browser)
+	{
+		Polecenie(() => Klik(browser, "btnNowy"), f =>
+		{
+			if (f is not F_JPK_OBROT) { f.Close(); return; }
+			foreach (var (pole, data) in new[] { ("dtpDataOd", new DateTime(2026, 1, 1)), ("dtpDataDo", new DateTime(2026, 1, 31)) })
+			{
+				var dtp = Pole<norneVia.gnDateTimePicker>(f, pole);
+				dtp.GetType().GetProperty("Value", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).SetValue(dtp, (DateTime?)data);
+			}
+			Pole<Button>(f, "btnGeneruj").PerformClick();
+		});
+		Assert.Empty(komunikaty);
+		var xml = new XmlDocument();
+		xml.LoadXml((string)CommonInfo.ReturnSingleValueFromSQL("SELECT Zawartosc FROM tblDeklaracje WHERE ID=" + browser.CurrID));
+		return xml;
+	}
+
+	/// <summary>Validates the current row as the browser's command does; the red lines of the log.</summary>
+	private List<string> Waliduj(F_PrzegladanieEksportu browser)
+	{
+		var log = new List<string>();
+		Polecenie(() => Klik(browser, "btnWaliduj"), f =>
+		{
+			Pole<Button>(f, "btnValidate").PerformClick();
+			log.AddRange(Pole<DataTable>(f, "table").Rows.Cast<DataRow>().Where(r => (bool)r["Status"]).Select(r => (string)r["Opis"]));
+			f.Close();
+		});
+		return log;
+	}
+
+	private static string Tekst(XmlDocument xml, string element) => xml.SelectSingleNode("//*[local-name()='" + element + "']")?.InnerText;
+
+	private static void Dodaj(string modul, string typDok, string typ, string zawartosc)
+	{
+		var cmd = new SqlCommand("INSERT INTO tblDeklaracje (Modul, JK, TypDok, Typ, Wersja, Cel, Okres, Plik, Zawartosc) VALUES (@Modul, 1, @TypDok, @Typ, 1, 1, '2026-01-01', @Typ, @Zawartosc)", CommonInfo.Conn);
+		cmd.Parameters.AddWithValue("@Modul", modul);
+		cmd.Parameters.AddWithValue("@TypDok", typDok);
+		cmd.Parameters.AddWithValue("@Typ", typ);
+		cmd.Parameters.AddWithValue("@Zawartosc", zawartosc);
+		cmd.ExecuteNonQuery();
+	}
+
+	[Fact]
+	public void Each_menu_item_lists_only_its_module_document_kind_and_JPK_type()
+	{
+		Dodaj("RENRONEX-OBROT", "J", "JPK_MAG", "<JPK/>");
+		Dodaj("RENRONEX-OBROT", "J", "JPK_FA", "<JPK/>");
+		Dodaj("RENRONEX-FK", "J", "JPK_FA", "<JPK/>");
+		Dodaj("RENRONEX-FK", "J", "JPK_VAT", "<JPK/>");
+		Dodaj("RENRONEX-FK", "J", "JPK_V7K", "<JPK/>");
+		Dodaj("RENRONEX-FK", "D", "VAT-7", "<Deklaracja/>");
+		Dodaj("RENRONEX-OBROT", "K", "FA", "<Faktura/>");
+
+		string Lista(P88Modules mod, P88TypDok typD, P88TypJPK typJPK) =>
+			string.Join(",", Wiersze(Otworz(mod, typD, typJPK)).Rows.Cast<DataRow>().Select(r => r["ID"]));
+
+		Assert.Equal("1", Lista(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG));
+		Assert.Equal("2", Lista(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA));
+		Assert.Equal("3", Lista(P88Modules.FK, P88TypDok.JPK, P88TypJPK.FA));
+		Assert.Equal("4", Lista(P88Modules.FK, P88TypDok.JPK, P88TypJPK.VAT));
+		Assert.Equal("5", Lista(P88Modules.FK, P88TypDok.JPK, P88TypJPK.V7));
+		Assert.Equal("6", Lista(P88Modules.FK, P88TypDok.DEKLARACJA, P88TypJPK.NONE));
+		Assert.Equal("7", Lista(P88Modules.OBROT, P88TypDok.KSeF, P88TypJPK.NONE));
+		Assert.Equal("", Lista(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.V7));
+
+		// A second click finds the open browser by its name and reloads it.
+		var mag = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG);
+		Assert.Equal("F_PrzegladanieEksportu_OBROT_J_MAG", mag.Name);
+		Dodaj("RENRONEX-OBROT", "J", "JPK_MAG", "<JPK/>");
+		Assert.Same(mag, Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG));
+		Assert.Equal(2, Wiersze(mag).Rows.Count);
+	}
+
+	[Fact]
+	public void Read_only_right_lists_the_files_without_the_commands_that_change_them()
+	{
+		CommonInfo.LoginType = TypesOfLogin.User;
+		CommonInfo.AppsRights = "j";
+		try
+		{
+			var browser = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG);
+			Assert.False(Pole<ToolStripItem>(browser, "btnNowy").Visible);
+			Assert.False(Pole<ToolStripItem>(browser, "btnWczytajXML").Visible);
+			Assert.True(Pole<ToolStripItem>(browser, "btnWaliduj").Visible);
+			Assert.Null(Otworz(P88Modules.FK, P88TypDok.DEKLARACJA, P88TypJPK.NONE));
+		}
+		finally
+		{
+			(CommonInfo.LoginType, CommonInfo.AppsRights) = (TypesOfLogin.Admin, string.Empty);
+		}
+	}
+
+	[Fact]
+	public void New_JPK_MAG_of_the_seeded_warehouse_documents_carries_their_totals()
+	{
+		var browser = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG);
+		var xml = NowyJPK(browser);
+
+		Assert.Equal(1, Wiersze(browser).Rows.Count);
+		Assert.Equal("JPK_MAG", Wiersze(browser).Rows[0]["Typ"]);
+		Assert.Equal("2026-01-01 - 2026-01-31", Wiersze(browser).Rows[0]["Okres"]);
+		Assert.Equal("1", Tekst(xml, "LiczbaPZ"));
+		Assert.Equal("138.33", Tekst(xml, "SumaPZ"));
+		Assert.Equal("25.00", Tekst(xml, "SumaWZ"));
+		Assert.Equal("3.33", Tekst(xml, "SumaRW"));
+		Assert.Null(Tekst(xml, "MM"));
+
+		// The information window shows the same totals.
+		string sumaPZ = null;
+		Polecenie(() => Klik(browser, "btnInfo"), f =>
+		{
+			sumaPZ = Pole<Label>(f, "lblSumaWierszyPZ_Wartosc").Text;
+			f.Close();
+		});
+		Assert.Equal(138.33m.ToString("N2"), sumaPZ);
+		Assert.Empty(komunikaty);
+	}
+
+	[Fact]
+	public void New_JPK_FA_lists_the_invoices_of_the_period_but_receipts_with_their_VAT()
+	{
+		var browser = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA);
+		var xml = NowyJPK(browser);
+
+		Assert.Equal("2", Tekst(xml, "LiczbaFaktur"));
+		Assert.Equal("280.00", Tekst(xml, "WartoscFaktur"));
+		Assert.Equal("3", Tekst(xml, "LiczbaWierszyFaktur"));
+		Assert.Equal("280.00", Tekst(xml, "WartoscWierszyFaktur"));
+		var fv1 = xml.SelectSingleNode("//*[local-name()='Faktura'][*[local-name()='P_2A']='FV/1/2026']");
+		Assert.Equal("200.00", fv1.SelectSingleNode("*[local-name()='P_13_1']").InnerText);
+		Assert.Equal("46.00", fv1.SelectSingleNode("*[local-name()='P_14_1']").InnerText);
+		Assert.Equal("4.00", fv1.SelectSingleNode("*[local-name()='P_14_2']").InnerText);
+
+		string suma = null;
+		Polecenie(() => Klik(browser, "btnInfo"), f =>
+		{
+			suma = Pole<Label>(f, "lblSumaFaktur_Wartosc").Text;
+			f.Close();
+		});
+		Assert.Equal(280m.ToString("N2"), suma);
+		Assert.Empty(komunikaty);
+	}
+
+	[Fact]
+	public void XML_file_read_in_is_stored_when_of_the_browsers_type_and_refused_otherwise()
+	{
+		var fa = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA);
+		var plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+		File.WriteAllText(plik, NowyJPK(fa).OuterXml);
+		CommonInfo.ExecuteNonQuerySQL("DELETE FROM tblDeklaracje");
+
+		var mag = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG);
+		Polecenie(() => mag.WczytajXML(plik));
+		Assert.Equal("Błędny kod formularza, oczekiwany JPK_MAG, znaleziony JPK_FA", Assert.Single(komunikaty));
+		Assert.Equal(0, Wiersze(mag).Rows.Count);
+
+		fa.WczytajXML(plik);
+		var r = Assert.Single(Wiersze(fa).Rows.Cast<DataRow>());
+		Assert.Equal("JPK_FA", r["Typ"]);
+		Assert.Equal(Path.GetFileName(plik), r["Plik"]);
+		Assert.Equal("2026-01-01 - 2026-01-31", r["Okres"]);
+		Assert.Equal(File.ReadAllText(plik), CommonInfo.ReturnSingleValueFromSQL("SELECT Zawartosc FROM tblDeklaracje WHERE ID=" + fa.CurrID));
+
+		// Replacing the row's file keeps the row and clears what the sending wrote.
+		CommonInfo.ExecuteNonQuerySQL("UPDATE tblDeklaracje SET Status=200, RefID='REF'");
+		var nowy = Path.ChangeExtension(plik, ".2.xml");
+		File.WriteAllText(nowy, File.ReadAllText(plik).Replace("Odbiorca Sp. z o.o.", "Odbiorca S.A."));
+		komunikaty.Clear();
+		Polecenie(() => fa.PodmienXML(nowy));
+		Assert.StartsWith("Czy zastąpić plik", Assert.Single(komunikaty));
+		r = Assert.Single(Wiersze(fa).Rows.Cast<DataRow>());
+		Assert.Equal(Path.GetFileName(nowy), r["Plik"]);
+		Assert.Equal(DBNull.Value, r["Status"]);
+		Assert.Equal(DBNull.Value, r["RefID"]);
+		Assert.Contains("Odbiorca S.A.", (string)CommonInfo.ReturnSingleValueFromSQL("SELECT Zawartosc FROM tblDeklaracje WHERE ID=" + fa.CurrID));
+	}
+
+	[Fact]
+	public void V7_file_read_in_is_kept_as_V7M_of_its_version_shown_and_printed_as_a_declaration()
+	{
+		var v7 = new JPK_V7M_3.JPK_V7M
+		{
+			Naglowek = new JPK_V7M_3.TNaglowek { KodUrzedu = "1471", Rok = 2026, Miesiac = 2, CelZlozenia = new JPK_V7M_3.TCelZlozenia { Value = 1 } },
+			Ewidencja = new JPK_V7M_3.TEwidencja { SprzedazCtrl = new JPK_V7M_3.TSprzedazCtrl { LiczbaWierszySprzedazy = 2, PodatekNalezny = 276.5m } },
+		};
+		var plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+		using (var w = new StreamWriter(plik)) new lanroVio.XmlSerializer<JPK_V7M_3.JPK_V7M>().Serialize(w, v7);
+
+		// A V7 file carries the form code JPK_VAT: the JPK_VAT browser refuses it by its system code.
+		Polecenie(() => Otworz(P88Modules.FK, P88TypDok.JPK, P88TypJPK.VAT).WczytajXML(plik));
+		Assert.Equal("Błędny kod formularza, oczekiwany JPK_VAT, znaleziony JPK_V7M (3)", Assert.Single(komunikaty));
+		komunikaty.Clear();
+
+		var browser = Otworz(P88Modules.FK, P88TypDok.JPK, P88TypJPK.V7);
+		browser.WczytajXML(plik);
+		var r = Assert.Single(Wiersze(browser).Rows.Cast<DataRow>());
+		Assert.Equal(("JPK_V7M", 23, "2026-02-01 - 2026-02-28"), ((string)r["Typ"], Convert.ToInt32(r["Wersja"]), (string)r["Okres"]));
+
+		string podatek = null;
+		Polecenie(() => Klik(browser, "btnInfo"), f =>
+		{
+			podatek = Pole<Label>(f, "lblPodatekNalezny_Wartosc").Text;
+			f.Close();
+		});
+		Assert.Equal(276.5m.ToString("N2"), podatek);
+		Assert.Empty(Waliduj(browser));
+		Assert.Equal("Plik został sprawdzony i wydaje się prawidłowy", Assert.Single(komunikaty));
+		komunikaty.Clear();
+
+		Klik(browser, "btnDrukuj");
+		var druk = main.MdiChildren.OfType<FRPrintingForm.F_PrintFR>().Single();
+		Assert.Equal((typeof(List<JPK_V7M_3.JPK_V7M>), "JPK_V7M"), (druk.ObjectType, druk.ReportFileName));
+		Assert.Equal(276.5m, ((List<JPK_V7M_3.JPK_V7M>)druk.ObjectToPrint)[0].Ewidencja.SprzedazCtrl.PodatekNalezny);
+		Assert.Empty(komunikaty);
+	}
+
+	[Fact]
+	public void Validation_passes_the_generated_files_and_reports_a_broken_one()
+	{
+		F_PrzegladanieEksportu browser = null;
+		XmlDocument xml = null;
+		foreach (var typ in new[] { P88TypJPK.FA, P88TypJPK.MAG })
+		{
+			browser = Otworz(P88Modules.OBROT, P88TypDok.JPK, typ);
+			xml = NowyJPK(browser);
+			Assert.Empty(Waliduj(browser));
+			Assert.Equal("Plik został sprawdzony i wydaje się prawidłowy", Assert.Single(komunikaty));
+			komunikaty.Clear();
+			// A file of the same unit, period, variant and purpose would replace this one.
+			if (typ == P88TypJPK.FA) CommonInfo.ExecuteNonQuerySQL("DELETE FROM tblDeklaracje");
+		}
+
+		// A date that is no date breaks the file.
+		xml.SelectSingleNode("//*[local-name()='DataPZ']").InnerText = "2026-13-45";
+		var cmd = new SqlCommand("UPDATE tblDeklaracje SET Zawartosc=@Z WHERE ID=@ID", CommonInfo.Conn);
+		cmd.Parameters.AddWithValue("@Z", xml.OuterXml);
+		cmd.Parameters.AddWithValue("@ID", browser.CurrID);
+		cmd.ExecuteNonQuery();
+		komunikaty.Clear();
+
+		var bledy = Waliduj(browser);
+		Assert.Contains(bledy, b => b.StartsWith("Błąd w linii") && b.Contains("DataPZ"));
+		Assert.Contains("Dokument XML nie przeszedł weryfikacji", bledy);
+		Assert.Empty(komunikaty);
+	}
+}
