@@ -145,6 +145,18 @@ public class PrzegladanieEksportuTests : IDisposable
 		Assert.Equal("7", Lista(P88Modules.OBROT, P88TypDok.KSeF, P88TypJPK.NONE));
 		Assert.Equal("", Lista(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.V7));
 
+		// Every JPK, e-Deklaracje and KSeF menu item of F_Main.2.cs opens its own browser.
+		var menu = new (P88Modules, P88TypDok, P88TypJPK)[]
+		{
+			(P88Modules.OBROT, P88TypDok.KSeF, P88TypJPK.NONE), (P88Modules.CZYNSZE, P88TypDok.KSeF, P88TypJPK.NONE), (P88Modules.FK, P88TypDok.KSeF, P88TypJPK.NONE),
+			(P88Modules.FK, P88TypDok.JPK, P88TypJPK.FA), (P88Modules.FK, P88TypDok.JPK, P88TypJPK.KR), (P88Modules.FK, P88TypDok.JPK, P88TypJPK.WB),
+			(P88Modules.FK, P88TypDok.JPK, P88TypJPK.VAT), (P88Modules.FK, P88TypDok.JPK, P88TypJPK.V7), (P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG),
+			(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.VAT), (P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.V7), (P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA),
+			(P88Modules.CZYNSZE, P88TypDok.JPK, P88TypJPK.V7), (P88Modules.STW, P88TypDok.JPK, P88TypJPK.ST), (P88Modules.FK, P88TypDok.DEKLARACJA, P88TypJPK.NONE),
+			(P88Modules.KAPLA, P88TypDok.DEKLARACJA, P88TypJPK.NONE),
+		};
+		Assert.Equal(menu.Length, menu.Select(m => Otworz(m.Item1, m.Item2, m.Item3)).Distinct().Count());
+
 		// A second click finds the open browser by its name and reloads it.
 		var mag = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG);
 		Assert.Equal("F_PrzegladanieEksportu_OBROT_J_MAG", mag.Name);
