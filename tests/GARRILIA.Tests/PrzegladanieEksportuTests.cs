@@ -305,7 +305,14 @@ public class PrzegladanieEksportuTests : IDisposable
 		var druk = main.MdiChildren.OfType<FRPrintingForm.F_PrintFR>().Single();
 		Assert.Equal((typeof(List<JPK_V7M_3.JPK_V7M>), "JPK_V7M"), (druk.ObjectType, druk.ReportFileName));
 		Assert.Equal(276.5m, ((List<JPK_V7M_3.JPK_V7M>)druk.ObjectToPrint)[0].Ewidencja.SprzedazCtrl.PodatekNalezny);
-		Assert.Empty(komunikaty);
+		druk.Close();
+
+		// The UPO prints once the row has one.
+		Polecenie(() => Klik(browser, "btnDrukujUPO"));
+		Assert.Equal("Pozycja nie ma jeszcze UPO", Assert.Single(komunikaty));
+		CommonInfo.ExecuteNonQuerySQL("UPDATE tblDeklaracje SET ZawartoscUPO='<Potwierdzenie/>'");
+		Klik(browser, "btnDrukujUPO");
+		Assert.Equal("<Potwierdzenie/>", main.MdiChildren.OfType<FRPrintingForm.F_PrintFR>().Single().CurrXMLstring);
 	}
 
 	[Fact]
