@@ -27,6 +27,7 @@ namespace GARRILIA
         private readonly FormSettingStore frmSettings;
         private BindingSource bs = new BindingSource();
         private DataTable dt = new DataTable();
+        private readonly TorsaTec.UC_FakturaKSeFSzczegoly ucFaktura;
 
         public F_PrzegladanieEksportu(P88Modules mod, P88TypDok typD, P88TypJPK typJPK)
         {
@@ -42,6 +43,13 @@ namespace GARRILIA
             dgMain.AutoGenerateColumns = false;
             dgMain.DataSource = bs;
             CommonInfo.DataGridDoubleBuffered(dgMain, true);
+            if (typD == P88TypDok.KSeF)
+            {
+                // The invoice of the current row, below the list.
+                ucFaktura = new TorsaTec.UC_FakturaKSeFSzczegoly { Dock = DockStyle.Bottom, Height = 300 };
+                Controls.Add(ucFaktura);
+                Height += ucFaktura.Height;
+            }
             UstawPolecenia();
         }
 
@@ -102,6 +110,18 @@ namespace GARRILIA
                 int idx = bs.Find("ID", id);
                 if (idx >= 0) bs.Position = idx;
             }
+            if (ucFaktura != null)
+            {
+                bs.CurrentChanged += (s, e) => PokazFakture();
+                PokazFakture();
+            }
+        }
+
+        /// <summary>Shows the invoice of the current row in the KSeF mode.</summary>
+        private void PokazFakture()
+        {
+            if (bs.Current == null) ucFaktura.Clear();
+            else ucFaktura.LoadInvoice(ZawartoscXML(CurrID));
         }
 
         /// <summary>The file kept in the row, or null.</summary>
@@ -115,17 +135,18 @@ namespace GARRILIA
         #region Polecenia
         // One method a command; UstawPolecenia shows each button where its mode fits. Commands whose
         // screens come with other issues plug in the same way: sending and fetching the UPO
-        // (F_SendJPK / F_SendDeclaration(ID, getUPOOnly)) and the KSeF invoices (KSeF mode).
+        // (F_SendJPK / F_SendDeclaration(ID, getUPOOnly)).
 
         private void UstawPolecenia()
         {
             bool pelnyDostep = CommonInfo.LoginHasAppsRights(TypDok, false, false);
             bool v7 = _typJPK == P88TypJPK.V7;
             btnNowy.Visible = pelnyDostep && (v7 || _mod == P88Modules.OBROT && (_typJPK == P88TypJPK.MAG || _typJPK == P88TypJPK.FA));
-            btnWczytajXML.Visible = btnPodmienXML.Visible = btnDelete.Visible = pelnyDostep && _typD != P88TypDok.KSeF;
+            btnWczytajXML.Visible = btnDelete.Visible = pelnyDostep;
+            btnPodmienXML.Visible = pelnyDostep && _typD != P88TypDok.KSeF;
             btnEdytujV7.Visible = btnScalV7.Visible = btnAlgorytmV7.Visible = pelnyDostep && v7;
             btnInfo.Visible = _typD == P88TypDok.JPK && _typJPK != P88TypJPK.ST;
-            btnDrukuj.Visible = btnDrukujUPO.Visible = _typD != P88TypDok.KSeF;
+            btnDrukujUPO.Visible = _typD != P88TypDok.KSeF;
         }
 
         /// <summary>Typ, Wersja and JK of the current row.</summary>
@@ -189,6 +210,11 @@ namespace GARRILIA
 
         internal void WczytajXML(string fileName)
         {
+            if (_typD == P88TypDok.KSeF)
+            {
+                WczytajFakture(fileName);
+                return;
+            }
             if (!RodzajPliku(fileName, out string typ, out int wersja)) return;
 
             DateTime odDnia, doDnia;
@@ -196,6 +222,36 @@ namespace GARRILIA
             short jk = Convert.ToInt16(frmSettings.GetUsersVarsInt(CommonInfo.ModuleName, CommonInfo.LoginName, "Parametry", "JK", CommonInfo.ConnectionString, 1, -1));
             int id = GARRILIAHelperClass.SaveXMLToDatabase(_mod, fileName, jk, TypDok, typ, (sbyte)wersja,
                 WartoscZPliku(fileName, "CelZlozenia").ParseOrDefault<sbyte>(1), odDnia, doDnia, false, false);
+            if (id >= 0) LoadData(id);
+        }
+
+        /// <summary>
+        /// Reads an FA(3) invoice in; its row's period is the issue date (P_1). An incoming FK invoice
+        /// is stored by TorsaTecCommonHelperClass, its seller found by NIP in tblKlienci or added.
+        /// </summary>
+        private void WczytajFakture(string fileName)
+        {
+            KSEF20.Faktura_v3 f = TorsaTec.TorsaTecCommonHelperClass.OpenKSEFXML(fileName);
+            if (f == null) return;
+            short jk = Convert.ToInt16(frmSettings.GetUsersVarsInt(CommonInfo.ModuleName, CommonInfo.LoginName, "Parametry", "JK", CommonInfo.ConnectionString, 1, -1));
+            string kod = f.Naglowek.KodFormularza.Value;
+            sbyte wariant = (sbyte)f.Naglowek.WariantFormularza;
+            int id;
+            if (_mod == P88Modules.FK)
+            {
+                KSEF20.FakturaPodmiot1 s = f.Podmiot1;
+                if (TorsaTec.TorsaTecCommonHelperClass.ZnajdzIDKlientaPoNIP(s.DaneIdentyfikacyjne.NIP).Rows.Count == 0)
+                {
+                    // tblKlienci.IDOdbiorcy is no identity: the seller takes the next key. There is no
+                    // list of status or type codes; the seller is of the type of the seeded customers.
+                    int idKlienta = Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL("SELECT ISNULL(MAX(IDOdbiorcy),0)+1 FROM tblKlienci"));
+                    TorsaTec.TorsaTecCommonHelperClass.DodajKlienta(string.Empty, "Firma", s.DaneIdentyfikacyjne.Nazwa.Left(50), idKlienta, null,
+                        s.DaneIdentyfikacyjne.Nazwa, s.Adres.AdresL1, s.Adres.AdresL2, null, s.Adres.KodKraju,
+                        s.DaneIdentyfikacyjne.NIP, null, null, null, null, null, null, null, null, Guid.NewGuid());
+                }
+                id = TorsaTec.TorsaTecCommonHelperClass.SaveXMLToDatabase(fileName, jk, TypDok, kod, wariant, 1, f.Fa.P_1, f.Fa.P_1, false, false);
+            }
+            else id = GARRILIAHelperClass.SaveXMLToDatabase(_mod, fileName, jk, TypDok, kod, wariant, 1, f.Fa.P_1, f.Fa.P_1, false, false);
             if (id >= 0) LoadData(id);
         }
 
@@ -308,7 +364,7 @@ namespace GARRILIA
             using (f) f?.ShowDialog();
         }
 
-        // Wydruk pliku: deklaracje (V7, VAT-7, JPK_ST) z szablonu formularza, inne pliki jako XML
+        // Wydruk pliku: deklaracje (V7, VAT-7, JPK_ST) i faktury KSeF z szablonu formularza, inne pliki jako XML
         private void Drukuj()
         {
             if (!btnDrukuj.Visible || !(bs.Current is DataRowView r)) return;
@@ -328,12 +384,13 @@ namespace GARRILIA
                     if (w.Typ == "VAT-7") DrukujDeklaracje<VAT7_20.Deklaracja>(xml, "VAT7_20", refID);
                     else if (w.Typ == "VAT-7K") DrukujDeklaracje<VAT7_20.DeklaracjaK>(xml, "VAT7K_20", refID);
                     else if (w.Typ == "JPK_ST") DrukujDeklaracje<JPK_ST.JPK_ST1>(xml, "JPK_ST1", refID);
+                    else if (_typD == P88TypDok.KSeF) DrukujDeklaracje<KSEF20.Faktura_v3>(xml, "Faktura_v3", refID, F_PrintFR.zest.KSeF);
                     else Pokaz(new F_PrintFR(F_PrintFR.zest.XMLFile) { CurrDataRowView = r, CurrXMLstring = xml });
                     break;
             }
         }
 
-        private void DrukujDeklaracje<T>(string xml, string szablon, string refID) where T : class
+        private void DrukujDeklaracje<T>(string xml, string szablon, string refID, F_PrintFR.zest zest = F_PrintFR.zest.Deklaracja) where T : class
         {
             T plik;
             try
@@ -345,7 +402,7 @@ namespace GARRILIA
                 MessageBox.Show("Błąd odczytu pliku: " + e.Message + " " + e.InnerException?.Message);
                 return;
             }
-            Pokaz(new F_PrintFR(F_PrintFR.zest.Deklaracja) { ObjectToPrint = new List<T> { plik }, ObjectType = typeof(List<T>), ReportFileName = szablon, CurrTextID = refID });
+            Pokaz(new F_PrintFR(zest) { ObjectToPrint = new List<T> { plik }, ObjectType = typeof(List<T>), ReportFileName = szablon, CurrTextID = refID });
         }
 
         // Wydruk UPO pozycji
