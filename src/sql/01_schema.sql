@@ -138,7 +138,7 @@ CREATE TABLE tblDeklaracje (
 	RefID varchar(100) NULL,
 	UPO varchar(100) NULL,
 	ZawartoscUPO nvarchar(max) NULL,
-	Pomin bit NOT NULL DEFAULT 0,
+	Pomin bit NULL DEFAULT 0,
 	Aktualizacja datetime NULL,
 	Uzytkownik nvarchar(50) NULL
 )
@@ -500,7 +500,17 @@ GO
 CREATE TABLE fktRejestr (
 	UID uniqueidentifier NOT NULL PRIMARY KEY,
 	KorP bit NULL,
-	TypJPK tinyint NULL
+	TypJPK tinyint NULL,
+	JK smallint NULL,
+	OkrSpr nvarchar(20) NULL,
+	NRej int NULL,
+	Faktura nvarchar(50) NULL,
+	NIP nvarchar(20) NULL,
+	NazwaK nvarchar(250) NULL,
+	KodKraju nvarchar(2) NULL,
+	DataWystawienia datetime NULL,
+	DataDostawy datetime NULL,
+	Oznaczenia varchar(250) NULL
 )
 GO
 

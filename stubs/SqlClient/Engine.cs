@@ -54,7 +54,7 @@ namespace Microsoft.Data.SqlClient
 				r["ColumnName"] = Names[i]; r["ColumnOrdinal"] = i; r["DataType"] = Types[i]; r["ProviderType"] = 0;
 				r["ColumnSize"] = Types[i] == typeof(string) || Types[i] == typeof(byte[]) ? M("ColumnSize", -1) : -1;
 				r["NumericPrecision"] = (short)0; r["NumericScale"] = (short)0;
-				r["AllowDBNull"] = M("AllowDBNull", true); r["IsReadOnly"] = ReadOnly[i]; r["IsLong"] = false; r["IsRowVersion"] = false;
+				r["AllowDBNull"] = M("AllowDBNull", true); r["IsReadOnly"] = ReadOnly[i] || (bool)M("IsAutoIncrement", false); r["IsLong"] = false; r["IsRowVersion"] = false;
 				r["IsUnique"] = M("IsUnique", false); r["IsKey"] = M("IsKey", false); r["IsAutoIncrement"] = M("IsAutoIncrement", false);
 				r["IsHidden"] = false; r["IsAliased"] = false; r["IsExpression"] = ReadOnly[i];
 				r["BaseTableName"] = M("BaseTableName", ""); r["BaseColumnName"] = M("BaseColumnName", "");
@@ -365,6 +365,8 @@ namespace Microsoft.Data.SqlClient
 		internal static object Coerce(object v, Type t, int scale)
 		{
 			if (v == null || v is DBNull) return DBNull.Value;
+			if (v is string e && e.Trim() == "" && t != typeof(string) && t != typeof(byte[]))   // '' converts as SQL Server does it
+				return t == typeof(DateTime) ? new DateTime(1900, 1, 1) : t == typeof(Guid) ? throw new SqlException("Conversion failed when converting from a character string to uniqueidentifier.", 8169) : Coerce(0L, t, scale);
 			if (t == typeof(decimal))
 			{
 				decimal d = v is decimal m ? m : v is string s ? decimal.Parse(s, NumberStyles.Float, Inv) : Convert.ToDecimal(v, Inv);
