@@ -3,9 +3,11 @@ using TorsaTec;
 
 namespace GARRILIA.Tests;
 
-[Collection("Db")]
+[Collection("database")]
 public class AdminTests
 {
+	static object Scalar(string sql) => CommonInfo.ReturnSingleValueFromSQL(sql);
+
 	static string RepoPath(string rel)
 	{
 		var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
@@ -16,30 +18,31 @@ public class AdminTests
 	[Fact]
 	public void Kraje_add_toggle_EU_export_delete_reimport_and_download()
 	{
-		using var db = new TestDb();
+		TestDatabase.Open();
 		var f = Ui.OpenMdi(new F_Kraje());
 		using (new Ui(Ui.Do<F_Kraje_Add>(a => { a.tbSymbol.Text = "XQ"; a.tbNazwa.Text = "Kraj testowy"; a.SaveIt(); })))
 			Ui.Click(f, "btnAdd_Click");
 		Assert.Equal("XQ", f.CurSymbol);
-		Assert.Equal(false, db.Scalar("SELECT UE FROM tslKraje WHERE IDKraju='XQ'"));
+		Assert.Equal(false, Scalar("SELECT UE FROM tslKraje WHERE IDKraju='XQ'"));
 
 		Ui.Field<DataGridView>(f, "dgMain").CurrentRow.Selected = true;
 		using (new Ui(Ui.Reply(DialogResult.Yes)))
 			Ui.Click(f, "cmsMenu_ZmienUE_Click");
-		Assert.Equal(true, db.Scalar("SELECT UE FROM tslKraje WHERE IDKraju='XQ'"));
+		Assert.Equal(true, Scalar("SELECT UE FROM tslKraje WHERE IDKraju='XQ'"));
 
-		string xml = Path.Combine(db.Dir, "Kraje.xml");
+		string xml = Path.Combine(Path.GetTempPath(), "Kraje-" + Guid.NewGuid().ToString("N") + ".xml");
 		using (new Ui(Ui.File(xml), Ui.Reply(DialogResult.OK)))
 			Ui.Click(f, "btnXML_Click");
 		Assert.Contains("<IDKraju>XQ</IDKraju>", File.ReadAllText(xml));
 
 		using (new Ui(Ui.Reply(DialogResult.Yes)))
 			Ui.Click(f, "btnDelete_Click");
-		Assert.Equal(0, db.Scalar("SELECT COUNT(*) FROM tslKraje WHERE IDKraju='XQ'"));
+		Assert.Equal(0, Scalar("SELECT COUNT(*) FROM tslKraje WHERE IDKraju='XQ'"));
 
 		using (new Ui(Ui.File(xml)))
 			Ui.Click(f, "btnWczytXML_Click");
-		Assert.Equal(true, db.Scalar("SELECT UE FROM tslKraje WHERE IDKraju='XQ'"));
+		Assert.Equal(true, Scalar("SELECT UE FROM tslKraje WHERE IDKraju='XQ'"));
+		File.Delete(xml);
 
 		// "Pobierz z internetu": the update server is the dictionary folder of stubs/DictServer.
 		Environment.SetEnvironmentVariable("P88XMLSLOWNIKI_URL", new Uri(RepoPath("stubs/DictServer/XMLSlowniki")).AbsoluteUri);
@@ -52,16 +55,15 @@ public class AdminTests
 		{
 			Environment.SetEnvironmentVariable("P88XMLSLOWNIKI_URL", null);
 		}
-		Assert.Equal("Chorwacja", db.Scalar("SELECT Nazwa FROM tslKraje WHERE IDKraju='HR'"));
-		Assert.Equal("Polska", db.Scalar("SELECT Nazwa FROM tslKraje WHERE IDKraju='PL'"));
+		Assert.Equal("Chorwacja", Scalar("SELECT Nazwa FROM tslKraje WHERE IDKraju='HR'"));
+		Assert.Equal("Polska", Scalar("SELECT Nazwa FROM tslKraje WHERE IDKraju='PL'"));
 		f.Close();
 	}
 
-	static string Login(TestDb db, string login, string password)
+	/// <summary>F_Login's check on the test database (the one connection TestDatabase wrote to connStr.config).</summary>
+	static string Login(string login, string password)
 	{
 		using var f = new F_Login();
-		f.cbConnection.Items.Add(new ConnectionString { Name = "test", DataSource = db.Dir, InitialCatalog = "Test", UserID = "", Password = "" });
-		f.cbConnection.SelectedIndex = f.cbConnection.Items.Count - 1;
 		f.tbLogin.Text = login;
 		f.tbPassword.Text = password;
 		return f.CheckLogin() ?? "OK " + f.LoginType;
@@ -70,7 +72,7 @@ public class AdminTests
 	[Fact]
 	public void Uzytkownicy_add_a_user_who_logs_in_and_changes_the_password()
 	{
-		using var db = new TestDb();
+		TestDatabase.Open();
 		var f = Ui.OpenMdi(new F_Uzytkownicy(true));
 		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a =>
 		{
@@ -81,9 +83,9 @@ public class AdminTests
 			Ui.Click(a, "btnExit_Click");
 		})))
 			f.AddEdit(true);
-		Assert.Equal("U", db.Scalar("SELECT typ FROM toolSysUzytkownicy WHERE Login='jan'"));
-		Assert.Equal("OK U", Login(db, "jan", "tajne"));
-		Assert.Equal("Nieprawidłowy login lub hasło", Login(db, "jan", "zle"));
+		Assert.Equal("U", Scalar("SELECT typ FROM toolSysUzytkownicy WHERE Login='jan'"));
+		Assert.Equal("OK U", Login("jan", "tajne"));
+		Assert.Equal("Nieprawidłowy login lub hasło", Login("jan", "zle"));
 
 		// Program → "Zmień hasło", logged in as jan: a mismatching repeat is refused, then the change is made.
 		using (new Ui(Ui.Do<F_ChangePassword>(p =>
@@ -92,20 +94,20 @@ public class AdminTests
 			Ui.Field<Control>(p, "tbNewPwd").Text = "nowe";
 			Ui.Field<Control>(p, "tbRepeatNewPwd").Text = "inne";
 			Ui.Click(p, "btnChangePwd_Click");
-			Assert.Equal("OK U", Login(db, "jan", "tajne"));
+			Assert.Equal("OK U", Login("jan", "tajne"));
 			Ui.Field<Control>(p, "tbRepeatNewPwd").Text = "nowe";
 			Ui.Click(p, "btnChangePwd_Click");
 		}), Ui.Reply(DialogResult.OK)))
 		using (var p = new F_ChangePassword("jan", CommonInfo.ConnectionString))
 			Assert.Equal(DialogResult.OK, p.ShowDialog());
-		Assert.Equal("OK U", Login(db, "jan", "nowe"));
+		Assert.Equal("OK U", Login("jan", "nowe"));
 		f.Close();
 	}
 
 	[Fact]
 	public void JK_add_a_unit_picking_a_voivodeship_the_NIP_is_checked()
 	{
-		using var db = new TestDb();
+		TestDatabase.Open();
 		var f = Ui.OpenMdi(new F_JK());
 		string nipError = null;
 		using (new Ui(Ui.Do<F_JK_Add>(a =>
@@ -127,8 +129,8 @@ public class AdminTests
 			Ui.Do<F_Wojewodztwa>(w => { w.LoadData("12", false); Ui.Click(w, "ChooseIt"); })))
 			Ui.Click(f, "btnAdd_Click");
 		Assert.Equal("NIP wydaje się nieprawidłowy", nipError);
-		Assert.Equal("1234563218", db.Scalar("SELECT NIP FROM fksJednKalk WHERE Nazwa='Nowa'"));
-		Assert.Equal("12", db.Scalar("SELECT IDWojewodztwa FROM fksJednKalk WHERE Nazwa='Nowa'"));
+		Assert.Equal("1234563218", Scalar("SELECT NIP FROM fksJednKalk WHERE Nazwa='Nowa'"));
+		Assert.Equal("12", Scalar("SELECT IDWojewodztwa FROM fksJednKalk WHERE Nazwa='Nowa'"));
 		f.Close();
 	}
 
@@ -143,7 +145,7 @@ public class AdminTests
 	[Fact]
 	public void Okresy_add_a_fiscal_year_and_a_period_an_overlapping_one_is_refused()
 	{
-		using var db = new TestDb();
+		TestDatabase.Open();
 		var lata = Ui.OpenMdi(new F_OkresSpraw());
 		using (new Ui(Ui.Do<F_OkresSpraw_Add>(a =>
 			{
@@ -155,7 +157,7 @@ public class AdminTests
 			}), Ui.Reply(DialogResult.OK)))
 			Ui.Click(lata, "AddEdit", true);
 		Assert.Equal("2027", lata.CurSymbol);
-		Assert.Equal(new DateTime(2027, 12, 31), db.Scalar("SELECT DataDo FROM tblOkresySpraw WHERE Symbol='2027'"));
+		Assert.Equal(new DateTime(2027, 12, 31), Scalar("SELECT DataDo FROM tblOkresySpraw WHERE Symbol='2027'"));
 
 		var okresy = Ui.OpenMdi(new F_OkrSpraw());
 		using (new Ui(Ui.Do<F_OkrSpraw_Add>(a =>
@@ -166,7 +168,7 @@ public class AdminTests
 			})))
 			Ui.Click(okresy, "AddEdit", true);
 		Assert.Equal("2099/01", okresy.CurSymbol);
-		Assert.Equal(1, db.Scalar("SELECT COUNT(*) FROM fksOkresySpraw WHERE Symbol='2099/01'"));
+		Assert.Equal(1, Scalar("SELECT COUNT(*) FROM fksOkresySpraw WHERE Symbol='2099/01'"));
 		lata.Close();
 		okresy.Close();
 	}
