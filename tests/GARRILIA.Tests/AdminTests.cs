@@ -172,4 +172,43 @@ public class AdminTests
 		lata.Close();
 		okresy.Close();
 	}
+
+	[Fact]
+	public void Urzedy_add_an_office_type_and_an_office_the_list_returns_to_it()
+	{
+		TestDatabase.Open();
+		var f = Ui.OpenMdi(new SYRORIX.F_Urzedy());
+		Ui.Click(f, "AddEdit", true);
+		var szcz = CommonInfo.FindFormOpen<SYRORIX.F_UrzedySzcz>();
+		Assert.Same(f.MdiParent, szcz.MdiParent);
+		Ui.Field<Control>(szcz, "tbTypU").Text = "SK";
+		Ui.Field<Control>(szcz, "tbNazwa").Text = "Sądy krajowe";
+		Ui.Click(szcz, "btnSaveHdrData_Click");
+		using (new Ui(Ui.Do<SYRORIX.F_UrzedySzcz_Add>(a =>
+			{
+				Ui.Field<Control>(a, "tbNazwa").Text = "Sąd Rejonowy";
+				Ui.Field<Control>(a, "tbMiasto").Text = "Gdańsk";
+				Ui.Click(a, "btnSave_Click");
+			})))
+			Ui.Click(szcz, "btnAdd_Click");
+		Ui.Click(szcz, "btnExitForm_Click");
+		Assert.Equal("SK", f.CurSymbol);
+		Assert.Equal("Sąd Rejonowy", Scalar("SELECT Nazwa FROM fksUrzedyWykaz WHERE TypU='SK'"));
+		f.Close();
+	}
+
+	[Fact]
+	public void Parametry_the_save_key_stores_the_rights_inheritance_setting()
+	{
+		TestDatabase.Open();
+		CommonInfo.ModuleName = "GARRILIA";
+		using (new Ui(Ui.Do<F_Parametry>(p =>
+			{
+				Ui.Field<CheckBox>(p, "chbUprawnienia").Checked = true;
+				Ui.Click(p, "OnKeyDown", new KeyEventArgs(Keys.Alt | Keys.Z));
+			})))
+		using (var p = new F_Parametry())
+			p.ShowDialog();
+		Assert.Equal(1, FormSettingStore.GetSysVarsInt("GARRILIA", "Globalne", "DziedziczUprawn", CommonInfo.ConnectionString, 0));
+	}
 }
