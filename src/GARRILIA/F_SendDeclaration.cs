@@ -19,10 +19,10 @@ namespace GARRILIA
     {
         private BindingSource bs = new BindingSource();
         private readonly FormSettingStore frmSettings;
-        private const string parBramkaUBDTest = @"https://test-ubd.mf.gov.pl/uslugi/dokumenty";
-        private const string parBramkaUBD = @"https://ubd.mf.gov.pl/uslugi/dokumenty";
-        private const string parBramkaUBDTest_stara = @"https://test-bramka.edeklaracje.gov.pl/uslugi/dokumenty?wsdl";
-        private const string parBramkaUBD_stara = @"https://bramka.e-deklaracje.mf.gov.pl/uslugi/dokumenty?wsdl";
+        private readonly string parBramkaUBDTest = Properties.Settings.Default.UBD_BramkaTest;
+        private readonly string parBramkaUBD = Properties.Settings.Default.UBD_Bramka;
+        private readonly string parBramkaUBDTest_stara = Properties.Settings.Default.UBD_BramkaTest_stara;
+        private readonly string parBramkaUBD_stara = Properties.Settings.Default.UBD_Bramka_stara;
         private string pathToSignApp;
         private string appToSign;
         private string pathToXMLFile;

@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
+using System.IO.Compression;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
@@ -18,8 +19,8 @@ namespace GARRILIA
     {
         #region Systemowe
 
-        private const string parBramkaTest = "https://test-e-dokumenty.mf.gov.pl/api/Storage/";
-        private const string parBramka = "https://e-dokumenty.mf.gov.pl/api/Storage/";
+        private readonly string parBramkaTest = Properties.Settings.Default.JPK_BramkaTest;
+        private readonly string parBramka = Properties.Settings.Default.JPK_Bramka;
 
         private readonly FormSettingStore frmSettings;
 

@@ -22,8 +22,27 @@ namespace JPKGate
             using(var store = new X509Store(StoreName.My))
             {
                 store.Open(OpenFlags.ReadOnly);
-                return X509Certificate2UI.SelectFromCollection(new X509Certificate2Collection(store.Certificates.Where(x=>x.HasPrivateKey).ToArray()),null,null,X509SelectionFlag.SingleSelection).FirstOrDefault();
+                var certs = new X509Certificate2Collection(store.Certificates.Cast<X509Certificate2>().Where(x=>x.HasPrivateKey).ToArray());
+                try
+                {
+                    return X509Certificate2UI.SelectFromCollection(certs,null,null,X509SelectionFlag.SingleSelection).Cast<X509Certificate2>().FirstOrDefault();
+                }
+                catch(NotImplementedException)
+                {
+                    // Mono has no certificate dialog: the same certificates in a plain list.
+                    return ChooseCertificate(certs);
+                }
             }
+        }
+        private static X509Certificate2 ChooseCertificate(X509Certificate2Collection certs)
+        {
+            using var form = new Form { Text = "Wybierz certyfikat", Width = 500, Height = 300, StartPosition = FormStartPosition.CenterScreen };
+            var list = new ListBox { Dock = DockStyle.Fill, DisplayMember = "Subject" };
+            list.Items.AddRange(certs.Cast<object>().ToArray());
+            var ok = new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+            form.Controls.AddRange(new Control[] { list, ok });
+            form.AcceptButton = ok;
+            return form.ShowDialog() == DialogResult.OK ? list.SelectedItem as X509Certificate2 : null;
         }
         public static bool Sign(string filePath)
         {
@@ -69,8 +88,8 @@ namespace JPKGate
         {
             var xml = File.ReadAllText(xmlFilePath);
             var signedXml = KSeF.Client.Api.Services.SignatureService.Sign(xml, cert);
-            // Overwrites the input file with its signed form.
-            File.WriteAllText(xmlFilePath, signedXml);
+            // Written beside the input as "<name>.XADES", where both callers look for it.
+            File.WriteAllText(xmlFilePath + ".XADES", signedXml);
             return true;
         }
         public static bool SignZip(string zipFilePath,X509Certificate2 cert)
@@ -93,7 +112,7 @@ namespace JPKGate
 
             // SHA-256 over the certificate's raw bytes, matching the sha256 DigestMethod declared
             // in SigningCertificateV2.
-            var certHash = Convert.ToBase64String(SHA256.HashData(cert.RawData));
+            var certHash = Convert.ToBase64String(SHA256.Create().ComputeHash(cert.RawData));
 
 
             var doc = new XmlDocument { PreserveWhitespace = true };
