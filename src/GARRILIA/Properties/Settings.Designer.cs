@@ -92,5 +92,14 @@ namespace GARRILIA.Properties {
                 return ((string)(this["UBD_Bramka_stara"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/pliki/schemy/")]
+        public string AdresSchemXSD {
+            get {
+                return ((string)(this["AdresSchemXSD"]));
+            }
+        }
     }
 }
