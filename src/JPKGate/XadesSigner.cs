@@ -102,7 +102,8 @@ namespace JPKGate
             var zipFileName = Path.GetFileName(zipFilePath);
             var rsa = cert.GetRSAPrivateKey();
 
-            var ecdsa = cert.GetECDsaPrivateKey();
+            // Asked only without an RSA key, which wins anyway (Mono has no ECDSA key getter).
+            var ecdsa = rsa == null ? cert.GetECDsaPrivateKey() : null;
 
             if(rsa == null && ecdsa == null)
             {
@@ -140,7 +141,7 @@ namespace JPKGate
             // the method returns.
             using var zipStream = File.OpenRead(zipFilePath);
             // The URI is the bare file name, so the reference resolves against a zip in the same
-            // folder as the .xades output.
+            // folder as the .XADES output.
             var reference = new Reference(zipStream)
             {
                 Uri = zipFileName, 
@@ -213,9 +214,9 @@ namespace JPKGate
             var xmlDec = doc.CreateXmlDeclaration("1.0", "UTF-8", "no");
             doc.AppendChild(xmlDec);
             doc.AppendChild(doc.ImportNode(signatureElement, true));
-            // Written beside the zip as "<name>.zip.xades", replacing any earlier one. The zip
-            // itself is left unchanged.
-            doc.Save(zipFilePath+".xades");
+            // Written beside the zip as "<name>.zip.XADES", where the callers look for it, replacing
+            // any earlier one. The zip itself is left unchanged.
+            doc.Save(zipFilePath+".XADES");
             return true;
         }
     }

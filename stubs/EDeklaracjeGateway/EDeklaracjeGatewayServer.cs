@@ -52,20 +52,25 @@ namespace EDeklaracjeGateway
 			XNamespace env = "http://schemas.xmlsoap.org/soap/envelope/";
 			try
 			{
-				var request = XDocument.Load(ctx.Request.InputStream);
+				// Read to the end, so the next request on the same connection starts clean.
+				var body = new MemoryStream();
+				ctx.Request.InputStream.CopyTo(body);
+				body.Position = 0;
+				var request = XDocument.Load(body);
 				env = request.Root.Name.Namespace;
 				var call = request.Root.Element(env + "Body").Elements().First();
-				XNamespace ns = call.Name.Namespace;
+				// Answers are qualified as the question was: the wrapper as its wrapper, the fields as its fields.
+				XNamespace ns = call.Name.Namespace, cns = call.Elements().FirstOrDefault()?.Name.Namespace ?? ns;
 				string Child(string name) => call.Elements().FirstOrDefault(e => e.Name.LocalName == name)?.Value;
 				XElement answer = call.Name.LocalName switch
 				{
-					"WyslijDokumentZbiorczyPytanie" => new XElement(ns + "WyslijDokumentZbiorczyOdpowiedz", new XElement(ns + "refId", Receive(Child("Dokument")))),
-					"sendDocument" => new XElement(ns + "sendDocumentResponse", new XElement(ns + "refId", Receive(Child("document"))),
-						new XElement(ns + "status", 300), new XElement(ns + "statusOpis", "Dokument przyjęty do przetwarzania")),
+					"WyslijDokumentZbiorczyPytanie" => new XElement(ns + "WyslijDokumentZbiorczyOdpowiedz", new XElement(cns + "refId", Receive(Child("Dokument")))),
+					"sendDocument" => new XElement(ns + "sendDocumentResponse", new XElement(cns + "refId", Receive(Child("document"))),
+						new XElement(cns + "status", 300), new XElement(cns + "statusOpis", "Dokument przyjęty do przetwarzania")),
 					"PobierzUpoPytanie" => Status(Child("NumerReferencyjny")) is var d
-						? new XElement(ns + "PobierzUpoOdpowiedz", new XElement(ns + "Status", d.Status), new XElement(ns + "StatusOpis", d.Opis), d.Upo == null ? null : new XElement(ns + "Upo", d.Upo)) : null,
+						? new XElement(ns + "PobierzUpoOdpowiedz", new XElement(cns + "Status", d.Status), new XElement(cns + "StatusOpis", d.Opis), d.Upo == null ? null : new XElement(cns + "Upo", d.Upo)) : null,
 					"requestUPO" => Status(Child("refId")) is var r
-						? new XElement(ns + "requestUPOResponse", r.Upo == null ? null : new XElement(ns + "upo", r.Upo), new XElement(ns + "status", r.Status), new XElement(ns + "statusOpis", r.Opis)) : null,
+						? new XElement(ns + "requestUPOResponse", r.Upo == null ? null : new XElement(cns + "upo", r.Upo), new XElement(cns + "status", r.Status), new XElement(cns + "statusOpis", r.Opis)) : null,
 					_ => throw new InvalidOperationException("Nieznana operacja " + call.Name.LocalName)
 				};
 				Reply(ctx, 200, env, answer);
@@ -110,6 +115,8 @@ namespace EDeklaracjeGateway
 			var envelope = new XElement(env + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", env), new XElement(env + "Body", body));
 			var bytes = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + envelope.ToString(SaveOptions.DisableFormatting));
 			ctx.Response.StatusCode = code;
+			// One request a connection: Mono's listener can stall on a reused one.
+			ctx.Response.KeepAlive = false;
 			ctx.Response.ContentType = (env.NamespaceName.Contains("2003/05") ? "application/soap+xml" : "text/xml") + "; charset=utf-8";
 			ctx.Response.ContentLength64 = bytes.Length;
 			ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);

@@ -176,6 +176,8 @@ namespace JpkGateway
 		static void Reply(HttpListenerContext ctx, int code, object json)
 		{
 			ctx.Response.StatusCode = code;
+			// One request a connection: Mono's listener can stall on a reused one.
+			ctx.Response.KeepAlive = false;
 			if (json != null)
 			{
 				var bytes = JsonSerializer.SerializeToUtf8Bytes(json);
