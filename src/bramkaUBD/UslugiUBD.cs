@@ -6,18 +6,6 @@ namespace bramkaUBD {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/DI/UslugiUBD/2013/11/05")]
     public class DokumentZalacznikBinarnyPytanie : DokumentPytanie {
-        
-        private byte[] zalacznikField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=0)]
-        public byte[] Zalacznik {
-            get {
-                return this.zalacznikField;
-            }
-            set {
-                this.zalacznikField = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
