@@ -38,8 +38,8 @@ namespace EDeklaracjeGateway
 		public static void Main(string[] args)
 		{
 			using var server = new EDeklaracjeGatewayServer(args.Length > 0 ? int.Parse(args[0]) : 8182);
-			Console.WriteLine("e-Deklaracje stand-in: UBD " + server.UbdUrl + ", GateService " + server.GateServiceUrl + " (Enter or Ctrl+C ends)");
-			Console.ReadLine();
+			Console.WriteLine("e-Deklaracje stand-in: UBD " + server.UbdUrl + ", GateService " + server.GateServiceUrl + " (Ctrl+C ends)");
+			System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
 		}
 
 		public void Dispose() => listener.Close();
@@ -47,7 +47,12 @@ namespace EDeklaracjeGateway
 		void OnRequest(IAsyncResult ar)
 		{
 			HttpListenerContext ctx;
-			try { ctx = listener.EndGetContext(ar); listener.BeginGetContext(OnRequest, null); }
+			try
+			{
+				// The next request is awaited even when this one failed to arrive.
+				listener.BeginGetContext(OnRequest, null);
+				ctx = listener.EndGetContext(ar);
+			}
 			catch (Exception) { return; }
 			XNamespace env = "http://schemas.xmlsoap.org/soap/envelope/";
 			try

@@ -56,8 +56,8 @@ namespace JpkGateway
 		public static void Main(string[] args)
 		{
 			using var server = new JpkGatewayServer(args.Length > 0 ? int.Parse(args[0]) : 8181);
-			Console.WriteLine("JPK gateway stand-in: " + server.BaseUrl + "api/Storage/ (Enter or Ctrl+C ends)");
-			Console.ReadLine();
+			Console.WriteLine("JPK gateway stand-in: " + server.BaseUrl + "api/Storage/ (Ctrl+C ends)");
+			System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
 		}
 
 		public void Dispose() => listener.Close();
@@ -65,7 +65,12 @@ namespace JpkGateway
 		void OnRequest(IAsyncResult ar)
 		{
 			HttpListenerContext ctx;
-			try { ctx = listener.EndGetContext(ar); listener.BeginGetContext(OnRequest, null); }
+			try
+			{
+				// The next request is awaited even when this one failed to arrive.
+				listener.BeginGetContext(OnRequest, null);
+				ctx = listener.EndGetContext(ar);
+			}
 			catch (Exception) { return; }
 			try { Handle(ctx); }
 			catch (Exception ex) { Reply(ctx, 500, new { Message = ex.Message, RequestId = Guid.NewGuid().ToString() }); }
