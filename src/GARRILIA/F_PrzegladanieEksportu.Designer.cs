@@ -46,6 +46,8 @@ namespace GARRILIA
             this.btnAlgorytmPopraw = new System.Windows.Forms.ToolStripMenuItem();
             this.btnDrukuj = new System.Windows.Forms.ToolStripButton();
             this.btnDrukujUPO = new System.Windows.Forms.ToolStripButton();
+            this.btnWyslij = new System.Windows.Forms.ToolStripButton();
+            this.btnPobierzUPO = new System.Windows.Forms.ToolStripButton();
             this.btnInfo = new System.Windows.Forms.ToolStripButton();
             this.btnWaliduj = new System.Windows.Forms.ToolStripButton();
             this.btnFilter = new System.Windows.Forms.ToolStripButton();
@@ -84,6 +86,8 @@ namespace GARRILIA
             this.btnWaliduj,
             this.btnDrukuj,
             this.btnDrukujUPO,
+            this.btnWyslij,
+            this.btnPobierzUPO,
             new System.Windows.Forms.ToolStripSeparator(),
             this.btnFilter,
             this.btnExportToCSV,
@@ -147,6 +151,12 @@ namespace GARRILIA
             this.btnDrukujUPO.Text = "Drukuj UPO";
             this.btnDrukujUPO.ToolTipText = "Wydruk UPO pozycji";
             this.btnDrukujUPO.Click += new System.EventHandler(this.btnDrukujUPO_Click);
+            this.btnWyslij.Text = "Wyślij";
+            this.btnWyslij.ToolTipText = "Wysyłka pozycji na bramkę";
+            this.btnWyslij.Click += new System.EventHandler(this.btnWyslij_Click);
+            this.btnPobierzUPO.Text = "Pobierz UPO";
+            this.btnPobierzUPO.ToolTipText = "Pobranie UPO wysłanej pozycji";
+            this.btnPobierzUPO.Click += new System.EventHandler(this.btnPobierzUPO_Click);
             this.btnInfo.Text = "Informacje";
             this.btnInfo.ToolTipText = "Informacje o pliku";
             this.btnInfo.Click += new System.EventHandler(this.btnInfo_Click);
@@ -243,6 +253,8 @@ namespace GARRILIA
         private System.Windows.Forms.ToolStripMenuItem btnAlgorytmPopraw;
         private System.Windows.Forms.ToolStripButton btnDrukuj;
         private System.Windows.Forms.ToolStripButton btnDrukujUPO;
+        private System.Windows.Forms.ToolStripButton btnWyslij;
+        private System.Windows.Forms.ToolStripButton btnPobierzUPO;
         private System.Windows.Forms.ToolStripButton btnInfo;
         private System.Windows.Forms.ToolStripButton btnWaliduj;
         private System.Windows.Forms.ToolStripButton btnFilter;

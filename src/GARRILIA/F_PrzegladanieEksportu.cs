@@ -133,9 +133,7 @@ namespace GARRILIA
         }
 
         #region Polecenia
-        // One method a command; UstawPolecenia shows each button where its mode fits. Commands whose
-        // screens come with other issues plug in the same way: sending and fetching the UPO
-        // (F_SendJPK / F_SendDeclaration(ID, getUPOOnly)).
+        // One method a command; UstawPolecenia shows each button where its mode fits.
 
         private void UstawPolecenia()
         {
@@ -147,6 +145,7 @@ namespace GARRILIA
             btnEdytujV7.Visible = btnScalV7.Visible = btnAlgorytmV7.Visible = pelnyDostep && v7;
             btnInfo.Visible = _typD == P88TypDok.JPK && _typJPK != P88TypJPK.ST;
             btnDrukujUPO.Visible = _typD != P88TypDok.KSeF;
+            btnWyslij.Visible = btnPobierzUPO.Visible = pelnyDostep && _typD != P88TypDok.KSeF;
         }
 
         /// <summary>Typ, Wersja and JK of the current row.</summary>
@@ -420,6 +419,18 @@ namespace GARRILIA
             Pokaz(new F_PrintFR(F_PrintFR.zest.UPO) { CurrXMLstring = upo });
         }
 
+        /// <summary>Sends the current row to its gateway, or only fetches its UPO; the list then shows the row's state.</summary>
+        private void Wyslij(bool tylkoUPO)
+        {
+            if (!btnWyslij.Visible || bs.Current == null) return;
+            int id = CurrID;
+            using (Form f = _typD == P88TypDok.JPK ? new F_SendJPK(id, tylkoUPO) : new F_SendDeclaration(id, tylkoUPO))
+            {
+                f.ShowDialog();
+            }
+            LoadData(id);
+        }
+
         /// <summary>The print window opens beside the browser, a child of F_Main.</summary>
         private void Pokaz(F_PrintFR f)
         {
@@ -548,6 +559,8 @@ namespace GARRILIA
         private void btnAlgorytmPopraw_Click(object sender, EventArgs e) => AlgorytmV7(false);
         private void btnDrukuj_Click(object sender, EventArgs e) => Drukuj();
         private void btnDrukujUPO_Click(object sender, EventArgs e) => DrukujUPO();
+        private void btnWyslij_Click(object sender, EventArgs e) => Wyslij(false);
+        private void btnPobierzUPO_Click(object sender, EventArgs e) => Wyslij(true);
         private void btnFilter_Click(object sender, EventArgs e) => FilterIt();
         private void btnRefresh_Click(object sender, EventArgs e) => LoadData(-1);
         private void btnExit_Click(object sender, EventArgs e) => Close();
