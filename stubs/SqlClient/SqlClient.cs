@@ -110,14 +110,6 @@ namespace Microsoft.Data.SqlClient
 		public int Number { get; }
 		public int LineNumber { get; internal set; }
 		public string Procedure { get; internal set; } = "";
-		/// <summary>The one error of the statement (lanroVio.CommonInfo.SQLErrorHandlerMsg lists them).</summary>
-		public SqlError[] Errors => new[] { new SqlError { Number = Number, Message = Message } };
-	}
-
-	public sealed class SqlError
-	{
-		public int Number { get; internal set; }
-		public string Message { get; internal set; }
 	}
 
 	public sealed class SqlParameter : DbParameter
