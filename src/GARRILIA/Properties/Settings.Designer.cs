@@ -95,7 +95,7 @@ namespace GARRILIA.Properties {
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/pliki/schemy/")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://aktualizacja.example/pliki/schemy/")]
         public string AdresSchemXSD {
             get {
                 return ((string)(this["AdresSchemXSD"]));
