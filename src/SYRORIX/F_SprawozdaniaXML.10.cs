@@ -111,7 +111,7 @@ namespace SYRORIX
             WprowadzenieDoSprawozdaniaFinansowegoP_1
                 wprowadzenieDoSprawozdaniaFinansowegoP1 = new WprowadzenieDoSprawozdaniaFinansowegoP_1();
             WprowadzenieDoSprawozdaniaFinansowegoP_1_1A p1A = new WprowadzenieDoSprawozdaniaFinansowegoP_1_1A();
-            Siedziba siedziba = new();
+            DefTypSprFin.Siedziba siedziba = new();
             p1A.NazwaFirmy = (string)drvJ["NazwaFirmy"];
             siedziba.Gmina = (string)drvJ["Gmina_S"];
             siedziba.Miejscowosc = (string)drvJ["Miasto_S"];

@@ -1,6 +1,5 @@
 #region Using directives
 
-using FastReport;
 using norneVia;
 using lanroVio;
 using System;

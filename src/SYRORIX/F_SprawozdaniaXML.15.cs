@@ -1,6 +1,3 @@
-using P88;
-using P88_Sprawozdawczosc;
-using P88_wspolne;
 using System;
 using System.Windows.Forms;
 

@@ -3,13 +3,9 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using lanroVio;
-using sybeVoGateway;
-using KSeF2;
 using XMLSprFinMala;
-using FastReport;
 using Encoding = System.Text.Encoding;
 using Microsoft.Win32;
-using sybeVo;
 
 namespace SYRORIX
 {

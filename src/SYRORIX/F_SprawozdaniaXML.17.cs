@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using FastReport;
-using FastReport.Data;
-using FastReport.Table;
-using gCommonControlX;
 using lanroVio;
 using System.Security.Cryptography;
 using System.Drawing.Drawing2D;
@@ -13,16 +9,6 @@ namespace SYRORIX
 {
     public partial class F_SprawozdaniaXML : Form
     {
-        /// <summary>
-        /// Doubles each apostrophe so the text can sit inside single quotes in a SQL literal; for
-        /// example, ab'c becomes ab''c. A null value stays null, which string.Format writes as an
-        /// empty string.
-        /// </summary>
-        private static string SqlTekst(object wartosc)
-        {
-            return wartosc == null ? null : wartosc.ToString().Replace("'", "''");
-        }
-
         /// <summary>
         /// Fills jednostkaMala.RZiSJednostkaMala with the income statement. wersja 0 builds the
         /// cost-of-sales layout and 1 the nature-of-expense layout. Any other value skips both and
@@ -454,7 +440,7 @@ namespace SYRORIX
             }
             // This assignment runs for every wersja, so the previous statement is always replaced.
             // It is replaced even by an RZISJM with neither layout set when nothing was read.
-            jednostkaMala.RZiSJednostkaMala = rZiSJM;
+            ((XMLSprFinJM.TJednostkaMala)jednostkaMala).RZiSJednostkaMala = rZiSJM;
         }
     }
 }

@@ -5,12 +5,10 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Data;
 using norneVia;
-using SYRORIX.JPKGD;
 using System.ServiceModel;
 using System.Security.Cryptography;
 using System.Text;
 using System.Security.Cryptography.X509Certificates;
-using static SYRORIX.Firma;
 
 
 namespace SYRORIX

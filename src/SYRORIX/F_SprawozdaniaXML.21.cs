@@ -1,5 +1,4 @@
 using static lanroVio.CommonInfo;
-using static SYRORIX.CommonConst;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 

@@ -7,37 +7,17 @@ using System.Security.Cryptography.Xml;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using ProgInfo;
-using BitmapOperations;
 using System.ServiceModel;
 using System.Net.Http.Headers;
 using System.Net.Http;
 using Microsoft.Win32;
 using System.Management;
 using System.Security.Cryptography;
-using KSeF.Client.Core.Interfaces;
-using KSeF.Client.Core.Interfaces.Services;
-using KSeF.Client.Core.Models.Authorization;
-using KSeF.Client.Core.Models.Sessions.OnlineSession;
-using KSeF.Client.Core.Models.Sessions.OnlineSession.Send;
-using KSeF_Przyklad.Input_Ouput;
-using KSeF_Przyklad.Encryption;
-using Newtonsoft.Json;
-using SYRORIX.GARRILIA_V7;
-using ProgInfo.JPKGATE;
-using ProgInfo.RENRONEX_test;
-using ProgInfo.RENRONEX_webapi;
-using KSeF.Client.Core.Models;
-using ProgInfo.Extensions;
 using PostHog;
 using System.Text.Json;
 using System.Drawing.Printing;
-using ProgInfo.Komorki;
-using SYRORIX.Schematy.SchemaOrgWarunkiWgZalacznika;
-using System.Windows.Documents;
 using System.Drawing.Drawing2D;
 using lanroVio;
-using SYRORIX.Structs;
 
 namespace SYRORIX
 {

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using lanroVio;
-using gRESQLTools;
-using P88;
 using System.IO;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using KSeF.Client.Core.Models.TestData;
-using FastReport;
 
 namespace SYRORIX
 {

@@ -8,12 +8,9 @@ using System.Data.Common;
 using Microsoft.Win32;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using ProgInfo;
 using Microsoft.Data.SqlClient;
-using JPKGATE;
 using PostHog;
 using System.Management;
-using KSeF.Client.Api.Services;
 using System.Security.Cryptography.X509Certificates;
 using System.Text.Json;
 

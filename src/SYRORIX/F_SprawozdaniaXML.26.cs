@@ -1,8 +1,5 @@
-using AR;
-using FastReport.Wizard;
 using lanroVio;
 using Microsoft.Data.SqlClient;
-using ProgInfo;
 using System;
 using System.CodeDom;
 using System.Data;

@@ -1,4 +1,3 @@
-using gReTabelaSQL;
 using System;
 using System.Data;
 using Microsoft.Data.SqlClient;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using lanroVio;
-using JPKGATE;
 namespace SYRORIX
 {
     public partial class F_SprawozdaniaXML

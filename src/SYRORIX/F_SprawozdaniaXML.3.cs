@@ -13,10 +13,6 @@ using System.ServiceModel.Description;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using System.Net.Security;
-using KSeF.Client.Core.Interfaces.Clients;
-using KSeF.Client.Core.Models;
-using KSeF.Client.Core.Models.Sessions;
-using EncryptionMethod = KSeF.Client.Core.Models.Sessions.EncryptionMethod;
 
 namespace SYRORIX
 {

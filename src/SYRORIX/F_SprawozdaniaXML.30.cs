@@ -6,21 +6,8 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.XPath;
-using FastReport;
 using lanroVio;
-using ProgInfo;
 using SYRORIX;
-using GenerujSprFinXml.AkcjeImienne;
-using GenerujSprFinXml.SeriaB;
-using GenerujSprFinXml.CertyfikatyInw;
-using GenerujSprFinXml.Obligacje;
-using GenerujSprFinXml.PodwyzszenieKapitalu;
-using GenerujSprFinXml.UdzialyImienne;
-using GenerujSprFinXml.UmorzenieAkcji;
-using GenerujSprFinXml.ZmianaUmowyStatutu;
-using GenerujSprFinXml.ZmniejszenieKapitalu;
-using GenerujSprFinXml.SprawozdanieFinansowe;
-using GenerujSprFinXml.Korekta;
 using System.Xml.Serialization;
 
 namespace SYRORIX

@@ -16,7 +16,7 @@ namespace SYRORIX
 		/// and Kwota1 to KwotaB. A DBNull amount keeps the default of KwotaPozycji, and a missing
 		/// name becomes an empty string.
 		/// </summary>
-		private static List<SYRORIX.DefTypSprFin.KwotyPozycjiSprawozdania> ListaPozUszczeg_1(DataRow[] rows)
+		private static List<DefTypSprFin.KwotyPozycjiSprawozdania> ListaPozUszczeg_1(DataRow[] rows)
 		{
 			if (rows.Length == 0)
 			{
@@ -25,10 +25,10 @@ namespace SYRORIX
 
 			return rows.Select(delegate(DataRow row)
 			{
-				SYRORIX.DefTypSprFin.KwotyPozycjiSprawozdania kwotyPozycjiSprawozdania = new SYRORIX.DefTypSprFin.KwotyPozycjiSprawozdania
+				DefTypSprFin.KwotyPozycjiSprawozdania kwotyPozycjiSprawozdania = new DefTypSprFin.KwotyPozycjiSprawozdania
 				{
 					NazwaPozycji = (row["Nazwa"] as string ?? string.Empty),
-					KwotyPozycji = new SYRORIX.DefTypSprFin.KwotyPozycji()
+					KwotyPozycji = new DefTypSprFin.KwotyPozycji()
 				};
 				if (row["Kwota2"] != DBNull.Value)
 				{
@@ -112,7 +112,7 @@ namespace SYRORIX
 		{
 			if ((object)SF.SelectedTab == SX)
 			{
-				AddEditInfUzup(fromEdit: false);
+				AddEditInfUzup(addNew: false);
 				return;
 			}
 
@@ -154,13 +154,13 @@ namespace SYRORIX
 
 			if ((object)SF.SelectedTab == tabJednSkons)
 			{
-				AddEdit8(fromEdit: false);
+				AddEdit8(addNew: false);
 				return;
 			}
 
 			if ((object)SF.SelectedTab == tabPozUszczeg)
 			{
-				AddEdit0(fromEdit: false);
+				AddEdit0(addNew: false);
 				return;
 			}
 
@@ -216,7 +216,7 @@ namespace SYRORIX
 			// Printing goes through SaveXML with print set; the Budzet type only shows a message.
 			if (_TypSpr != TypSpraw.Budzet)
 			{
-				SaveXML(print: true);
+				SaveXML(printOnly: true);
 			}
 			else
 			{
@@ -379,7 +379,7 @@ namespace SYRORIX
 				return;
 			}
 
-			SaveXML(print: false);
+			SaveXML(printOnly: false);
 		}
 
 		private void btnPrintW_Click(object sender, EventArgs e)

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.IO;
 using lanroVio;
 using System.Security.Cryptography;
-using gnExceptionForm;
 using gnMsgBox;
 using FRPrintingForm;
 using GARRILIA;

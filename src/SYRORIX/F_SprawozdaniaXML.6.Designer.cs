@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Drawing.Printing;
 using System.Collections.Generic;
-using AutocompleteMenuNS;
 
 namespace SYRORIX
 {

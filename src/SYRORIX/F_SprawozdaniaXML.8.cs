@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using FastReport;
-using ProgInfo;
 
 using norneVia;
 using DefTypSprFin;
 using System.Windows.Forms;
-using Xml;
-using SpWPF;
 
 using System.Data;
 

@@ -1,4 +1,3 @@
-using ProgInfo;
 using System;
 using System.Data;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using selteria88;
 using System;
 using System.Data;
 using System.IO;
