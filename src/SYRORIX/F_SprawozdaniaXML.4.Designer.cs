@@ -143,7 +143,7 @@ partial class F_SprawozdaniaXML
             AktK3.Size = new System.Drawing.Size(1154, 28);
             AktK3.TabIndex = 16;
             AktK3.Text = "Nawigacja";
-            AktK3.Click += AktK3_Click;
+            toolStripButton49.Click += AktK3_Click;
             // 
             // toolStripLabel2
             // 
