@@ -67,8 +67,8 @@ namespace SYRORIX
 
         /// <summary>
         /// Takes the reporting period (fksOkresySpraw) that holds the "to" date as _OkrSpr and the
-        /// financial year (tblOkresySpraw) that holds that period as _RokObr; dtpDataOd gets the
-        /// period's first day. A date outside every period blocks the statements.
+        /// financial year (tblOkresySpraw) that holds that period as _RokObr; the statement runs
+        /// from the year's first day (dtpDataOd). A date outside every period blocks the statements.
         /// </summary>
         private void UstawOkres()
         {
@@ -80,8 +80,12 @@ namespace SYRORIX
             {
                 _OkrSpr = (string)dtO.Rows[0]["Symbol"];
                 dtpDataOd.Value = (DateTime)dtO.Rows[0]["DataOd"];
-                DataTable dtR = OkresyDlaDaty("SELECT TOP 1 Symbol FROM tblOkresySpraw WHERE DataOd<=@P AND DataDo>=@P ORDER BY DataOd DESC", (DateTime)dtO.Rows[0]["DataOd"]);
-                if (dtR.Rows.Count > 0) _RokObr = (string)dtR.Rows[0]["Symbol"];
+                DataTable dtR = OkresyDlaDaty("SELECT TOP 1 Symbol, DataOd FROM tblOkresySpraw WHERE DataOd<=@P AND DataDo>=@P ORDER BY DataOd DESC", (DateTime)dtO.Rows[0]["DataOd"]);
+                if (dtR.Rows.Count > 0)
+                {
+                    _RokObr = (string)dtR.Rows[0]["Symbol"];
+                    dtpDataOd.Value = (DateTime)dtR.Rows[0]["DataOd"];
+                }
             }
             _DataDoUstawiona = dataDo;
             if (_RokObr == string.Empty || _OkrSpr == string.Empty)

@@ -17,6 +17,9 @@ namespace Microsoft.Data.SqlClient
 		{
 			["Fn_fkTypyRej"] = Fn_fkTypyRej.Run,
 			["Fn_SFin_FormaPrawnaa"] = Fn_SFin_FormaPrawnaa.Run,
+			["fkr_SprPodst"] = fkr_SprPodst.Run,
+			["fk_Zest_p"] = fk_Zest_p.Run,
+			["fk_Zest_poziom"] = fk_Zest_poziom.Run,
 		};
 
 		/// <summary>Runs T-SQL on the caller's connection with @p0, @p1 ... bound to args.</summary>
