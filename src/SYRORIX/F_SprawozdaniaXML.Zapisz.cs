@@ -113,8 +113,19 @@ namespace SYRORIX
             DataRow r = WierszSprPodst(zest, tytul);
             if (r == null) return;
             object sekcja = p.GetValue(jednostka) ?? Activator.CreateInstance(p.PropertyType);
-            if (podsekcja == null)
-                WypelnijKwoty(sekcja, r, 1, zest == 1);
+            if (podsekcja == null && zest == 1)
+            {
+                // The balance sheet's Aktywa and Pasywa: their totals follow their items.
+                int n = 1;
+                foreach (PropertyInfo pb in PozycjeModelu(sekcja.GetType()))
+                {
+                    object czesc = Activator.CreateInstance(pb.PropertyType);
+                    n = WypelnijKwoty(czesc, r, n, true);
+                    pb.SetValue(sekcja, czesc);
+                }
+            }
+            else if (podsekcja == null)
+                WypelnijKwoty(sekcja, r, 1);
             else
             {
                 PropertyInfo ps = sekcja.GetType().GetProperty(podsekcja);

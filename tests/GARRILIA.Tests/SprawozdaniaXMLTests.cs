@@ -123,4 +123,139 @@ public class SprawozdaniaXMLTests
 		Assert.Equal("2026/12", Pole<string>(f, "napKS1"));
 		Assert.Equal("2025/12", Pole<string>(f, "napBS1"));
 	}
+
+	/// <summary>Answers the next modal window the code opens (once it shows) with the given action.</summary>
+	static void Odpowiedz<T>(Action<T> odpowiedz) where T : Form
+	{
+		EventHandler h = null;
+		h = (s, e) =>
+		{
+			var okno = Application.OpenForms.OfType<T>().FirstOrDefault(o => o.Modal && o.Visible);
+			if (okno == null) return;
+			Application.Idle -= h;
+			odpowiedz(okno);
+		};
+		Application.Idle += h;
+	}
+
+	[Fact]
+	public void A_line_amount_edited_is_read_again_and_moves_the_lines_that_sum_it()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		var SF = Pole<TabControl>(f, "SF");
+		SF.SelectedTab = Pole<TabPage>(f, "tabBilans");
+		Pole<BindingSource>(f, "bsS1").Position = 1;
+
+		Odpowiedz<F_SprawozdaniaXML_Add>(d =>
+		{
+			Pole<TextBox>(d, "tbKwota2").Text = "1500.00";
+			Pole<Button>(d, "btnOK").PerformClick();
+		});
+		Wywolaj(f, "Edit1");
+
+		var dt = Pole<DataTable>(f, "dtS1");
+		Assert.Equal(new decimal[] { 1500, 1500, 1400, 2900 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray());
+		Assert.Equal(new decimal[] { 1000, 1000, 2050, 3050 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota1"])).ToArray());
+	}
+
+	static void UstawPole(object o, string nazwa, object wartosc) =>
+		o.GetType().GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, wartosc);
+
+	/// <summary>Writes the document as SaveXML does (lanroVio.XmlSerializer) and reads it back.</summary>
+	static T PrzezXml<T>(T dokument) where T : class
+	{
+		var serializer = new lanroVio.XmlSerializer<T>();
+		using var sw = new StringWriter();
+		serializer.Serialize(sw, dokument);
+		return serializer.Deserialize(new StringReader(sw.ToString()));
+	}
+
+	[Fact]
+	public void Basic_entity_2_0_balance_sheet_from_fkr_SprPodst_reads_back_from_its_XML()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v2_0);
+		UstawPole(f, "jednostkaInna", new XMLSprFinJIN.TJednostkaInna());
+		Wywolaj(f, "ZapiszBilansInna_V20");
+
+		var doc = new XMLSprFinJIN.XMLSprFinJIN
+		{
+			OpisDokumentu = new XMLSprFinJIN.TOpisDokumentu(),
+			DaneDokumentu = new XMLSprFinJIN.TDaneDokumentu(),
+			TrescDokumentu = new XMLSprFinJIN.TTrescDokumentu { JednostkaInna = Pole<XMLSprFinJIN.TJednostkaInna>(f, "jednostkaInna") }
+		};
+		var a = PrzezXml(doc).TrescDokumentu.JednostkaInna.Bilans.Aktywa;
+		// Lines in Lp order fill the model's positions in the order it declares them, a parent before its items;
+		// only the Aktywa total comes after its items (here no line is left for it).
+		Assert.Equal((1300m, 1000m), (a.Aktywa_A.KwotaA, a.Aktywa_A.KwotaB));
+		Assert.Equal((1300m, 1000m), (a.Aktywa_A.Aktywa_A_I.KwotaA, a.Aktywa_A.Aktywa_A_I.KwotaB));
+		Assert.Equal((1400m, 2050m), (a.Aktywa_A.Aktywa_A_I.Aktywa_A_I_1.KwotaA, a.Aktywa_A.Aktywa_A_I.Aktywa_A_I_1.KwotaB));
+		Assert.Equal((2700m, 3050m), (a.Aktywa_A.Aktywa_A_I.Aktywa_A_I_2.KwotaA, a.Aktywa_A.Aktywa_A_I.Aktywa_A_I_2.KwotaB));
+		Assert.Equal(0m, a.KwotaA);
+	}
+
+	[Fact]
+	public void Consolidated_statement_XML_carries_the_balance_sheet_and_each_units_tax_note()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fksSprFinS (JK,RokObr,TypJK,Wyl,NazwaSiedziba,KA0,KB1,KB2,KJ0,KK0)
+			VALUES (1,'2026',1,0,N'Córka Sp. z o.o., Kraków',5000,300,200,100,950)");
+		int id = Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL("SELECT MAX(ID) FROM fksSprFinS"));
+		CommonInfo.ExecuteNonQuerySQL($@"INSERT INTO fksSprFinU (ID_fksSprFinS,Typ,P,Lp,NazwaPozycji,Artykul,Ustep,Kwota1,Kwota2)
+			VALUES ({id},2,0,1,N'dywidendy',N'22',N'4',300,200)");
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v1_3);
+		UstawPole(f, "skonsolidowanaJednostkaInna", new XMLSprFinSk.SkonsolidowanaJednostkaInna_1_3());
+		Wywolaj(f, "ZapiszBilans5");
+		Wywolaj(f, "ZapiszInformacjeiObjasnienia5", true);
+
+		var sk = PrzezXml(Pole<XMLSprFinSk.SkonsolidowanaJednostkaInna_1_3>(f, "skonsolidowanaJednostkaInna"));
+		Assert.Equal((1300m, 1000m), (sk.Bilans.Aktywa.Aktywa_A.KwotaA, sk.Bilans.Aktywa.Aktywa_A.KwotaB));
+		Assert.Equal((1300m, 1000m), (sk.Bilans.Aktywa.Aktywa_A.Aktywa_A_I.KwotaA, sk.Bilans.Aktywa.Aktywa_A.Aktywa_A_I.KwotaB));
+		var jedn = Assert.Single(sk.DodatkoweInformacjeIObjasnieniaJednostkaInna);
+		Assert.Equal("Córka Sp. z o.o., Kraków", jedn.NazwaJednostki);
+		var podatek = jedn.InformacjaDodatkowaDotyczacaPodatkuDochodowego;
+		Assert.Equal(5000m, podatek.P_ID_1.RB);
+		Assert.Equal((500m, 300m, 200m), (podatek.P_ID_2.Kwota.RB.KwotaA, podatek.P_ID_2.Kwota.RB.KwotaB, podatek.P_ID_2.Kwota.RB.KwotaC));
+		var poz = Assert.Single(podatek.P_ID_2.PozycjaUzytkownika);
+		Assert.Equal(("dywidendy", 500m, "22"), (poz.NazwaPozycji, poz.Kwoty.RB.Kwota.KwotaA, poz.Kwoty.RB.PodstawaPrawna.Art));
+		Assert.Equal(950m, podatek.P_ID_11.RB);
+	}
+
+	[Fact]
+	public void Issuer_XML_carries_the_attached_ESPI_reports_and_a_small_entity_its_notes()
+	{
+		TestDatabase.Open();
+		string plik = Path.Combine(Path.GetTempPath(), "raport-" + Guid.NewGuid().ToString("N") + ".pdf");
+		File.WriteAllBytes(plik, new byte[] { 1, 2, 3, 250 });
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		UstawPole(f, "listaDodInf", new ListaDodInf
+		{
+			DodInf = new List<DodInfUzup> { new DodInfUzup { FileName = Path.GetFileName(plik), FilePath = Path.GetDirectoryName(plik), FileDescr = "Raport roczny" } }
+		});
+
+		UstawPole(f, "jednostkaEmitent", new XMLSprFinEmitent.JednostkaEmitent());
+		Wywolaj(f, "ZapiszInformacjeiObjasnienia7", false);
+		var raport = Assert.Single(PrzezXml(Pole<XMLSprFinEmitent.JednostkaEmitent>(f, "jednostkaEmitent")).RaportESPI);
+		Assert.Equal(("Raport roczny", Path.GetFileName(plik)), (raport.Opis, raport.Plik.Nazwa));
+		Assert.Equal(new byte[] { 1, 2, 3, 250 }, Convert.FromBase64String(raport.Plik.Zawartosc));
+
+		// The small entity's notes: the attachment and the income-tax note from the introduction's amounts.
+		var drvW = Pole<DataRowView>(f, "drvW");
+		drvW["KA0"] = 12345.67m;
+		Wywolaj(f, "btnSaveW_Click", null, EventArgs.Empty);
+		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v1_3);
+		UstawPole(f, "jednostkaMala", new XMLSprFinMala.JednostkaMala_1_3());
+		Wywolaj(f, "ZapiszInformacjeiObjasnienia2", false);
+		var noty = PrzezXml(Pole<XMLSprFinMala.JednostkaMala_1_3>(f, "jednostkaMala")).DodatkoweInformacjeIObjasnieniaJednostkaMala;
+		Assert.Equal("Raport roczny", Assert.Single(noty.DodatkoweInformacjeIObjasnienia).Opis);
+		Assert.Equal(12345.67m, noty.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_1.RB);
+		Assert.Null(Pole<object>(f, "jednostkaMikro"));
+		File.Delete(plik);
+	}
 }
