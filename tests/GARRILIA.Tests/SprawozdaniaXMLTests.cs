@@ -258,4 +258,44 @@ public class SprawozdaniaXMLTests
 		Assert.Null(Pole<object>(f, "jednostkaMikro"));
 		File.Delete(plik);
 	}
+
+	[Fact]
+	public void Writing_the_XML_asks_for_the_function_activation_and_cancelling_writes_nothing()
+	{
+		TestDatabase.Open();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		bool zapytano = false;
+		Odpowiedz<F_LicFunctionActivator>(d => { zapytano = true; d.DialogResult = DialogResult.Cancel; });
+		Wywolaj(f, "SaveXML", false);
+		Assert.True(zapytano);
+		Assert.True(Pole<Button>(f, "btnSave").Enabled);
+		Assert.Null(Pole<object>(f, "jednostkaInna"));
+	}
+
+	[Fact]
+	public void User_item_and_consolidated_unit_are_added_through_their_editors_and_read_again()
+	{
+		TestDatabase.Open();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+
+		Odpowiedz<F_SprawozdaniaXML_Add0>(d =>
+		{
+			Pole<TextBox>(d, "tbNazwaPozycji").Text = "Zdarzenia po dniu bilansowym";
+			Pole<TextBox>(d, "tbOpis").Text = "Brak";
+			Pole<Button>(d, "btnOK").PerformClick();
+		});
+		Wywolaj(f, "AddEdit0", true);
+		var poz = Assert.Single(Pole<DataTable>(f, "dtS0").Rows.Cast<DataRow>());
+		Assert.Equal(("Zdarzenia po dniu bilansowym", "Brak", "2026"), ((string)poz["NazwaPozycji"], (string)poz["Opis"], (string)poz["RokObr"]));
+
+		Odpowiedz<F_SprawozdaniaXML_Add8>(d =>
+		{
+			Pole<TextBox[]>(d, "tbPola")[0].Text = "Córka Sp. z o.o., Kraków";
+			Pole<TextBox>(d, "tbUdzial").Text = "75";
+			Pole<Button>(d, "btnOK").PerformClick();
+		});
+		Wywolaj(f, "AddEdit8", true);
+		var jedn = Assert.Single(Pole<DataTable>(f, "dtS8").Rows.Cast<DataRow>());
+		Assert.Equal(("Córka Sp. z o.o., Kraków", 75m, (byte)1), ((string)jedn["NazwaSiedziba"], Convert.ToDecimal(jedn["Udzial"]), Convert.ToByte(jedn["TypJK"])));
+	}
 }
