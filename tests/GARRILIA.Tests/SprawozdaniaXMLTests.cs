@@ -76,11 +76,11 @@ public class SprawozdaniaXMLTests
 	/// Balance sheet definition of unit 1 for 2026 and the balances of 2026 and 2025: line 2 is account 020's debit
 	/// balance, line 3 the debit balances of 100 and 130, line 1 sums line 2, line 4 sums lines 1 and 3.
 	/// </summary>
-	static void Zasiej()
+	static void Zasiej(string rok = "2026")
 	{
 		string[] linie = { "1,N'A. Aktywa trwałe'", "2,N'I. Wartości niematerialne i prawne'", "3,N'B. Aktywa obrotowe'", "4,N'Aktywa razem'" };
 		for (int i = 0; i < linie.Length; i++)
-			CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fkrZest (UID,JK,Zestawienie,RokObr,Lp,Nazwa,Warunek) VALUES ('{Uid(i + 1)}',1,1,'2026',{linie[i]},0)");
+			CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fkrZest (UID,JK,Zestawienie,RokObr,Lp,Nazwa,Warunek) VALUES ('{Uid(i + 1)}',1,1,'{rok}',{linie[i]},0)");
 		CommonInfo.ExecuteNonQuerySQL($@"INSERT INTO fkrZest_k (UID,UID_fkrZest,Znak,Konto,Typ,Dotyczy) VALUES
 			(NEWID(),'{Uid(2)}','+','020','SaldoWn',0), (NEWID(),'{Uid(3)}','+','100','SaldoWn',0), (NEWID(),'{Uid(3)}','+','130','SaldoWn',0)");
 		CommonInfo.ExecuteNonQuerySQL($@"INSERT INTO fkrZest_w (UID,UID_fkrZest,Znak,Wiersz) VALUES
@@ -297,5 +297,38 @@ public class SprawozdaniaXMLTests
 		Wywolaj(f, "AddEdit8", true);
 		var jedn = Assert.Single(Pole<DataTable>(f, "dtS8").Rows.Cast<DataRow>());
 		Assert.Equal(("Córka Sp. z o.o., Kraków", 75m, (byte)1), ((string)jedn["NazwaSiedziba"], Convert.ToDecimal(jedn["Udzial"]), Convert.ToByte(jedn["TypJK"])));
+	}
+
+	static int Ile(string sql) => Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL(sql));
+
+	[Fact]
+	public void Definitions_are_taken_from_the_previous_year_and_read_back_from_their_XML()
+	{
+		TestDatabase.Open();
+		Zasiej("2025");
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		Wywolaj(f, "Konstrukcja", (byte)1);
+		using var k = Application.OpenForms.OfType<F_SprawozdaniaXML_Konstr>().Single();
+		Application.DoEvents();
+
+		Odpowiedz<Form>(d => d.DialogResult = DialogResult.Yes);
+		Wywolaj(k, "btnWczytPoprzeRok_Click", null, EventArgs.Empty);
+		Assert.Equal(4, Ile("SELECT COUNT(*) FROM fkrZest WHERE JK=1 AND RokObr='2026' AND Zestawienie=1"));
+		Assert.Equal(3, Ile("SELECT COUNT(*) FROM fkrZest_k s INNER JOIN fkrZest z ON z.UID=s.UID_fkrZest WHERE z.RokObr='2026'"));
+		Assert.Equal("+SaldoWn(100)+SaldoWn(130)", CommonInfo.ReturnSingleValueFromSQL("SELECT Algorytm FROM fkrZest WHERE RokObr='2026' AND Lp=3"));
+		Assert.Equal("+w(1)+w(3)", CommonInfo.ReturnSingleValueFromSQL("SELECT Algorytm FROM fkrZest WHERE RokObr='2026' AND Lp=4"));
+		// Line 4 sums line 1, which sums line 2.
+		Assert.Equal(2, Ile("SELECT Poziom FROM fkrZest WHERE RokObr='2026' AND Lp=2"));
+
+		string plik = Path.Combine(Path.GetTempPath(), "konstrukcja-" + Guid.NewGuid().ToString("N") + ".xml");
+		((DataSet)Wywolaj(k, "CzytajDefinicje", (short)1, "2026")).WriteXml(plik, XmlWriteMode.WriteSchema);
+		CommonInfo.ExecuteNonQuerySQL("UPDATE fkrZest SET Nazwa=N'zmieniona' WHERE RokObr='2026'");
+		Wywolaj(k, "WczytajZPliku", plik);
+		Assert.Equal(new[] { "A. Aktywa trwałe", "I. Wartości niematerialne i prawne", "B. Aktywa obrotowe", "Aktywa razem" },
+			CommonInfo.OpenSQLDataTable("SELECT Nazwa FROM fkrZest WHERE JK=1 AND RokObr='2026' ORDER BY Lp").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
+		Assert.Equal(3, Ile("SELECT COUNT(*) FROM fkrZest_w s INNER JOIN fkrZest z ON z.UID=s.UID_fkrZest WHERE z.RokObr='2026'"));
+		// The replaced lines' terms went with them: 2025's three and 2026's three remain.
+		Assert.Equal(6, Ile("SELECT COUNT(*) FROM fkrZest_w"));
+		File.Delete(plik);
 	}
 }
