@@ -114,20 +114,17 @@ namespace SYRORIX
         }
 
         /// <summary>
-        /// A new "to" date may move the form into another period or year: the statement row of
-        /// that year is opened again.
+        /// A new "to" date may move the form into another period or year: the introduction row of
+        /// that year is opened again (a blocked date leaves the disabled one as it was).
         /// </summary>
         private void ZmianaDaty()
         {
             if (Start || (dtpDataDo.Value ?? DateTime.Today).Date == _DataDoUstawiona) return;
-            string rokObr = _RokObr;
             UstawOkres();
-            if (rokObr != _RokObr || !BlOkr)
-            {
-                Start = true;
-                OpenSW();
-                Start = false;
-            }
+            if (BlOkr) return;
+            Start = true;
+            OpenSW();
+            Start = false;
         }
 
         private void dtpDataDo_CloseUp(object sender, EventArgs e)
@@ -148,7 +145,7 @@ namespace SYRORIX
             frmSettings.SetGlobalAppSettingValue("JK", _JK.ToString());
             Start = true;
             OpenSJ();
-            OpenSW();
+            if (!BlOkr) OpenSW();
             Start = false;
             if (SF.SelectedTab != SX && SF.SelectedTab != SJ) SF.SelectTab(SX);
         }
