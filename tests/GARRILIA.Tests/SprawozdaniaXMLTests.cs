@@ -331,4 +331,20 @@ public class SprawozdaniaXMLTests
 		Assert.Equal(6, Ile("SELECT COUNT(*) FROM fkrZest_w"));
 		File.Delete(plik);
 	}
+
+	[Fact]
+	public void Choosing_another_unit_reloads_its_data_and_is_remembered()
+	{
+		TestDatabase.Open();
+		CommonInfo.ExecuteNonQuerySQL("INSERT INTO fksJednKalk (JK,Nazwa,NazwaFirmy,Sprawozdania) VALUES (2,N'Druga',N'Druga Spółka Akcyjna',1)");
+		using (var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12"))
+		{
+			Pole<norneVia.gnComboBoxCtrlEx>(f, "cbJedn").SelectedValue = (short)2;
+			Assert.Equal((short)2, Pole<short>(f, "_JK"));
+			Assert.Equal("Druga Spółka Akcyjna", Pole<norneVia.gnTextBoxCtrl>(f, "tbNazwaFirmy").Text);
+			Assert.Equal((short)2, Pole<DataRowView>(f, "drvW")["JK"]);
+		}
+		using var g = Otworz();
+		Assert.Equal((short)2, Pole<short>(g, "_JK"));
+	}
 }
