@@ -347,4 +347,33 @@ public class SprawozdaniaXMLTests
 		using var g = Otworz();
 		Assert.Equal((short)2, Pole<short>(g, "_JK"));
 	}
+
+	[Fact]
+	public void Micro_entity_2_0_balance_sheet_reads_back_from_its_XML_with_the_amounts_of_its_14_lines()
+	{
+		TestDatabase.Open();
+		// Line i of the micro balance sheet is the debit of account Ki: i*100 in 2026, i*10 in 2025.
+		for (int i = 1; i <= 14; i++)
+		{
+			CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fkrZest (UID,JK,Zestawienie,RokObr,Lp,Nazwa,Warunek) VALUES ('{Uid(i)}',1,1,'2026',{i},N'Pozycja {i}',0)");
+			CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fkrZest_k (UID,UID_fkrZest,Znak,Konto,Typ,Dotyczy) VALUES (NEWID(),'{Uid(i)}','+','K{i}','Wn',0)");
+			CommonInfo.ExecuteNonQuerySQL($@"INSERT INTO fktPlanKont (UID,JK,RokObr,Konto,Nazwa,Wprow,BOWn,BOMa,ObrotyWn,ObrotyMa) VALUES
+				(NEWID(),1,'2026','K{i}',N'Konto',1,{i * 100},0,0,0), (NEWID(),1,'2025','K{i}',N'Konto',1,{i * 10},0,0,0)");
+		}
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v2_0);
+		UstawPole(f, "jednostkaMikro", new XMLSprFinJMik.TJednostkaMikro());
+		Wywolaj(f, "ZapiszBilansJMik_V20");
+
+		var doc = new XMLSprFinJMik.XMLSprFinJMik
+		{
+			OpisDokumentu = new XMLSprFinJMik.TOpisDokumentu(),
+			DaneDokumentu = new XMLSprFinJMik.TDaneDokumentu(),
+			TrescDokumentu = new XMLSprFinJMik.TTrescDokumentu { JednostkaMikro = Pole<XMLSprFinJMik.TJednostkaMikro>(f, "jednostkaMikro") }
+		};
+		var bilans = PrzezXml(doc).TrescDokumentu.JednostkaMikro.BilansJednostkaMikro;
+		Assert.Equal((700m, 70m), (bilans.Aktywa.KwotaA, bilans.Aktywa.KwotaB));
+		Assert.Equal((200m, 20m), (bilans.Aktywa.Aktywa_B.KwotaA, bilans.Aktywa.Aktywa_B.KwotaB));
+		Assert.Equal((1400m, 140m), (bilans.Pasywa.KwotaA, bilans.Pasywa.KwotaB));
+	}
 }
