@@ -319,21 +319,22 @@ namespace GARRILIA
                                             case "RZIS":
                                                 // Same choice as for JednostkaInna: RZiSKalk when
                                                 // present, otherwise RZiSPor. Only the model
-                                                // namespace and the "JednostkaMala" prefix of the
-                                                // report name differ.
+                                                // namespace and the "JednostkaMalaRZIS" prefix of
+                                                // the report name (as the 1.2/1.3 files and the
+                                                // statements screen spell it) differ.
                                                 if (((XMLSprFinJM.TJednostkaMala)unit).RZiSJednostkaMala.RZiSKalk != null)
                                                 {
                                                     LOb = new List<XMLSprFinJM.RZiSKalk>() { ((XMLSprFinJM.TJednostkaMala)unit).RZiSJednostkaMala.RZiSKalk };
                                                     printForm.ObjectToPrint = LOb;
                                                     printForm.ObjectType = typeof(List<XMLSprFinJM.RZiSKalk>);
-                                                    printForm.ReportFileName = "JednostkaMalaRZiSKalk_v" + ((XMLSprFinJM.TJednostkaMala)unit).Naglowek.WariantSprawozdania.ToString();
+                                                    printForm.ReportFileName = "JednostkaMalaRZISKalk_v" + ((XMLSprFinJM.TJednostkaMala)unit).Naglowek.WariantSprawozdania.ToString();
                                                 }
                                                 else
                                                 {
                                                     LOb = new List<XMLSprFinJM.RZiSPor>() { ((XMLSprFinJM.TJednostkaMala)unit).RZiSJednostkaMala.RZiSPor };
                                                     printForm.ObjectType = typeof(List<XMLSprFinJM.RZiSPor>);
                                                     printForm.ObjectToPrint = LOb;
-                                                    printForm.ReportFileName = "JednostkaMalaRZiSPor_v" + ((XMLSprFinJM.TJednostkaMala)unit).Naglowek.WariantSprawozdania.ToString();
+                                                    printForm.ReportFileName = "JednostkaMalaRZISPor_v" + ((XMLSprFinJM.TJednostkaMala)unit).Naglowek.WariantSprawozdania.ToString();
                                                 }
                                                 break;
                                             case "PD":
@@ -840,7 +841,7 @@ namespace GARRILIA
                                         }
                                     }
                                     break;
-                                case "JJ":
+                                case "SkonsolidowanaJednostkaInna":
                                     if (version == DefTypSprFin.WersjaSpr.v1_2)
                                     {
                                         // The consolidated model classes come from XMLSprFinSk,
@@ -898,7 +899,7 @@ namespace GARRILIA
                                                         }
                                                     }
                                                     break;
-                                                case "PR":
+                                                case "RP":
                                                     if (skons.RachPrzeplywow.PrzeplywyPosr != null)
                                                     {
                                                         LOb = new List<XMLSprFinSk.PrzeplywyPosr>() { skons.RachPrzeplywow.PrzeplywyPosr };
@@ -992,7 +993,7 @@ namespace GARRILIA
                                                             }
                                                         }
                                                         break;
-                                                    case "PR":
+                                                    case "RP":
                                                         if (skons13.RachPrzeplywow.PrzeplywyPosr != null)
                                                         {
                                                             LOb = new List<XMLSprFinSk.PrzeplywyPosr>() { skons13.RachPrzeplywow.PrzeplywyPosr };

@@ -20,6 +20,9 @@ namespace Microsoft.Data.SqlClient
 			["fkr_SprPodst"] = fkr_SprPodst.Run,
 			["fk_Zest_p"] = fk_Zest_p.Run,
 			["fk_Zest_poziom"] = fk_Zest_poziom.Run,
+			["jpk_V7"] = jpk_V7.Run,
+			["rp_DokSprzedazy_szcz"] = rp_DokSprzedazy_szcz.Run,
+			["rp_DokSprzedazy_VAT"] = rp_DokSprzedazy_VAT.Run,
 		};
 
 		/// <summary>Runs T-SQL on the caller's connection with @p0, @p1 ... bound to args.</summary>
