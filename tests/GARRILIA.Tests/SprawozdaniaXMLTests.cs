@@ -6,12 +6,22 @@ namespace GARRILIA.Tests;
 
 /// <summary>The financial statements screen as F_Main opens it, on a new database of the SQL Server stand-in.</summary>
 [Collection("database")]
-public class SprawozdaniaXMLTests
+public class SprawozdaniaXMLTests : IDisposable
 {
-	static Form main;
+	Form main;
+
+	/// <summary>
+	/// The main window is closed with the windows the test opened in it (the screen, its editors, the print window):
+	/// closed, not only disposed, so the print window takes its handler off the report engine's static settings.
+	/// </summary>
+	public void Dispose()
+	{
+		main?.Close();
+		main?.Dispose();
+	}
 
 	/// <summary>As mnuSprawozdania_Finansowe_Click: an MDI child of the main window, unit -1, no period.</summary>
-	static F_SprawozdaniaXML Otworz()
+	F_SprawozdaniaXML Otworz()
 	{
 		main ??= new Form { IsMdiContainer = true };
 		main.Show();
@@ -73,18 +83,19 @@ public class SprawozdaniaXMLTests
 	}
 
 	/// <summary>
-	/// Balance sheet definition of unit 1 for 2026 and the balances of 2026 and 2025: line 2 is account 020's debit
+	/// Balance sheet definition of unit 1 for the year (2026: with the balances of 2026 and 2025): line 2 is account 020's debit
 	/// balance, line 3 the debit balances of 100 and 130, line 1 sums line 2, line 4 sums lines 1 and 3.
 	/// </summary>
 	static void Zasiej(string rok = "2026")
 	{
 		string[] linie = { "1,N'A. Aktywa trwałe'", "2,N'I. Wartości niematerialne i prawne'", "3,N'B. Aktywa obrotowe'", "4,N'Aktywa razem'" };
 		for (int i = 0; i < linie.Length; i++)
-			CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fkrZest (UID,JK,Zestawienie,RokObr,Lp,Nazwa,Warunek) VALUES ('{Uid(i + 1)}',1,1,'{rok}',{linie[i]},0)");
+			CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fkrZest (UID,JK,Zestawienie,RokObr,Lp,Nazwa,Warunek) VALUES ('{Uid(i + 1, rok)}',1,1,'{rok}',{linie[i]},0)");
 		CommonInfo.ExecuteNonQuerySQL($@"INSERT INTO fkrZest_k (UID,UID_fkrZest,Znak,Konto,Typ,Dotyczy) VALUES
-			(NEWID(),'{Uid(2)}','+','020','SaldoWn',0), (NEWID(),'{Uid(3)}','+','100','SaldoWn',0), (NEWID(),'{Uid(3)}','+','130','SaldoWn',0)");
+			(NEWID(),'{Uid(2, rok)}','+','020','SaldoWn',0), (NEWID(),'{Uid(3, rok)}','+','100','SaldoWn',0), (NEWID(),'{Uid(3, rok)}','+','130','SaldoWn',0)");
 		CommonInfo.ExecuteNonQuerySQL($@"INSERT INTO fkrZest_w (UID,UID_fkrZest,Znak,Wiersz) VALUES
-			(NEWID(),'{Uid(1)}','+',2), (NEWID(),'{Uid(4)}','+',1), (NEWID(),'{Uid(4)}','+',3)");
+			(NEWID(),'{Uid(1, rok)}','+',2), (NEWID(),'{Uid(4, rok)}','+',1), (NEWID(),'{Uid(4, rok)}','+',3)");
+		if (rok != "2026") return;
 		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fktPlanKont (UID,JK,RokObr,Konto,Nazwa,Wprow,BOWn,BOMa,ObrotyWn,ObrotyMa) VALUES
 			(NEWID(),1,'2026','020',N'WNiP',1,1000,0,500,200), (NEWID(),1,'2026','100',N'Kasa',1,50,0,150,100),
 			(NEWID(),1,'2026','130-01',N'Bank 1',1,2000,0,3000,4500), (NEWID(),1,'2026','130-02',N'Bank 2',1,0,0,900,100),
@@ -92,9 +103,9 @@ public class SprawozdaniaXMLTests
 			(NEWID(),1,'2025','130-01',N'Bank 1',1,0,0,2000,0)");
 	}
 
-	static string Uid(int lp) => $"00000000-0000-0000-0000-{lp:000000000000}";
+	static string Uid(int lp, string rok = "2026") => $"00000000-0000-0000-{rok}-{lp:000000000000}";
 
-	static F_SprawozdaniaXML OtworzNa(DateTime dataDo, string okresPorownawczy)
+	F_SprawozdaniaXML OtworzNa(DateTime dataDo, string okresPorownawczy)
 	{
 		var f = Otworz();
 		Pole<norneVia.gnDateTimePicker>(f, "dtpDataDo").Value = dataDo;
@@ -308,7 +319,7 @@ public class SprawozdaniaXMLTests
 		Zasiej("2025");
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
 		Wywolaj(f, "Konstrukcja", (byte)1);
-		using var k = Application.OpenForms.OfType<F_SprawozdaniaXML_Konstr>().Single();
+		var k = Application.OpenForms.OfType<F_SprawozdaniaXML_Konstr>().Single();
 		Application.DoEvents();
 
 		Odpowiedz<Form>(d => d.DialogResult = DialogResult.Yes);
@@ -375,5 +386,46 @@ public class SprawozdaniaXMLTests
 		Assert.Equal((700m, 70m), (bilans.Aktywa.KwotaA, bilans.Aktywa.KwotaB));
 		Assert.Equal((200m, 20m), (bilans.Aktywa.Aktywa_B.KwotaA, bilans.Aktywa.Aktywa_B.KwotaB));
 		Assert.Equal((1400m, 140m), (bilans.Pasywa.KwotaA, bilans.Pasywa.KwotaB));
+	}
+
+	[Fact]
+	public void Printing_a_section_builds_the_statement_in_the_schema_version_its_period_start_selects()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		Zasiej("2024");
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO tblOkresySpraw (Symbol,DataOd,DataDo) VALUES (N'2024','20240101','20241231')");
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fksOkresySpraw (Symbol,DataOd,DataDo) VALUES (N'2024/12','20241201','20241231')");
+		foreach (var (data, wersja, typ) in new[] {
+			(new DateTime(2026, 12, 31), DefTypSprFin.WersjaSpr.v2_0, typeof(XMLSprFinJIN.TJednostkaInna)),
+			(new DateTime(2024, 12, 31), DefTypSprFin.WersjaSpr.v1_3, typeof(XMLSprFin_1_3.JednostkaInna)) })
+		{
+			using var f = OtworzNa(data, "");
+			var SF = Pole<TabControl>(f, "SF");
+			SF.SelectedTab = Pole<TabPage>(f, "tabBilans");
+			var okna = new List<string>();
+			EventHandler h = (s, e) =>
+			{
+				foreach (var o in Application.OpenForms.Cast<Form>().Where(o => o.Modal && o.Visible).ToList())
+				{
+					okna.Add(o.GetType().Name + ": " + o.Text + " / " + string.Join(" | ", o.Controls.Cast<Control>().Select(c => c.Text)));
+					o.DialogResult = DialogResult.No;
+				}
+			};
+			Application.Idle += h;
+			try { Wywolaj(f, "SaveXML", true); } finally { Application.Idle -= h; }
+			Assert.Empty(okna);
+
+			Assert.Equal(wersja, Pole<DefTypSprFin.WersjaSpr>(f, "_wersjaSpr"));
+			Assert.IsType(typ, Pole<object>(f, "jednostkaInna"));
+			var wydruk = Application.OpenForms.OfType<FRPrintingForm.F_PrintFR>().Single();
+			Assert.StartsWith("JednostkaInnaBilans", wydruk.ReportFileName);
+			// With no comparison period the comparison column is the year before.
+			if (wydruk.ObjectToPrint is List<XMLSprFinJIN.JednostkaInnaBilans> bilans)
+				Assert.Equal((1300m, 1000m), (bilans[0].Aktywa.Aktywa_A.KwotaA, bilans[0].Aktywa.Aktywa_A.KwotaB));
+			else
+				Assert.Equal(DefTypSprFin.WersjaSpr.v1_3, wersja);
+			wydruk.Close();
+		}
 	}
 }
