@@ -1,0 +1,214 @@
+using lanroVio;
+using TorsaTec;
+
+namespace GARRILIA.Tests;
+
+[Collection("database")]
+public class AdminTests
+{
+	static object Scalar(string sql) => CommonInfo.ReturnSingleValueFromSQL(sql);
+
+	static string RepoPath(string rel)
+	{
+		var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+		while (!Directory.Exists(Path.Combine(d.FullName, "stubs"))) d = d.Parent;
+		return Path.Combine(d.FullName, rel);
+	}
+
+	[Fact]
+	public void Kraje_add_toggle_EU_export_delete_reimport_and_download()
+	{
+		TestDatabase.Open();
+		var f = Ui.OpenMdi(new F_Kraje());
+		using (new Ui(Ui.Do<F_Kraje_Add>(a => { a.tbSymbol.Text = "XQ"; a.tbNazwa.Text = "Kraj testowy"; a.SaveIt(); })))
+			Ui.Click(f, "btnAdd_Click");
+		Assert.Equal("XQ", f.CurSymbol);
+		Assert.Equal(false, Scalar("SELECT UE FROM tslKraje WHERE IDKraju='XQ'"));
+
+		Ui.Field<DataGridView>(f, "dgMain").CurrentRow.Selected = true;
+		using (new Ui(Ui.Reply(DialogResult.Yes)))
+			Ui.Click(f, "cmsMenu_ZmienUE_Click");
+		Assert.Equal(true, Scalar("SELECT UE FROM tslKraje WHERE IDKraju='XQ'"));
+
+		string xml = Path.Combine(Path.GetTempPath(), "Kraje-" + Guid.NewGuid().ToString("N") + ".xml");
+		using (new Ui(Ui.File(xml), Ui.Reply(DialogResult.OK)))
+			Ui.Click(f, "btnXML_Click");
+		Assert.Contains("<IDKraju>XQ</IDKraju>", File.ReadAllText(xml));
+
+		using (new Ui(Ui.Reply(DialogResult.Yes)))
+			Ui.Click(f, "btnDelete_Click");
+		Assert.Equal(0, Scalar("SELECT COUNT(*) FROM tslKraje WHERE IDKraju='XQ'"));
+
+		using (new Ui(Ui.File(xml)))
+			Ui.Click(f, "btnWczytXML_Click");
+		Assert.Equal(true, Scalar("SELECT UE FROM tslKraje WHERE IDKraju='XQ'"));
+		File.Delete(xml);
+
+		// "Pobierz z internetu": the update server is the dictionary folder of stubs/DictServer.
+		Environment.SetEnvironmentVariable("P88XMLSLOWNIKI_URL", new Uri(RepoPath("stubs/DictServer/XMLSlowniki")).AbsoluteUri);
+		try
+		{
+			using (new Ui(Ui.Do<F_ListaPlikow>(l => Ui.Click(l, "btnSave_Click"))))
+				Ui.Click(f, "btnPobierzZInt_Click");
+		}
+		finally
+		{
+			Environment.SetEnvironmentVariable("P88XMLSLOWNIKI_URL", null);
+		}
+		Assert.Equal("Chorwacja", Scalar("SELECT Nazwa FROM tslKraje WHERE IDKraju='HR'"));
+		Assert.Equal("Polska", Scalar("SELECT Nazwa FROM tslKraje WHERE IDKraju='PL'"));
+		f.Close();
+	}
+
+	/// <summary>F_Login's check on the test database (the one connection TestDatabase wrote to connStr.config).</summary>
+	static string Login(string login, string password)
+	{
+		using var f = new F_Login();
+		f.tbLogin.Text = login;
+		f.tbPassword.Text = password;
+		return f.CheckLogin() ?? "OK " + f.LoginType;
+	}
+
+	[Fact]
+	public void Uzytkownicy_add_a_user_who_logs_in_and_changes_the_password()
+	{
+		TestDatabase.Open();
+		var f = Ui.OpenMdi(new F_Uzytkownicy(true));
+		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a =>
+		{
+			Ui.Field<TextBox>(a, "tbLogin").Text = "jan";
+			Ui.Field<TextBox>(a, "tbNazwa").Text = "Jan Kowalski";
+			Ui.Field<TextBox>(a, "tbPwd").Text = "tajne";
+			Ui.Click(a, "btnSave_Click");
+			Ui.Click(a, "btnExit_Click");
+		})))
+			f.AddEdit(true);
+		Assert.Equal("U", Scalar("SELECT typ FROM toolSysUzytkownicy WHERE Login='jan'"));
+		Assert.Equal("OK U", Login("jan", "tajne"));
+		Assert.Equal("Nieprawidłowy login lub hasło", Login("jan", "zle"));
+
+		// Program → "Zmień hasło", logged in as jan: a mismatching repeat is refused, then the change is made.
+		using (new Ui(Ui.Do<F_ChangePassword>(p =>
+		{
+			Ui.Field<Control>(p, "tbOldPwd").Text = "tajne";
+			Ui.Field<Control>(p, "tbNewPwd").Text = "nowe";
+			Ui.Field<Control>(p, "tbRepeatNewPwd").Text = "inne";
+			Ui.Click(p, "btnChangePwd_Click");
+			Assert.Equal("OK U", Login("jan", "tajne"));
+			Ui.Field<Control>(p, "tbRepeatNewPwd").Text = "nowe";
+			Ui.Click(p, "btnChangePwd_Click");
+		}), Ui.Reply(DialogResult.OK)))
+		using (var p = new F_ChangePassword("jan", CommonInfo.ConnectionString))
+			Assert.Equal(DialogResult.OK, p.ShowDialog());
+		Assert.Equal("OK U", Login("jan", "nowe"));
+		f.Close();
+	}
+
+	[Fact]
+	public void JK_add_a_unit_picking_a_voivodeship_the_NIP_is_checked()
+	{
+		TestDatabase.Open();
+		var f = Ui.OpenMdi(new F_JK());
+		string nipError = null;
+		using (new Ui(Ui.Do<F_JK_Add>(a =>
+			{
+				// A unit without a name is refused.
+				Ui.Field<Control>(a, "tbNazwaFirmy").Text = "Nowa Firma Sp. z o.o.";
+				Ui.Field<Control>(a, "tbMiasto").Text = "Kraków";
+				Ui.Field<ComboBox>(a, "cbKraj").SelectedValue = "PL";
+				Ui.Field<Control>(a, "tbNIP").Text = "1234563219";
+				Ui.Click(a, "btnSave_Click");
+				Assert.Equal(DialogResult.None, a.DialogResult);
+				nipError = Ui.Field<ErrorProvider>(a, "errorProv").GetError(Ui.Field<Control>(a, "tbNIP"));
+				Ui.Field<Control>(a, "tbNazwa").Text = "Nowa";
+				Ui.Field<Control>(a, "tbNIP").Text = "1234563218";
+				Ui.Click(a, "btnWoj_Add_Click");
+				Ui.Click(a, "btnSave_Click");
+			}),
+			Ui.Reply(DialogResult.OK),
+			Ui.Do<F_Wojewodztwa>(w => { w.LoadData("12", false); Ui.Click(w, "ChooseIt"); })))
+			Ui.Click(f, "btnAdd_Click");
+		Assert.Equal("NIP wydaje się nieprawidłowy", nipError);
+		Assert.Equal("1234563218", Scalar("SELECT NIP FROM fksJednKalk WHERE Nazwa='Nowa'"));
+		Assert.Equal("12", Scalar("SELECT IDWojewodztwa FROM fksJednKalk WHERE Nazwa='Nowa'"));
+		f.Close();
+	}
+
+	// Mono's binding does not show the defaults a new row gets after AddNew (ResetCurrentItem pushes nothing),
+	// so the dates are typed in as a user there would.
+	static void Dates(Form a, DateTime od, DateTime @do)
+	{
+		Ui.Field<norneVia.gnDateTimePicker>(a, "dtpDataOd").Value = od;
+		Ui.Field<norneVia.gnDateTimePicker>(a, "dtpDataDo").Value = @do;
+	}
+
+	[Fact]
+	public void Okresy_add_a_fiscal_year_and_a_period_an_overlapping_one_is_refused()
+	{
+		TestDatabase.Open();
+		var lata = Ui.OpenMdi(new F_OkresSpraw());
+		using (new Ui(Ui.Do<F_OkresSpraw_Add>(a =>
+			{
+				Ui.Field<Control>(a, "tbSymbol").Text = "2027";
+				Dates(a, new DateTime(2026, 6, 1), new DateTime(2027, 5, 31));
+				Ui.Click(a, "btnSave_Click");
+				Dates(a, new DateTime(2027, 1, 1), new DateTime(2027, 12, 31));
+				Ui.Click(a, "btnSave_Click");
+			}), Ui.Reply(DialogResult.OK)))
+			Ui.Click(lata, "AddEdit", true);
+		Assert.Equal("2027", lata.CurSymbol);
+		Assert.Equal(new DateTime(2027, 12, 31), Scalar("SELECT DataDo FROM tblOkresySpraw WHERE Symbol='2027'"));
+
+		var okresy = Ui.OpenMdi(new F_OkrSpraw());
+		using (new Ui(Ui.Do<F_OkrSpraw_Add>(a =>
+			{
+				Ui.Field<Control>(a, "tbSymbol").Text = "2099/01";
+				Dates(a, new DateTime(2099, 1, 1), new DateTime(2099, 1, 31));
+				Ui.Click(a, "btnSave_Click");
+			})))
+			Ui.Click(okresy, "AddEdit", true);
+		Assert.Equal("2099/01", okresy.CurSymbol);
+		Assert.Equal(1, Scalar("SELECT COUNT(*) FROM fksOkresySpraw WHERE Symbol='2099/01'"));
+		lata.Close();
+		okresy.Close();
+	}
+
+	[Fact]
+	public void Urzedy_add_an_office_type_and_an_office_the_list_returns_to_it()
+	{
+		TestDatabase.Open();
+		var f = Ui.OpenMdi(new SYRORIX.F_Urzedy());
+		Ui.Click(f, "AddEdit", true);
+		var szcz = CommonInfo.FindFormOpen<SYRORIX.F_UrzedySzcz>();
+		Assert.Same(f.MdiParent, szcz.MdiParent);
+		Ui.Field<Control>(szcz, "tbTypU").Text = "SK";
+		Ui.Field<Control>(szcz, "tbNazwa").Text = "Sądy krajowe";
+		Ui.Click(szcz, "btnSaveHdrData_Click");
+		using (new Ui(Ui.Do<SYRORIX.F_UrzedySzcz_Add>(a =>
+			{
+				Ui.Field<Control>(a, "tbNazwa").Text = "Sąd Rejonowy";
+				Ui.Field<Control>(a, "tbMiasto").Text = "Gdańsk";
+				Ui.Click(a, "btnSave_Click");
+			})))
+			Ui.Click(szcz, "btnAdd_Click");
+		Ui.Click(szcz, "btnExitForm_Click");
+		Assert.Equal("SK", f.CurSymbol);
+		Assert.Equal("Sąd Rejonowy", Scalar("SELECT Nazwa FROM fksUrzedyWykaz WHERE TypU='SK'"));
+		f.Close();
+	}
+
+	[Fact]
+	public void Parametry_the_save_key_stores_the_rights_inheritance_setting()
+	{
+		TestDatabase.Open();
+		CommonInfo.ModuleName = "GARRILIA";
+		using (new Ui(Ui.Do<F_Parametry>(p =>
+			{
+				Ui.Field<CheckBox>(p, "chbUprawnienia").Checked = true;
+				Ui.Click(p, "OnKeyDown", new KeyEventArgs(Keys.Alt | Keys.Z));
+			})))
+		using (var p = new F_Parametry())
+			p.ShowDialog();
+		Assert.Equal(1, FormSettingStore.GetSysVarsInt("GARRILIA", "Globalne", "DziedziczUprawn", CommonInfo.ConnectionString, 0));
+	}
+}
