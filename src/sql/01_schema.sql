@@ -494,7 +494,11 @@ CREATE TABLE fktPlanKont (
 	RokObr nvarchar(20) NULL,
 	Konto nvarchar(50) NULL,
 	Nazwa nvarchar(250) NULL,
-	Wprow bit NULL
+	Wprow bit NULL,
+	BOWn money NULL,
+	BOMa money NULL,
+	ObrotyWn money NULL,
+	ObrotyMa money NULL
 )
 GO
 CREATE TABLE fktRejestr (
