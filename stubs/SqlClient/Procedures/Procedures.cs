@@ -17,6 +17,9 @@ namespace Microsoft.Data.SqlClient
 		{
 			["Fn_fkTypyRej"] = Fn_fkTypyRej.Run,
 			["Fn_SFin_FormaPrawnaa"] = Fn_SFin_FormaPrawnaa.Run,
+			["fkr_SprPodst"] = fkr_SprPodst.Run,
+			["fk_Zest_p"] = fk_Zest_p.Run,
+			["fk_Zest_poziom"] = fk_Zest_poziom.Run,
 			["jpk_V7"] = jpk_V7.Run,
 			["rp_DokSprzedazy_szcz"] = rp_DokSprzedazy_szcz.Run,
 			["rp_DokSprzedazy_VAT"] = rp_DokSprzedazy_VAT.Run,

@@ -1,0 +1,431 @@
+using System.Reflection;
+using lanroVio;
+using SYRORIX;
+
+namespace GARRILIA.Tests;
+
+/// <summary>The financial statements screen as F_Main opens it, on a new database of the SQL Server stand-in.</summary>
+[Collection("database")]
+public class SprawozdaniaXMLTests : IDisposable
+{
+	Form main;
+
+	/// <summary>
+	/// The main window is closed with the windows the test opened in it (the screen, its editors, the print window):
+	/// closed, not only disposed, so the print window takes its handler off the report engine's static settings.
+	/// </summary>
+	public void Dispose()
+	{
+		main?.Close();
+		main?.Dispose();
+	}
+
+	/// <summary>As mnuSprawozdania_Finansowe_Click: an MDI child of the main window, unit -1, no period.</summary>
+	F_SprawozdaniaXML Otworz()
+	{
+		main ??= new Form { IsMdiContainer = true };
+		main.Show();
+		var f = new F_SprawozdaniaXML(-1, string.Empty) { MdiParent = main };
+		f.Show();
+		Application.DoEvents();
+		return f;
+	}
+
+	static T Pole<T>(object o, string nazwa) =>
+		(T)o.GetType().GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+	static object Wywolaj(object o, string metoda, params object[] args) =>
+		o.GetType().GetMethod(metoda, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+
+	[Fact]
+	public void Screen_opens_on_the_latest_period_and_its_tabs_switch()
+	{
+		TestDatabase.Open();
+		// With no saved period the screen takes the latest one already started.
+		new FormSettingStore("F_SprawozdaniaXML").SetGlobalAppSettingValue("OkrSpr", string.Empty);
+		string okres = (string)CommonInfo.ReturnSingleValueFromSQL("SELECT TOP 1 Symbol FROM fksOkresySpraw WHERE DataOd<=GETDATE() ORDER BY DataOd DESC");
+		using var f = Otworz();
+
+		Assert.Equal(okres, Pole<string>(f, "_OkrSpr"));
+		Assert.Equal(okres.Substring(0, 4), Pole<string>(f, "_RokObr"));
+		Assert.Equal(new DateTime(int.Parse(okres.Substring(0, 4)), 1, 1), Pole<norneVia.gnDateTimePicker>(f, "dtpDataOd").Value);
+		Assert.False(Pole<bool>(f, "BlOkr"));
+		Assert.Equal((short)1, Pole<short>(f, "_JK"));
+
+		var SF = Pole<TabControl>(f, "SF");
+		SF.SelectedTab = Pole<TabPage>(f, "SJ");
+		Assert.Same(Pole<TabPage>(f, "SJ"), SF.SelectedTab);
+		Assert.Equal("Przykładowa Spółka z ograniczoną odpowiedzialnością", Pole<norneVia.gnTextBoxCtrl>(f, "tbNazwaFirmy").Text);
+		SF.SelectedTab = Pole<TabPage>(f, "tabWprowadzenie");
+		Assert.Same(Pole<TabPage>(f, "tabWprowadzenie"), SF.SelectedTab);
+	}
+
+	[Fact]
+	public void A_date_outside_every_period_blocks_the_statements_and_a_date_inside_opens_them()
+	{
+		TestDatabase.Open();
+		using var f = Otworz();
+		var dtpDataDo = Pole<norneVia.gnDateTimePicker>(f, "dtpDataDo");
+
+		dtpDataDo.Value = new DateTime(2024, 6, 30);
+		Wywolaj(f, "dtpDataDo_CloseUp", null, EventArgs.Empty);
+		Assert.True(Pole<bool>(f, "BlOkr"));
+		Assert.Equal(string.Empty, Pole<string>(f, "_RokObr"));
+		Assert.False(Pole<Button>(f, "btnSave").Enabled);
+
+		dtpDataDo.Value = new DateTime(2025, 3, 31);
+		Wywolaj(f, "dtpDataDo_CloseUp", null, EventArgs.Empty);
+		Assert.False(Pole<bool>(f, "BlOkr"));
+		Assert.Equal("2025", Pole<string>(f, "_RokObr"));
+		Assert.Equal("2025/03", Pole<string>(f, "_OkrSpr"));
+		Assert.Equal(new DateTime(2025, 1, 1), Pole<norneVia.gnDateTimePicker>(f, "dtpDataOd").Value);
+		Assert.True(Pole<Button>(f, "btnSave").Enabled);
+	}
+
+	/// <summary>
+	/// Balance sheet definition of unit 1 for the year (2026: with the balances of 2026 and 2025): line 2 is account 020's debit
+	/// balance, line 3 the debit balances of 100 and 130, line 1 sums line 2, line 4 sums lines 1 and 3.
+	/// </summary>
+	static void Zasiej(string rok = "2026")
+	{
+		string[] linie = { "1,N'A. Aktywa trwałe'", "2,N'I. Wartości niematerialne i prawne'", "3,N'B. Aktywa obrotowe'", "4,N'Aktywa razem'" };
+		for (int i = 0; i < linie.Length; i++)
+			CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fkrZest (UID,JK,Zestawienie,RokObr,Lp,Nazwa,Warunek) VALUES ('{Uid(i + 1, rok)}',1,1,'{rok}',{linie[i]},0)");
+		CommonInfo.ExecuteNonQuerySQL($@"INSERT INTO fkrZest_k (UID,UID_fkrZest,Znak,Konto,Typ,Dotyczy) VALUES
+			(NEWID(),'{Uid(2, rok)}','+','020','SaldoWn',0), (NEWID(),'{Uid(3, rok)}','+','100','SaldoWn',0), (NEWID(),'{Uid(3, rok)}','+','130','SaldoWn',0)");
+		CommonInfo.ExecuteNonQuerySQL($@"INSERT INTO fkrZest_w (UID,UID_fkrZest,Znak,Wiersz) VALUES
+			(NEWID(),'{Uid(1, rok)}','+',2), (NEWID(),'{Uid(4, rok)}','+',1), (NEWID(),'{Uid(4, rok)}','+',3)");
+		if (rok != "2026") return;
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fktPlanKont (UID,JK,RokObr,Konto,Nazwa,Wprow,BOWn,BOMa,ObrotyWn,ObrotyMa) VALUES
+			(NEWID(),1,'2026','020',N'WNiP',1,1000,0,500,200), (NEWID(),1,'2026','100',N'Kasa',1,50,0,150,100),
+			(NEWID(),1,'2026','130-01',N'Bank 1',1,2000,0,3000,4500), (NEWID(),1,'2026','130-02',N'Bank 2',1,0,0,900,100),
+			(NEWID(),1,'2025','020',N'WNiP',1,800,0,200,0), (NEWID(),1,'2025','100',N'Kasa',1,10,0,40,0),
+			(NEWID(),1,'2025','130-01',N'Bank 1',1,0,0,2000,0)");
+	}
+
+	static string Uid(int lp, string rok = "2026") => $"00000000-0000-0000-{rok}-{lp:000000000000}";
+
+	F_SprawozdaniaXML OtworzNa(DateTime dataDo, string okresPorownawczy)
+	{
+		var f = Otworz();
+		Pole<norneVia.gnDateTimePicker>(f, "dtpDataDo").Value = dataDo;
+		Wywolaj(f, "dtpDataDo_CloseUp", null, EventArgs.Empty);
+		Pole<norneVia.gnComboBoxCtrlEx>(f, "cbOkr").SelectedValue = okresPorownawczy;
+		return f;
+	}
+
+	[Fact]
+	public void Balance_sheet_computed_for_the_seeded_unit_and_year_shows_its_lines()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		Assert.Equal("2025/12", Pole<string>(f, "_OkrSprP"));
+
+		var SF = Pole<TabControl>(f, "SF");
+		SF.SelectedTab = Pole<TabPage>(f, "tabBilans");
+		Assert.Same(Pole<TabPage>(f, "tabBilans"), SF.SelectedTab);
+
+		var dt = Pole<DataTable>(f, "dtS1");
+		Assert.Equal(new short[] { 1, 2, 3, 4 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToInt16(r["Lp"])).ToArray());
+		// 2026: 020 = 1000+500-200 = 1300; 100 = 50+150-100 = 100; 130 with its analytic accounts = 5900-4600 = 1300.
+		Assert.Equal(new decimal[] { 1300, 1300, 1400, 2700 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray());
+		Assert.Equal(new decimal[] { 1000, 1000, 2050, 3050 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota1"])).ToArray());
+		Assert.Equal("2026/12", Pole<string>(f, "napKS1"));
+		Assert.Equal("2025/12", Pole<string>(f, "napBS1"));
+	}
+
+	/// <summary>Answers the next modal window the code opens (once it shows) with the given action.</summary>
+	static void Odpowiedz<T>(Action<T> odpowiedz) where T : Form
+	{
+		EventHandler h = null;
+		h = (s, e) =>
+		{
+			var okno = Application.OpenForms.OfType<T>().FirstOrDefault(o => o.Modal && o.Visible);
+			if (okno == null) return;
+			Application.Idle -= h;
+			odpowiedz(okno);
+		};
+		Application.Idle += h;
+	}
+
+	[Fact]
+	public void A_line_amount_edited_is_read_again_and_moves_the_lines_that_sum_it()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		var SF = Pole<TabControl>(f, "SF");
+		SF.SelectedTab = Pole<TabPage>(f, "tabBilans");
+		Pole<BindingSource>(f, "bsS1").Position = 1;
+
+		Odpowiedz<F_SprawozdaniaXML_Add>(d =>
+		{
+			Pole<TextBox>(d, "tbKwota2").Text = "1500.00";
+			Pole<Button>(d, "btnOK").PerformClick();
+		});
+		Wywolaj(f, "Edit1");
+
+		var dt = Pole<DataTable>(f, "dtS1");
+		Assert.Equal(new decimal[] { 1500, 1500, 1400, 2900 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray());
+		Assert.Equal(new decimal[] { 1000, 1000, 2050, 3050 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota1"])).ToArray());
+	}
+
+	static void UstawPole(object o, string nazwa, object wartosc) =>
+		o.GetType().GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, wartosc);
+
+	/// <summary>Writes the document as SaveXML does (lanroVio.XmlSerializer) and reads it back.</summary>
+	static T PrzezXml<T>(T dokument) where T : class
+	{
+		var serializer = new lanroVio.XmlSerializer<T>();
+		using var sw = new StringWriter();
+		serializer.Serialize(sw, dokument);
+		return serializer.Deserialize(new StringReader(sw.ToString()));
+	}
+
+	[Fact]
+	public void Basic_entity_2_0_balance_sheet_from_fkr_SprPodst_reads_back_from_its_XML()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v2_0);
+		UstawPole(f, "jednostkaInna", new XMLSprFinJIN.TJednostkaInna());
+		Wywolaj(f, "ZapiszBilansInna_V20");
+
+		var doc = new XMLSprFinJIN.XMLSprFinJIN
+		{
+			OpisDokumentu = new XMLSprFinJIN.TOpisDokumentu(),
+			DaneDokumentu = new XMLSprFinJIN.TDaneDokumentu(),
+			TrescDokumentu = new XMLSprFinJIN.TTrescDokumentu { JednostkaInna = Pole<XMLSprFinJIN.TJednostkaInna>(f, "jednostkaInna") }
+		};
+		var a = PrzezXml(doc).TrescDokumentu.JednostkaInna.Bilans.Aktywa;
+		// Lines in Lp order fill the model's positions in the order it declares them, a parent before its items;
+		// only the Aktywa total comes after its items (here no line is left for it).
+		Assert.Equal((1300m, 1000m), (a.Aktywa_A.KwotaA, a.Aktywa_A.KwotaB));
+		Assert.Equal((1300m, 1000m), (a.Aktywa_A.Aktywa_A_I.KwotaA, a.Aktywa_A.Aktywa_A_I.KwotaB));
+		Assert.Equal((1400m, 2050m), (a.Aktywa_A.Aktywa_A_I.Aktywa_A_I_1.KwotaA, a.Aktywa_A.Aktywa_A_I.Aktywa_A_I_1.KwotaB));
+		Assert.Equal((2700m, 3050m), (a.Aktywa_A.Aktywa_A_I.Aktywa_A_I_2.KwotaA, a.Aktywa_A.Aktywa_A_I.Aktywa_A_I_2.KwotaB));
+		Assert.Equal(0m, a.KwotaA);
+	}
+
+	[Fact]
+	public void Consolidated_statement_XML_carries_the_balance_sheet_and_each_units_tax_note()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fksSprFinS (JK,RokObr,TypJK,Wyl,NazwaSiedziba,KA0,KB1,KB2,KJ0,KK0)
+			VALUES (1,'2026',1,0,N'Córka Sp. z o.o., Kraków',5000,300,200,100,950)");
+		int id = Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL("SELECT MAX(ID) FROM fksSprFinS"));
+		CommonInfo.ExecuteNonQuerySQL($@"INSERT INTO fksSprFinU (ID_fksSprFinS,Typ,P,Lp,NazwaPozycji,Artykul,Ustep,Kwota1,Kwota2)
+			VALUES ({id},2,0,1,N'dywidendy',N'22',N'4',300,200)");
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v1_3);
+		UstawPole(f, "skonsolidowanaJednostkaInna", new XMLSprFinSk.SkonsolidowanaJednostkaInna_1_3());
+		Wywolaj(f, "ZapiszBilans5");
+		Wywolaj(f, "ZapiszInformacjeiObjasnienia5", true);
+
+		var sk = PrzezXml(Pole<XMLSprFinSk.SkonsolidowanaJednostkaInna_1_3>(f, "skonsolidowanaJednostkaInna"));
+		Assert.Equal((1300m, 1000m), (sk.Bilans.Aktywa.Aktywa_A.KwotaA, sk.Bilans.Aktywa.Aktywa_A.KwotaB));
+		Assert.Equal((1300m, 1000m), (sk.Bilans.Aktywa.Aktywa_A.Aktywa_A_I.KwotaA, sk.Bilans.Aktywa.Aktywa_A.Aktywa_A_I.KwotaB));
+		var jedn = Assert.Single(sk.DodatkoweInformacjeIObjasnieniaJednostkaInna);
+		Assert.Equal("Córka Sp. z o.o., Kraków", jedn.NazwaJednostki);
+		var podatek = jedn.InformacjaDodatkowaDotyczacaPodatkuDochodowego;
+		Assert.Equal(5000m, podatek.P_ID_1.RB);
+		Assert.Equal((500m, 300m, 200m), (podatek.P_ID_2.Kwota.RB.KwotaA, podatek.P_ID_2.Kwota.RB.KwotaB, podatek.P_ID_2.Kwota.RB.KwotaC));
+		var poz = Assert.Single(podatek.P_ID_2.PozycjaUzytkownika);
+		Assert.Equal(("dywidendy", 500m, "22"), (poz.NazwaPozycji, poz.Kwoty.RB.Kwota.KwotaA, poz.Kwoty.RB.PodstawaPrawna.Art));
+		Assert.Equal(950m, podatek.P_ID_11.RB);
+	}
+
+	[Fact]
+	public void Issuer_XML_carries_the_attached_ESPI_reports_and_a_small_entity_its_notes()
+	{
+		TestDatabase.Open();
+		string plik = Path.Combine(Path.GetTempPath(), "raport-" + Guid.NewGuid().ToString("N") + ".pdf");
+		File.WriteAllBytes(plik, new byte[] { 1, 2, 3, 250 });
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		UstawPole(f, "listaDodInf", new ListaDodInf
+		{
+			DodInf = new List<DodInfUzup> { new DodInfUzup { FileName = Path.GetFileName(plik), FilePath = Path.GetDirectoryName(plik), FileDescr = "Raport roczny" } }
+		});
+
+		UstawPole(f, "jednostkaEmitent", new XMLSprFinEmitent.JednostkaEmitent());
+		Wywolaj(f, "ZapiszInformacjeiObjasnienia7", false);
+		var raport = Assert.Single(PrzezXml(Pole<XMLSprFinEmitent.JednostkaEmitent>(f, "jednostkaEmitent")).RaportESPI);
+		Assert.Equal(("Raport roczny", Path.GetFileName(plik)), (raport.Opis, raport.Plik.Nazwa));
+		Assert.Equal(new byte[] { 1, 2, 3, 250 }, Convert.FromBase64String(raport.Plik.Zawartosc));
+
+		// The small entity's notes: the attachment and the income-tax note from the introduction's amounts.
+		var drvW = Pole<DataRowView>(f, "drvW");
+		drvW["KA0"] = 12345.67m;
+		Wywolaj(f, "btnSaveW_Click", null, EventArgs.Empty);
+		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v1_3);
+		UstawPole(f, "jednostkaMala", new XMLSprFinMala.JednostkaMala_1_3());
+		Wywolaj(f, "ZapiszInformacjeiObjasnienia2", false);
+		var noty = PrzezXml(Pole<XMLSprFinMala.JednostkaMala_1_3>(f, "jednostkaMala")).DodatkoweInformacjeIObjasnieniaJednostkaMala;
+		Assert.Equal("Raport roczny", Assert.Single(noty.DodatkoweInformacjeIObjasnienia).Opis);
+		Assert.Equal(12345.67m, noty.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_1.RB);
+		Assert.Null(Pole<object>(f, "jednostkaMikro"));
+		File.Delete(plik);
+	}
+
+	[Fact]
+	public void Writing_the_XML_asks_for_the_function_activation_and_cancelling_writes_nothing()
+	{
+		TestDatabase.Open();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		bool zapytano = false;
+		Odpowiedz<F_LicFunctionActivator>(d => { zapytano = true; d.DialogResult = DialogResult.Cancel; });
+		Wywolaj(f, "SaveXML", false);
+		Assert.True(zapytano);
+		Assert.True(Pole<Button>(f, "btnSave").Enabled);
+		Assert.Null(Pole<object>(f, "jednostkaInna"));
+	}
+
+	[Fact]
+	public void User_item_and_consolidated_unit_are_added_through_their_editors_and_read_again()
+	{
+		TestDatabase.Open();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+
+		Odpowiedz<F_SprawozdaniaXML_Add0>(d =>
+		{
+			Pole<TextBox>(d, "tbNazwaPozycji").Text = "Zdarzenia po dniu bilansowym";
+			Pole<TextBox>(d, "tbOpis").Text = "Brak";
+			Pole<Button>(d, "btnOK").PerformClick();
+		});
+		Wywolaj(f, "AddEdit0", true);
+		var poz = Assert.Single(Pole<DataTable>(f, "dtS0").Rows.Cast<DataRow>());
+		Assert.Equal(("Zdarzenia po dniu bilansowym", "Brak", "2026"), ((string)poz["NazwaPozycji"], (string)poz["Opis"], (string)poz["RokObr"]));
+
+		Odpowiedz<F_SprawozdaniaXML_Add8>(d =>
+		{
+			Pole<TextBox[]>(d, "tbPola")[0].Text = "Córka Sp. z o.o., Kraków";
+			Pole<TextBox>(d, "tbUdzial").Text = "75";
+			Pole<Button>(d, "btnOK").PerformClick();
+		});
+		Wywolaj(f, "AddEdit8", true);
+		var jedn = Assert.Single(Pole<DataTable>(f, "dtS8").Rows.Cast<DataRow>());
+		Assert.Equal(("Córka Sp. z o.o., Kraków", 75m, (byte)1), ((string)jedn["NazwaSiedziba"], Convert.ToDecimal(jedn["Udzial"]), Convert.ToByte(jedn["TypJK"])));
+	}
+
+	static int Ile(string sql) => Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL(sql));
+
+	[Fact]
+	public void Definitions_are_taken_from_the_previous_year_and_read_back_from_their_XML()
+	{
+		TestDatabase.Open();
+		Zasiej("2025");
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		Wywolaj(f, "Konstrukcja", (byte)1);
+		var k = Application.OpenForms.OfType<F_SprawozdaniaXML_Konstr>().Single();
+		Application.DoEvents();
+
+		Odpowiedz<Form>(d => d.DialogResult = DialogResult.Yes);
+		Wywolaj(k, "btnWczytPoprzeRok_Click", null, EventArgs.Empty);
+		Assert.Equal(4, Ile("SELECT COUNT(*) FROM fkrZest WHERE JK=1 AND RokObr='2026' AND Zestawienie=1"));
+		Assert.Equal(3, Ile("SELECT COUNT(*) FROM fkrZest_k s INNER JOIN fkrZest z ON z.UID=s.UID_fkrZest WHERE z.RokObr='2026'"));
+		Assert.Equal("+SaldoWn(100)+SaldoWn(130)", CommonInfo.ReturnSingleValueFromSQL("SELECT Algorytm FROM fkrZest WHERE RokObr='2026' AND Lp=3"));
+		Assert.Equal("+w(1)+w(3)", CommonInfo.ReturnSingleValueFromSQL("SELECT Algorytm FROM fkrZest WHERE RokObr='2026' AND Lp=4"));
+		// Line 4 sums line 1, which sums line 2.
+		Assert.Equal(2, Ile("SELECT Poziom FROM fkrZest WHERE RokObr='2026' AND Lp=2"));
+
+		string plik = Path.Combine(Path.GetTempPath(), "konstrukcja-" + Guid.NewGuid().ToString("N") + ".xml");
+		((DataSet)Wywolaj(k, "CzytajDefinicje", (short)1, "2026")).WriteXml(plik, XmlWriteMode.WriteSchema);
+		CommonInfo.ExecuteNonQuerySQL("UPDATE fkrZest SET Nazwa=N'zmieniona' WHERE RokObr='2026'");
+		Wywolaj(k, "WczytajZPliku", plik);
+		Assert.Equal(new[] { "A. Aktywa trwałe", "I. Wartości niematerialne i prawne", "B. Aktywa obrotowe", "Aktywa razem" },
+			CommonInfo.OpenSQLDataTable("SELECT Nazwa FROM fkrZest WHERE JK=1 AND RokObr='2026' ORDER BY Lp").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
+		Assert.Equal(3, Ile("SELECT COUNT(*) FROM fkrZest_w s INNER JOIN fkrZest z ON z.UID=s.UID_fkrZest WHERE z.RokObr='2026'"));
+		// The replaced lines' terms went with them: 2025's three and 2026's three remain.
+		Assert.Equal(6, Ile("SELECT COUNT(*) FROM fkrZest_w"));
+		File.Delete(plik);
+	}
+
+	[Fact]
+	public void Choosing_another_unit_reloads_its_data_and_is_remembered()
+	{
+		TestDatabase.Open();
+		CommonInfo.ExecuteNonQuerySQL("INSERT INTO fksJednKalk (JK,Nazwa,NazwaFirmy,Sprawozdania) VALUES (2,N'Druga',N'Druga Spółka Akcyjna',1)");
+		using (var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12"))
+		{
+			Pole<norneVia.gnComboBoxCtrlEx>(f, "cbJedn").SelectedValue = (short)2;
+			Assert.Equal((short)2, Pole<short>(f, "_JK"));
+			Assert.Equal("Druga Spółka Akcyjna", Pole<norneVia.gnTextBoxCtrl>(f, "tbNazwaFirmy").Text);
+			Assert.Equal((short)2, Pole<DataRowView>(f, "drvW")["JK"]);
+		}
+		using var g = Otworz();
+		Assert.Equal((short)2, Pole<short>(g, "_JK"));
+	}
+
+	[Fact]
+	public void Micro_entity_2_0_balance_sheet_reads_back_from_its_XML_with_the_amounts_of_its_14_lines()
+	{
+		TestDatabase.Open();
+		// Line i of the micro balance sheet is the debit of account Ki: i*100 in 2026, i*10 in 2025.
+		for (int i = 1; i <= 14; i++)
+		{
+			CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fkrZest (UID,JK,Zestawienie,RokObr,Lp,Nazwa,Warunek) VALUES ('{Uid(i)}',1,1,'2026',{i},N'Pozycja {i}',0)");
+			CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fkrZest_k (UID,UID_fkrZest,Znak,Konto,Typ,Dotyczy) VALUES (NEWID(),'{Uid(i)}','+','K{i}','Wn',0)");
+			CommonInfo.ExecuteNonQuerySQL($@"INSERT INTO fktPlanKont (UID,JK,RokObr,Konto,Nazwa,Wprow,BOWn,BOMa,ObrotyWn,ObrotyMa) VALUES
+				(NEWID(),1,'2026','K{i}',N'Konto',1,{i * 100},0,0,0), (NEWID(),1,'2025','K{i}',N'Konto',1,{i * 10},0,0,0)");
+		}
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v2_0);
+		UstawPole(f, "jednostkaMikro", new XMLSprFinJMik.TJednostkaMikro());
+		Wywolaj(f, "ZapiszBilansJMik_V20");
+
+		var doc = new XMLSprFinJMik.XMLSprFinJMik
+		{
+			OpisDokumentu = new XMLSprFinJMik.TOpisDokumentu(),
+			DaneDokumentu = new XMLSprFinJMik.TDaneDokumentu(),
+			TrescDokumentu = new XMLSprFinJMik.TTrescDokumentu { JednostkaMikro = Pole<XMLSprFinJMik.TJednostkaMikro>(f, "jednostkaMikro") }
+		};
+		var bilans = PrzezXml(doc).TrescDokumentu.JednostkaMikro.BilansJednostkaMikro;
+		Assert.Equal((700m, 70m), (bilans.Aktywa.KwotaA, bilans.Aktywa.KwotaB));
+		Assert.Equal((200m, 20m), (bilans.Aktywa.Aktywa_B.KwotaA, bilans.Aktywa.Aktywa_B.KwotaB));
+		Assert.Equal((1400m, 140m), (bilans.Pasywa.KwotaA, bilans.Pasywa.KwotaB));
+	}
+
+	[Fact]
+	public void Printing_a_section_builds_the_statement_in_the_schema_version_its_period_start_selects()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		Zasiej("2024");
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO tblOkresySpraw (Symbol,DataOd,DataDo) VALUES (N'2024','20240101','20241231')");
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fksOkresySpraw (Symbol,DataOd,DataDo) VALUES (N'2024/12','20241201','20241231')");
+		foreach (var (data, wersja, typ) in new[] {
+			(new DateTime(2026, 12, 31), DefTypSprFin.WersjaSpr.v2_0, typeof(XMLSprFinJIN.TJednostkaInna)),
+			(new DateTime(2024, 12, 31), DefTypSprFin.WersjaSpr.v1_3, typeof(XMLSprFin_1_3.JednostkaInna)) })
+		{
+			using var f = OtworzNa(data, "");
+			var SF = Pole<TabControl>(f, "SF");
+			SF.SelectedTab = Pole<TabPage>(f, "tabBilans");
+			var okna = new List<string>();
+			EventHandler h = (s, e) =>
+			{
+				foreach (var o in Application.OpenForms.Cast<Form>().Where(o => o.Modal && o.Visible).ToList())
+				{
+					okna.Add(o.GetType().Name + ": " + o.Text + " / " + string.Join(" | ", o.Controls.Cast<Control>().Select(c => c.Text)));
+					o.DialogResult = DialogResult.No;
+				}
+			};
+			Application.Idle += h;
+			try { Wywolaj(f, "SaveXML", true); } finally { Application.Idle -= h; }
+			Assert.Empty(okna);
+
+			Assert.Equal(wersja, Pole<DefTypSprFin.WersjaSpr>(f, "_wersjaSpr"));
+			Assert.IsType(typ, Pole<object>(f, "jednostkaInna"));
+			var wydruk = Application.OpenForms.OfType<FRPrintingForm.F_PrintFR>().Single();
+			Assert.StartsWith("JednostkaInnaBilans", wydruk.ReportFileName);
+			// With no comparison period the comparison column is the year before.
+			if (wydruk.ObjectToPrint is List<XMLSprFinJIN.JednostkaInnaBilans> bilans)
+				Assert.Equal((1300m, 1000m), (bilans[0].Aktywa.Aktywa_A.KwotaA, bilans[0].Aktywa.Aktywa_A.KwotaB));
+			else
+				Assert.Equal(DefTypSprFin.WersjaSpr.v1_3, wersja);
+			wydruk.Close();
+		}
+	}
+}
