@@ -358,6 +358,9 @@ namespace GARRILIA
                 return;
             }
 
+            // A first check that found no licence stopped before it computed the machine id; the second one has it.
+            CommonInfo.MachineID = lic.LicMachineId;
+
             bool skipVersionCheck = false;
             // The /v argument, in any letter case, skips the database version check.
             if (_args != null && _args.Length > 0)
