@@ -44,7 +44,7 @@ namespace FastReport
 		public DesignerWindow(Report report)
 		{
 			_report = report;
-			_text = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false, Font = new Font(FontFamily.GenericMonospace, 9F) };
+			_text = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false, Font = new Font(FontFamily.GenericMonospace.Name, 9F) };
 			_text.Text = report.TemplateText ?? "<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n<Report ReportInfo.Name=\"" + Path.GetFileNameWithoutExtension(report.FileName) + "\">\r\n  <Dictionary/>\r\n  <ReportPage Name=\"Page1\"/>\r\n</Report>\r\n";
 			var save = new Button { Text = "Zapisz", Dock = DockStyle.Bottom };
 			save.Click += (s, e) => Save();
