@@ -26,28 +26,35 @@ public class MainWindowTests
 		Assert.Contains(text, said);
 	};
 
-	// Runs the program's loop on a new F_Main as Main does; inMain runs once the login is through, then the window is closed (exit question: Yes).
-	static F_Main Run(Action<F_Main> inMain, params Action<Form>[] answers)
+	// Runs the program's loop on a new F_Main as Main does, the start answered by start; inMain runs once the login is through,
+	// then the window is closed (exit question: Yes) unless inMain ended the program.
+	static F_Main Run(Action<F_Main> inMain, params Action<Form>[] start)
 	{
-		Exception error = null;
 		Telemetry.Initialize();	// as Main does (once a process)
-		using (new Ui(answers))
+		Exception error = null;
+		var ui = new Ui(start);
+		var main = new F_Main(new string[0]);
+		EventHandler idle = null;
+		idle = (s, e) =>
 		{
-			var main = new F_Main(new string[0]);
-			EventHandler idle = null;
-			idle = (s, e) =>
-			{
-				if (!Ui.Field<bool>(main, "_loggedIn")) return;
-				Application.Idle -= idle;
-				try { inMain?.Invoke(main); } catch (Exception ex) { error = ex; }
-				main.Close();
-			};
-			Application.Idle += idle;
-			Application.Run(main);
+			if (!Ui.Field<bool>(main, "_loggedIn")) return;
 			Application.Idle -= idle;
-			if (error != null) throw new Exception("in main window", error);
-			return main;
-		}
+			try
+			{
+				ui.Dispose();
+				ui = null;
+				inMain?.Invoke(main);
+				if (main.Visible)
+					using (new Ui(Exit)) main.Close();
+			}
+			catch (Exception ex) { error = ex; main.Close(); }
+		};
+		Application.Idle += idle;
+		Application.Run(main);
+		Application.Idle -= idle;
+		ui?.Dispose();
+		if (error != null) throw new Exception("in the main window", error);
+		return main;
 	}
 
 	static readonly Action<Form> Exit = Says("Czy na pewno chcesz zakończyć pracę?", DialogResult.Yes);
@@ -62,7 +69,7 @@ public class MainWindowTests
 			menu = Ui.Field<MenuStrip>(m, "mnuMain").Enabled;
 			user = Ui.Field<ToolStripItem>(m, "lblLoggedUser").Text;
 			lic = Ui.Field<ToolStripItem>(m, "lblLicencja").Text;
-		}, Splash, Login("admin"), Exit);
+		}, Splash, Login("admin"));
 		Assert.True(menu);
 		Assert.StartsWith("Witaj, ADMINISTRATOR", user);
 		Assert.StartsWith("Licencja nr:", lic);
@@ -82,7 +89,7 @@ public class MainWindowTests
 	static void UserLogin(string sql, params Action<Form>[] refusal)
 	{
 		var cs = TestDatabase.Create();
-		Run(null, Splash, Login("admin"), Exit);
+		Run(null, Splash, Login("admin"));
 		CommonInfo.ConnectionString = cs;
 		Assert.True(CommonInfo.OpenConnection(false));
 		var checksum = (byte)typeof(F_Login).GetMethod("ComputeChecksum", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { "janU7c87541fd3f3ef5016e12d411900c87a6046a8e8" });
@@ -104,10 +111,61 @@ public class MainWindowTests
 	public void Removed_seat_makes_the_licence_timer_end_the_program()
 	{
 		TestDatabase.Create();
-		Run(m =>
+		var main = Run(m =>
 		{
 			CommonInfo.ExecuteNonQuerySQL("DELETE FROM toolSysLicencjaWyk");
-			Ui.Click(m, "timerLic_Tick");
-		}, Splash, Login("admin"), Says("Wystąpiło naruszenie licencji"));	// and the program ends, without the exit question
+			using (new Ui(Says("Wystąpiło naruszenie licencji")))
+				Ui.Click(m, "timerLic_Tick");
+		}, Splash, Login("admin"));
+		Assert.False(main.Visible);	// the program ended, without the exit question
+	}
+
+	static IEnumerable<ToolStripMenuItem> Items(ToolStripItemCollection items) =>
+		items.OfType<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.Count > 0 ? Items(i.DropDownItems) : new[] { i });
+
+	[Fact]
+	public void Every_menu_item_opens_its_screen()
+	{
+		TestDatabase.Create();
+		var results = new List<string>();
+		Run(m =>
+		{
+			var shown = new List<string>();
+			var answered = new HashSet<Form>();
+			EventHandler cancel = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.Modal && f.Visible && answered.Add(f))
+					{
+						shown.Add(f.GetType().Name + (f.GetType().Name == "MessageBoxForm" ? " " + Text(f) : ""));
+						if (f.CancelButton is Button b) b.PerformClick(); else f.DialogResult = DialogResult.Cancel;
+					}
+			};
+			Application.Idle += cancel;
+			try
+			{
+				// Zakończ closes the program and Zmiana połączenia logs in again (the start tests cover that path); the hidden
+				// Magazyny and Okna (the MDI window list) have no Click handler.
+				var skip = new[] { "mnuProgram_Exit", "mnuProgram_ChangeConnection", "mnuAdministracja_Magazyny", "mnuOkna" };
+				foreach (var item in Items(Ui.Field<MenuStrip>(m, "mnuMain").Items).Where(i => !skip.Contains(i.Name)))
+				{
+					var before = Application.OpenForms.Cast<Form>().ToList();
+					shown.Clear();
+					item.PerformClick();
+					Application.DoEvents();
+					var children = Application.OpenForms.Cast<Form>().Except(before).ToList();
+					results.Add(item.Name + ": " + string.Join(", ", children.Select(f => f.GetType().Name).Concat(shown)));
+					foreach (var c in children) c.Close();
+					Application.DoEvents();
+				}
+			}
+			finally { Application.Idle -= cancel; }
+		}, Splash, Login("admin"));
+		// Each item opened a window (an MDI child, a dialog, or its message: the Pomoc zdalna programs are not installed;
+		// the print-from-XML items ask for their extra licence) and none failed.
+		Assert.Equal(40, results.Count);
+		Assert.All(results, r => Assert.DoesNotMatch(": $|Exception", r));
+		Assert.Contains("mnuPomoc_PomocZdalna: MessageBoxForm Brak pliku pomocy zdalnej", results);
+		Assert.Contains("mnuSprawozdania_Finansowe: F_SprawozdaniaXML", results);
 	}
 }
