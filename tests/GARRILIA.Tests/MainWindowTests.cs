@@ -7,7 +7,7 @@ namespace GARRILIA.Tests;
 [Collection("database")]
 public class MainWindowTests
 {
-	static readonly Action<Form> Splash = f => { };	// closes itself after its fade timers
+	static readonly Action<Form> Splash = Ui.Do<F_SplashScreen>(f => { });	// closes itself after its fade timers
 
 	static Action<Form> Login(string login, string password = "admin") => Ui.Do<F_Login>(f =>
 	{
@@ -47,7 +47,7 @@ public class MainWindowTests
 				if (main.Visible)
 					using (new Ui(Exit)) main.Close();
 			}
-			catch (Exception ex) { error = ex; main.Close(); }
+			catch (Exception ex) { error = ex; Application.ExitThread(); }
 		};
 		Application.Idle += idle;
 		Application.Run(main);
