@@ -52,6 +52,7 @@ public class MainWindowTests
 		Application.Idle += idle;
 		Application.Run(main);
 		Application.Idle -= idle;
+		main.Dispose();	// with its licence timer: the loop ends with the process in Main, not here
 		ui?.Dispose();
 		if (error != null) throw new Exception("in the main window", error);
 		return main;
