@@ -7,9 +7,6 @@ namespace GARRILIA.Tests;
 [Collection("database")]
 public class MainWindowTests
 {
-	// After these tests the sending tests (SendTests) hang or fail: something the main window leaves behind is not found yet.
-	const string Pending = "leaves state that SendTests hang on";
-
 	static readonly Action<Form> Splash = Ui.Do<F_SplashScreen>(f => { });	// closes itself after its fade timers
 
 	static Action<Form> Login(string login, string password = "admin") => Ui.Do<F_Login>(f =>
@@ -63,7 +60,7 @@ public class MainWindowTests
 
 	static readonly Action<Form> Exit = Says("Czy na pewno chcesz zakończyć pracę?", DialogResult.Yes);
 
-	[Fact(Skip = Pending)]
+	[Fact]
 	public void Start_shows_the_splash_logs_in_and_opens_the_main_window_with_the_company()
 	{
 		TestDatabase.Create();
@@ -81,7 +78,7 @@ public class MainWindowTests
 		Assert.NotEmpty(CommonInfo.CompanyName);
 	}
 
-	[Fact(Skip = Pending)]
+	[Fact]
 	public void Wrong_password_stays_at_the_login()
 	{
 		TestDatabase.Create();
@@ -103,15 +100,15 @@ public class MainWindowTests
 		Assert.False(Ui.Field<bool>(main, "_loggedIn"));
 	}
 
-	[Fact(Skip = Pending)]
+	[Fact]
 	public void User_without_module_access_is_refused() =>
 		UserLogin(null, Says("nie ma dostępu do tego modułu"));
 
-	[Fact(Skip = Pending)]
+	[Fact]
 	public void Database_of_another_version_stops_a_user_login() =>
 		UserLogin("UPDATE toolSysLicencja SET NumerWersji = '0.0.1'", Says("Niezgodność wersji"));
 
-	[Fact(Skip = Pending)]
+	[Fact]
 	public void Removed_seat_makes_the_licence_timer_end_the_program()
 	{
 		TestDatabase.Create();
@@ -122,5 +119,54 @@ public class MainWindowTests
 				Ui.Click(m, "timerLic_Tick");
 		}, Splash, Login("admin"));
 		Assert.False(main.Visible);	// the program ended, without the exit question
+	}
+
+	static IEnumerable<ToolStripMenuItem> Items(ToolStripItemCollection items) =>
+		items.OfType<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.Count > 0 ? Items(i.DropDownItems) : new[] { i });
+
+	[Fact]
+	public void Every_menu_item_opens_its_screen()
+	{
+		TestDatabase.Create();
+		var results = new List<string>();
+		Run(m =>
+		{
+			var shown = new List<string>();
+			var answered = new HashSet<Form>();
+			EventHandler cancel = (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					if (f.Modal && f.Visible && answered.Add(f))
+					{
+						shown.Add(f.GetType().Name + (f.GetType().Name == "MessageBoxForm" ? " " + Text(f) : ""));
+						if (f.CancelButton is Button b) b.PerformClick(); else f.DialogResult = DialogResult.Cancel;
+					}
+			};
+			Application.Idle += cancel;
+			try
+			{
+				// Zakończ closes the program and Zmiana połączenia logs in again (the start tests cover that path); the hidden
+				// Magazyny and Okna (the MDI window list) have no Click handler.
+				var skip = new[] { "mnuProgram_Exit", "mnuProgram_ChangeConnection", "mnuAdministracja_Magazyny", "mnuOkna" };
+				foreach (var item in Items(Ui.Field<MenuStrip>(m, "mnuMain").Items).Where(i => !skip.Contains(i.Name)))
+				{
+					var before = Application.OpenForms.Cast<Form>().ToList();
+					shown.Clear();
+					item.PerformClick();
+					Application.DoEvents();
+					var children = Application.OpenForms.Cast<Form>().Except(before).ToList();
+					results.Add(item.Name + ": " + string.Join(", ", children.Select(f => f.GetType().Name).Concat(shown)));
+					foreach (var c in children) c.Close();
+					Application.DoEvents();
+				}
+			}
+			finally { Application.Idle -= cancel; }
+		}, Splash, Login("admin"));
+		// Each item opened a window (an MDI child, a dialog, or its message: the Pomoc zdalna programs are not installed;
+		// the print-from-XML items ask for their extra licence) and none failed.
+		Assert.Equal(40, results.Count);
+		Assert.All(results, r => Assert.DoesNotMatch(": $|Exception", r));
+		Assert.Contains("mnuPomoc_PomocZdalna: MessageBoxForm Brak pliku pomocy zdalnej", results);
+		Assert.Contains("mnuSprawozdania_Finansowe: F_SprawozdaniaXML", results);
 	}
 }
