@@ -82,12 +82,16 @@ public class SprawozdaniaXMLTests : IDisposable
 		Assert.True(Pole<Button>(f, "btnSave").Enabled);
 	}
 
+	/// <summary>The seeded ledger and definitions (sql/05_ledger.sql) give way to a test's own.</summary>
+	static void Wyczysc() => CommonInfo.ExecuteNonQuerySQL("DELETE FROM fkrZest_k; DELETE FROM fkrZest_w; DELETE FROM fkrZest; DELETE FROM fktPlanKont");
+
 	/// <summary>
 	/// Balance sheet definition of unit 1 for the year (2026: with the balances of 2026 and 2025): line 2 is account 020's debit
 	/// balance, line 3 the debit balances of 100 and 130, line 1 sums line 2, line 4 sums lines 1 and 3.
 	/// </summary>
-	static void Zasiej(string rok = "2026")
+	static void Zasiej(string rok = "2026", bool wyczysc = true)
 	{
+		if (wyczysc) Wyczysc();
 		string[] linie = { "1,N'A. Aktywa trwałe'", "2,N'I. Wartości niematerialne i prawne'", "3,N'B. Aktywa obrotowe'", "4,N'Aktywa razem'" };
 		for (int i = 0; i < linie.Length; i++)
 			CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fkrZest (UID,JK,Zestawienie,RokObr,Lp,Nazwa,Warunek) VALUES ('{Uid(i + 1, rok)}',1,1,'{rok}',{linie[i]},0)");
@@ -118,7 +122,6 @@ public class SprawozdaniaXMLTests : IDisposable
 	public void Balance_sheet_computed_for_the_seeded_unit_and_year_shows_its_lines()
 	{
 		TestDatabase.Open();
-		Zasiej();
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
 		Assert.Equal("2025/12", Pole<string>(f, "_OkrSprP"));
 
@@ -126,11 +129,16 @@ public class SprawozdaniaXMLTests : IDisposable
 		SF.SelectedTab = Pole<TabPage>(f, "tabBilans");
 		Assert.Same(Pole<TabPage>(f, "tabBilans"), SF.SelectedTab);
 
-		var dt = Pole<DataTable>(f, "dtS1");
-		Assert.Equal(new short[] { 1, 2, 3, 4 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToInt16(r["Lp"])).ToArray());
-		// 2026: 020 = 1000+500-200 = 1300; 100 = 50+150-100 = 100; 130 with its analytic accounts = 5900-4600 = 1300.
-		Assert.Equal(new decimal[] { 1300, 1300, 1400, 2700 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray());
-		Assert.Equal(new decimal[] { 1000, 1000, 2050, 3050 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota1"])).ToArray());
+		// The seeded ledger: 2026 (2025): fixed assets 010 less depreciation 071, customers' debit balances of 200's analytic
+		// accounts, cash 100 and 130, the year's result from 4xx and 700, assets and liabilities totals.
+		var kwoty = Pole<DataTable>(f, "dtS1").Rows.Cast<DataRow>().ToDictionary(r => Convert.ToInt32(r["Lp"]), r => (Convert.ToDecimal(r["Kwota2"]), Convert.ToDecimal(r["Kwota1"])));
+		Assert.Equal(26, kwoty.Count);
+		Assert.Equal((62500m, 70000m), kwoty[8]);
+		Assert.Equal((36900m, 12300m), kwoty[63]);
+		Assert.Equal((73060m, 70600m), kwoty[81]);
+		Assert.Equal((8500m, 6000m), kwoty[99]);
+		Assert.Equal((172460m, 152900m), kwoty[88]);
+		Assert.Equal((172460m, 152900m), kwoty[148]);
 		Assert.Equal("2026/12", Pole<string>(f, "napKS1"));
 		Assert.Equal("2025/12", Pole<string>(f, "napBS1"));
 	}
@@ -187,7 +195,6 @@ public class SprawozdaniaXMLTests : IDisposable
 	public void Basic_entity_2_0_balance_sheet_from_fkr_SprPodst_reads_back_from_its_XML()
 	{
 		TestDatabase.Open();
-		Zasiej();
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
 		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v2_0);
 		UstawPole(f, "jednostkaInna", new XMLSprFinJIN.TJednostkaInna());
@@ -199,14 +206,14 @@ public class SprawozdaniaXMLTests : IDisposable
 			DaneDokumentu = new XMLSprFinJIN.TDaneDokumentu(),
 			TrescDokumentu = new XMLSprFinJIN.TTrescDokumentu { JednostkaInna = Pole<XMLSprFinJIN.TJednostkaInna>(f, "jednostkaInna") }
 		};
-		var a = PrzezXml(doc).TrescDokumentu.JednostkaInna.Bilans.Aktywa;
-		// Lines in Lp order fill the model's positions in the order it declares them, a parent before its items;
-		// only the Aktywa total comes after its items (here no line is left for it).
-		Assert.Equal((1300m, 1000m), (a.Aktywa_A.KwotaA, a.Aktywa_A.KwotaB));
-		Assert.Equal((1300m, 1000m), (a.Aktywa_A.Aktywa_A_I.KwotaA, a.Aktywa_A.Aktywa_A_I.KwotaB));
-		Assert.Equal((1400m, 2050m), (a.Aktywa_A.Aktywa_A_I.Aktywa_A_I_1.KwotaA, a.Aktywa_A.Aktywa_A_I.Aktywa_A_I_1.KwotaB));
-		Assert.Equal((2700m, 3050m), (a.Aktywa_A.Aktywa_A_I.Aktywa_A_I_2.KwotaA, a.Aktywa_A.Aktywa_A_I.Aktywa_A_I_2.KwotaB));
-		Assert.Equal(0m, a.KwotaA);
+		var b = PrzezXml(doc).TrescDokumentu.JednostkaInna.Bilans;
+		// The seeded line with Lp n fills the model's n-th position, counted in the order it declares them, a parent
+		// before its items, only the Aktywa and Pasywa totals after theirs; a position with no line stays 0.
+		Assert.Equal((62500m, 70000m), (b.Aktywa.Aktywa_A.Aktywa_A_II.Aktywa_A_II_1.KwotaA, b.Aktywa.Aktywa_A.Aktywa_A_II.Aktywa_A_II_1.KwotaB));
+		Assert.Equal(0m, b.Aktywa.Aktywa_A.Aktywa_A_I.KwotaA);
+		Assert.Equal((172460m, 152900m), (b.Aktywa.KwotaA, b.Aktywa.KwotaB));
+		Assert.Equal((8500m, 6000m), (b.Pasywa.Pasywa_A.Pasywa_A_VI.KwotaA, b.Pasywa.Pasywa_A.Pasywa_A_VI.KwotaB));
+		Assert.Equal((172460m, 152900m), (b.Pasywa.KwotaA, b.Pasywa.KwotaB));
 	}
 
 	[Fact]
@@ -363,6 +370,7 @@ public class SprawozdaniaXMLTests : IDisposable
 	public void Micro_entity_2_0_balance_sheet_reads_back_from_its_XML_with_the_amounts_of_its_14_lines()
 	{
 		TestDatabase.Open();
+		Wyczysc();
 		// Line i of the micro balance sheet is the debit of account Ki: i*100 in 2026, i*10 in 2025.
 		for (int i = 1; i <= 14; i++)
 		{
@@ -393,7 +401,7 @@ public class SprawozdaniaXMLTests : IDisposable
 	{
 		TestDatabase.Open();
 		Zasiej();
-		Zasiej("2024");
+		Zasiej("2024", false);
 		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO tblOkresySpraw (Symbol,DataOd,DataDo) VALUES (N'2024','20240101','20241231')");
 		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fksOkresySpraw (Symbol,DataOd,DataDo) VALUES (N'2024/12','20241201','20241231')");
 		foreach (var (data, wersja, typ) in new[] {

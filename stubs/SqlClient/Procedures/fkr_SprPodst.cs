@@ -6,7 +6,8 @@
 // year, the comparison column for the year that holds period OkrSprP (else the year before). A given UID of a
 // saved instance (fkrZest_n) is reused as it is; otherwise the instance of the unit, year and period of the date
 // is made again with its lines (fkrZest_ns: Kwota2 current, Kwota1 comparison). Tryb 0 returns the instance's
-// header row, Tryb 1 one row of decimals K1..Kn (current) and B1..Bn (comparison), the lines in Lp order.
+// header row, Tryb 1 one row of decimals K1..Kn (current) and B1..Bn (comparison): Kp and Bp of the line with Lp p,
+// n the highest Lp (a number no line has stays NULL).
 // The plain form: TylkoZatw and BezBZ are not applied (the stand-in ledger has balances, not documents), the
 // date only picks the period, and fkrZest_k.WarPM is not applied.
 using System;
@@ -32,15 +33,16 @@ namespace Microsoft.Data.SqlClient
 				uid = Nalicz(conn, zest, jk, rokObr, dataK, okrSprP, tylkoZatw, zaokr, bezBZ);
 
 			if (tryb == 0) return Procedures.Query(conn, "SELECT * FROM fkrZest_n WHERE UID=@p0", uid.Value);
-			var linie = Procedures.Query(conn, "SELECT Kwota1, Kwota2 FROM fkrZest_ns WHERE UID_fkrZest_n=@p0 ORDER BY Lp", uid.Value);
+			var linie = Procedures.Query(conn, "SELECT Lp, Kwota1, Kwota2 FROM fkrZest_ns WHERE UID_fkrZest_n=@p0 AND Lp>0 ORDER BY Lp", uid.Value);
+			int n = linie.Rows.Count == 0 ? 0 : Convert.ToInt32(linie.Rows[linie.Rows.Count - 1]["Lp"]);
 			var t = new DataTable();
-			for (int i = 1; i <= linie.Rows.Count; i++) t.Columns.Add("K" + i, typeof(decimal));
-			for (int i = 1; i <= linie.Rows.Count; i++) t.Columns.Add("B" + i, typeof(decimal));
+			for (int i = 1; i <= n; i++) t.Columns.Add("K" + i, typeof(decimal));
+			for (int i = 1; i <= n; i++) t.Columns.Add("B" + i, typeof(decimal));
 			var r = t.NewRow();
-			for (int i = 0; i < linie.Rows.Count; i++)
+			foreach (DataRow l in linie.Rows)
 			{
-				r["K" + (i + 1)] = linie.Rows[i]["Kwota2"];
-				r["B" + (i + 1)] = linie.Rows[i]["Kwota1"];
+				r["K" + l["Lp"]] = l["Kwota2"];
+				r["B" + l["Lp"]] = l["Kwota1"];
 			}
 			t.Rows.Add(r);
 			return t;
