@@ -184,6 +184,29 @@ public class PrintTests
 		Assert.Equal("2b3e8a10f1c24d7e0000000000000001", Parametr(wydruk, "RefID"));
 	}
 
+	/// <summary>
+	/// The export browser's print of a row with no form template of its own (a JPK_FA file): XMLFile mode reads the
+	/// stored file into a DataSet (after the VAT-7_16.xsd schema) and its tables reach the export.
+	/// </summary>
+	[Fact]
+	public void PrzegladanieEksportu_JPK_FA_jako_plik_XML()
+	{
+		TestDatabase.Open();
+		const string fa = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><tns:JPK xmlns:tns=\"http://jpk.mf.gov.pl/wzor/2016/03/09/03095/\">" +
+			"<tns:Naglowek><tns:KodFormularza kodSystemowy=\"JPK_FA (1)\" wersjaSchemy=\"1-0\">JPK_FA</tns:KodFormularza><tns:WariantFormularza>1</tns:WariantFormularza></tns:Naglowek>" +
+			"<tns:Faktura typ=\"G\"><tns:P_2A>FV/1/2026</tns:P_2A><tns:P_15>246.00</tns:P_15></tns:Faktura></tns:JPK>";
+		var cmd = new Microsoft.Data.SqlClient.SqlCommand("INSERT INTO tblDeklaracje (Modul, JK, TypDok, Typ, Wersja, Cel, Okres, Plik, Zawartosc) VALUES ('OBROT', 1, 'J', 'JPK_FA', 1, 1, '2026-01-01', 'JPK_FA', @Zawartosc)", CommonInfo.Conn);
+		cmd.Parameters.AddWithValue("@Zawartosc", fa);
+		cmd.ExecuteNonQuery();
+		using var browser = new F_PrzegladanieEksportu(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA);
+		browser.Show();
+		((ToolStripItem)typeof(F_PrzegladanieEksportu).GetField("btnDrukuj", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(browser)).PerformClick();
+		var wydruk = DrukujDoPDF(Application.OpenForms.OfType<F_PrintFR>().Single());
+		Assert.EndsWith("XMLFile.frx", wydruk.DocumentElement.GetAttribute("Template"));
+		Assert.Equal("FV/1/2026", Wartosc(wydruk, "Faktura", "P_2A"));
+		Assert.Equal("246.00", Wartosc(wydruk, "Faktura", "P_15"));
+	}
+
 	/// <summary>A row's UPO (UPO mode): the reference number and the receipt's fields become parameters.</summary>
 	[Fact]
 	public void UPO_NumerReferencyjny()
