@@ -195,7 +195,7 @@ public class PrintTests
 		const string fa = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><tns:JPK xmlns:tns=\"http://jpk.mf.gov.pl/wzor/2016/03/09/03095/\">" +
 			"<tns:Naglowek><tns:KodFormularza kodSystemowy=\"JPK_FA (1)\" wersjaSchemy=\"1-0\">JPK_FA</tns:KodFormularza><tns:WariantFormularza>1</tns:WariantFormularza></tns:Naglowek>" +
 			"<tns:Faktura typ=\"G\"><tns:P_2A>FV/1/2026</tns:P_2A><tns:P_15>246.00</tns:P_15></tns:Faktura></tns:JPK>";
-		var cmd = new Microsoft.Data.SqlClient.SqlCommand("INSERT INTO tblDeklaracje (Modul, JK, TypDok, Typ, Wersja, Cel, Okres, Plik, Zawartosc) VALUES ('OBROT', 1, 'J', 'JPK_FA', 1, 1, '2026-01-01', 'JPK_FA', @Zawartosc)", CommonInfo.Conn);
+		var cmd = new Microsoft.Data.SqlClient.SqlCommand("INSERT INTO tblDeklaracje (Modul, JK, TypDok, Typ, Wersja, Cel, Okres, Plik, Zawartosc) VALUES ('RENRONEX-OBROT', 1, 'J', 'JPK_FA', 1, 1, '2026-01-01', 'JPK_FA', @Zawartosc)", CommonInfo.Conn);
 		cmd.Parameters.AddWithValue("@Zawartosc", fa);
 		cmd.ExecuteNonQuery();
 		using var browser = new F_PrzegladanieEksportu(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA);
