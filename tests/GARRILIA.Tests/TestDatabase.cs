@@ -1,8 +1,5 @@
 using lanroVio;
 
-// The program's state (CommonInfo, the open forms, GDI+ under Mono) is one per process: the tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace GARRILIA.Tests;
 
 /// <summary>
