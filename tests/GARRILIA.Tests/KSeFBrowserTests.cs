@@ -11,19 +11,9 @@ namespace GARRILIA.Tests;
 /// Modal windows the commands open are answered by a timer: message boxes are noted in komunikaty and answered Yes.
 /// </summary>
 [Collection("database")]
-public class KSeFBrowserTests : IDisposable
+public class KSeFBrowserTests : BrowserTests
 {
 	private static readonly P88Modules[] Moduly = { P88Modules.FK, P88Modules.OBROT, P88Modules.CZYNSZE };
-	private readonly Form main = new Form { IsMdiContainer = true, Name = "F_Main" };
-	private readonly List<string> komunikaty = new List<string>();
-
-	public KSeFBrowserTests()
-	{
-		TestDatabase.Open();
-		main.Show();
-	}
-
-	public void Dispose() => main.Close();
 
 	private static string Faktura(string nr, string dzien, string towar = "Papier A4", string kod = "FA (3)") => $@"<?xml version=""1.0"" encoding=""UTF-8""?>
 <Faktura xmlns=""http://crd.gov.pl/wzor/2025/06/25/13775/"">
@@ -36,50 +26,8 @@ public class KSeFBrowserTests : IDisposable
 <FaWiersz><NrWierszaFa>2</NrWierszaFa><P_7>Kawa</P_7><P_8A>kg</P_8A><P_8B>2</P_8B><P_9A>25.00</P_9A><P_11>50.00</P_11><P_12>8</P_12></FaWiersz>
 </Fa></Faktura>";
 
-	/// <summary>The code of F_Main.LoadPrzegladanieXML for a KSeF menu item.</summary>
-	private F_PrzegladanieEksportu Otworz(P88Modules mod)
-	{
-		if (!CommonInfo.LoginHasAppsRights("K", false, true)) return null;
-		F_PrzegladanieEksportu Afp = (F_PrzegladanieEksportu)CommonInfo.FindFormOpen("F_PrzegladanieEksportu_" + mod.ToString() + "_K_NONE");
-		if (Afp is not null)
-		{
-			Afp.LoadData(-1);
-			Afp.BringToFront();
-		}
-		else
-		{
-			Afp = new F_PrzegladanieEksportu(mod, P88TypDok.KSeF, P88TypJPK.NONE);
-			Afp.MdiParent = main;
-			Afp.Show();
-		}
-		return Afp;
-	}
-
-	private static T Pole<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-
-	private static DataTable Wiersze(F_PrzegladanieEksportu f) => (DataTable)Pole<BindingSource>(f, "bs").DataSource;
-
-	/// <summary>Runs the command; message boxes are noted and answered Yes, other modal windows go to okno.</summary>
-	private void Polecenie(Action polecenie, Action<Form> okno = null)
-	{
-		var obsluzone = new HashSet<Form>();
-		var timer = new System.Windows.Forms.Timer { Interval = 100 };
-		timer.Tick += (s, e) =>
-		{
-			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && obsluzone.Add(f)).ToList())
-			{
-				if (f.GetType().Name == "MessageBoxForm")
-				{
-					komunikaty.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
-					f.DialogResult = DialogResult.Yes;
-				}
-				else f.BeginInvoke((Action)(() => f.BeginInvoke((Action)(() => { if (okno != null) okno(f); else f.Close(); }))));
-			}
-		};
-		timer.Start();
-		try { polecenie(); }
-		finally { timer.Dispose(); }
-	}
+	/// <summary>F_Main.LoadPrzegladanieXML for a KSeF menu item.</summary>
+	private F_PrzegladanieEksportu Otworz(P88Modules mod) => Otworz(mod, P88TypDok.KSeF, P88TypJPK.NONE);
 
 	/// <summary>Reads the invoice in through the browser's "Wczytaj XML" with the file chosen.</summary>
 	private void Wczytaj(F_PrzegladanieEksportu browser, string faktura)

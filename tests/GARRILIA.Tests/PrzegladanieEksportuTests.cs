@@ -7,18 +7,14 @@ using lanroVio;
 
 namespace GARRILIA.Tests;
 
-/// <summary>
-/// The export browser as F_Main's LoadPrzegladanieXML opens it, on a new database of the SQL stand-in
-/// (sql/*.sql with the example warehouse and sales documents of January 2026). Modal windows and
-/// message boxes that the commands open are answered by a timer while the command runs.
-/// </summary>
-[Collection("database")]
-public class PrzegladanieEksportuTests : IDisposable
+/// <summary>The export browser's driver: an MDI main window, the browser opened as F_Main opens it, and commands run
+/// with their modal windows answered.</summary>
+public abstract class BrowserTests : IDisposable
 {
-	private readonly Form main = new Form { IsMdiContainer = true, Name = "F_Main" };
-	private readonly List<string> komunikaty = new List<string>();
+	protected readonly Form main = new Form { IsMdiContainer = true, Name = "F_Main" };
+	protected readonly List<string> komunikaty = new List<string>();
 
-	public PrzegladanieEksportuTests()
+	protected BrowserTests()
 	{
 		TestDatabase.Open();
 		main.Show();
@@ -27,7 +23,7 @@ public class PrzegladanieEksportuTests : IDisposable
 	public void Dispose() => main.Close();
 
 	/// <summary>The code of F_Main.LoadPrzegladanieXML (F_Main.2.cs:59-83).</summary>
-	private F_PrzegladanieEksportu Otworz(P88Modules mod, P88TypDok typD, P88TypJPK typJPK)
+	protected F_PrzegladanieEksportu Otworz(P88Modules mod, P88TypDok typD, P88TypJPK typJPK)
 	{
 		if (!CommonInfo.LoginHasAppsRights(typD.ToString().Substring(0, 1), false, true)) return null;
 		F_PrzegladanieEksportu Afp = (F_PrzegladanieEksportu)CommonInfo.FindFormOpen("F_PrzegladanieEksportu_" + mod.ToString() + "_" + typD.ToString().Substring(0, 1) + "_" + typJPK.ToString());
@@ -45,17 +41,17 @@ public class PrzegladanieEksportuTests : IDisposable
 		return Afp;
 	}
 
-	private static T Pole<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+	protected static T Pole<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
 
-	private static void Klik(Form f, string przycisk) => Pole<ToolStripItem>(f, przycisk).PerformClick();
+	protected static void Klik(Form f, string przycisk) => Pole<ToolStripItem>(f, przycisk).PerformClick();
 
-	private static DataTable Wiersze(F_PrzegladanieEksportu f) => (DataTable)Pole<BindingSource>(f, "bs").DataSource;
+	protected static DataTable Wiersze(F_PrzegladanieEksportu f) => (DataTable)Pole<BindingSource>(f, "bs").DataSource;
 
 	/// <summary>
 	/// Runs the command; each modal window it opens goes to okno (which closes it), message boxes
 	/// are noted in komunikaty and answered Yes.
 	/// </summary>
-	private void Polecenie(Action polecenie, Action<Form> okno = null)
+	protected void Polecenie(Action polecenie, Action<Form> okno = null)
 	{
 		var obsluzone = new HashSet<Form>();
 		var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -78,6 +74,16 @@ public class PrzegladanieEksportuTests : IDisposable
 		finally { timer.Dispose(); }
 	}
 
+}
+
+/// <summary>
+/// The export browser as F_Main's LoadPrzegladanieXML opens it, on a new database of the SQL stand-in
+/// (sql/*.sql with the example warehouse and sales documents of January 2026). Modal windows and
+/// message boxes that the commands open are answered by a timer while the command runs.
+/// </summary>
+[Collection("database")]
+public class PrzegladanieEksportuTests : BrowserTests
+{
 	/// <summary>Generates the OBROT file of January 2026 of warehouse 1 through the browser's "new JPK".</summary>
 	private XmlDocument NowyJPK(F_PrzegladanieEksportu browser)
 	{
