@@ -32,6 +32,8 @@ mono "$(stub JpkGateway)/JpkGateway.exe" 8181 &
 mono "$(stub EDeklaracjeGateway)/EDeklaracjeGateway.exe" 8182 &
 
 export MONO_IOMAP=all
+# The program is meant to run under its users' Polish culture (Mono takes it from LANG): decimal comma, Polish dates.
+export LANG=pl_PL.UTF-8
 export GARRILIA_UpdateIniUrl=http://127.0.0.1:8088/Pliki/update.ini
 export P88XMLSLOWNIKI_URL=http://localhost:8089/Pliki/XMLSlowniki
 export GARRILIA_JPK_BramkaTest=http://localhost:8181/api/Storage/ GARRILIA_JPK_Bramka=http://localhost:8181/api/Storage/
