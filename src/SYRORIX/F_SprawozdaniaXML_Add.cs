@@ -67,9 +67,9 @@ namespace SYRORIX
             if (dt.Rows.Count == 0) { Close(); return; }
             DataRow r = dt.Rows[0];
             lblNazwa.Text = r["Nazwa"] as string ?? string.Empty;
-            tbKwota1.Text = r["Kwota1"] == DBNull.Value ? "0.00" : Convert.ToDecimal(r["Kwota1"]).ToString("N2");
-            tbKwota2.Text = r["Kwota2"] == DBNull.Value ? "0.00" : Convert.ToDecimal(r["Kwota2"]).ToString("N2");
-            tbKwota3.Text = r["Kwota3"] == DBNull.Value ? "0.00" : Convert.ToDecimal(r["Kwota3"]).ToString("N2");
+            tbKwota1.Text = r["Kwota1"] == DBNull.Value ? 0m.ToString("N2") : Convert.ToDecimal(r["Kwota1"]).ToString("N2");
+            tbKwota2.Text = r["Kwota2"] == DBNull.Value ? 0m.ToString("N2") : Convert.ToDecimal(r["Kwota2"]).ToString("N2");
+            tbKwota3.Text = r["Kwota3"] == DBNull.Value ? 0m.ToString("N2") : Convert.ToDecimal(r["Kwota3"]).ToString("N2");
         }
 
         private void SaveData()

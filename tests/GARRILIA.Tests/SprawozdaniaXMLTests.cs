@@ -143,6 +143,15 @@ public class SprawozdaniaXMLTests : IDisposable
 		Assert.Equal("2025/12", Pole<string>(f, "napBS1"));
 	}
 
+	/// <summary>Runs the steps under the Polish culture the program is meant for (decimal comma), whatever LANG the tests have.</summary>
+	static void PoPolsku(Action kroki)
+	{
+		var kultura = Thread.CurrentThread.CurrentCulture;
+		Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pl-PL");
+		try { kroki(); }
+		finally { Thread.CurrentThread.CurrentCulture = kultura; }
+	}
+
 	/// <summary>Answers the next modal window the code opens (once it shows) with the given action.</summary>
 	static void Odpowiedz<T>(Action<T> odpowiedz) where T : Form
 	{
@@ -167,15 +176,19 @@ public class SprawozdaniaXMLTests : IDisposable
 		SF.SelectedTab = Pole<TabPage>(f, "tabBilans");
 		Pole<BindingSource>(f, "bsS1").Position = 1;
 
-		Odpowiedz<F_SprawozdaniaXML_Add>(d =>
+		// Typed with the Polish decimal comma; the restated amount (none yet) is saved as the editor shows it.
+		PoPolsku(() =>
 		{
-			Pole<TextBox>(d, "tbKwota2").Text = "1500.00";
-			Pole<Button>(d, "btnOK").PerformClick();
+			using (new Ui(Ui.Do<F_SprawozdaniaXML_Add>(d =>
+			{
+				Pole<TextBox>(d, "tbKwota2").Text = "1500,50";
+				Pole<Button>(d, "btnOK").PerformClick();
+			})))
+				Wywolaj(f, "Edit1");
 		});
-		Wywolaj(f, "Edit1");
 
 		var dt = Pole<DataTable>(f, "dtS1");
-		Assert.Equal(new decimal[] { 1500, 1500, 1400, 2900 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray());
+		Assert.Equal(new decimal[] { 1500.5m, 1500.5m, 1400, 2900.5m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray());
 		Assert.Equal(new decimal[] { 1000, 1000, 2050, 3050 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota1"])).ToArray());
 	}
 
@@ -306,15 +319,19 @@ public class SprawozdaniaXMLTests : IDisposable
 		var poz = Assert.Single(Pole<DataTable>(f, "dtS0").Rows.Cast<DataRow>());
 		Assert.Equal(("Zdarzenia po dniu bilansowym", "Brak", "2026"), ((string)poz["NazwaPozycji"], (string)poz["Opis"], (string)poz["RokObr"]));
 
-		Odpowiedz<F_SprawozdaniaXML_Add8>(d =>
+		// The share typed with the Polish decimal comma.
+		PoPolsku(() =>
 		{
-			Pole<TextBox[]>(d, "tbPola")[0].Text = "Córka Sp. z o.o., Kraków";
-			Pole<TextBox>(d, "tbUdzial").Text = "75";
-			Pole<Button>(d, "btnOK").PerformClick();
+			Odpowiedz<F_SprawozdaniaXML_Add8>(d =>
+			{
+				Pole<TextBox[]>(d, "tbPola")[0].Text = "Córka Sp. z o.o., Kraków";
+				Pole<TextBox>(d, "tbUdzial").Text = "40,5";
+				Pole<Button>(d, "btnOK").PerformClick();
+			});
+			Wywolaj(f, "AddEdit8", true);
 		});
-		Wywolaj(f, "AddEdit8", true);
 		var jedn = Assert.Single(Pole<DataTable>(f, "dtS8").Rows.Cast<DataRow>());
-		Assert.Equal(("Córka Sp. z o.o., Kraków", 75m, (byte)1), ((string)jedn["NazwaSiedziba"], Convert.ToDecimal(jedn["Udzial"]), Convert.ToByte(jedn["TypJK"])));
+		Assert.Equal(("Córka Sp. z o.o., Kraków", 40.5m, (byte)1), ((string)jedn["NazwaSiedziba"], Convert.ToDecimal(jedn["Udzial"]), Convert.ToByte(jedn["TypJK"])));
 	}
 
 	static int Ile(string sql) => Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL(sql));
