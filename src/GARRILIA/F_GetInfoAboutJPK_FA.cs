@@ -78,9 +78,9 @@ namespace GARRILIA
                 lblOkresInfo.Text += " do: " + xnl[0].InnerText;
             }
 
-            // GetElementsByTagName matches the qualified name, so this finds the element only when
-            // the file uses the etd prefix.
-            xnl = xmlDoc.GetElementsByTagName("etd:PelnaNazwa");
+            // Looked up by local name and the etd namespace, so it is found with or without the
+            // etd prefix (the program's own JPK_FA declares that namespace on the element).
+            xnl = xmlDoc.GetElementsByTagName("PelnaNazwa", "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/");
             if (xnl.Count > 0)
             {
                 lblPodmiotInfo.Text = xnl[0].InnerText;

@@ -570,6 +570,7 @@ namespace GARRILIA
             if (progressBar.Maximum == 0)
             {
                 MessageBox.Show("W wybranym okresie nie było żadnych dokumentów w wybranym magazynie", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                btnGeneruj.Enabled = true;
                 return;
             }
             lblMax.Text = progressBar.Maximum.ToString();
@@ -1142,6 +1143,7 @@ namespace GARRILIA
             if (progressBar.Maximum == 0)
             {
                 MessageBox.Show("W wybranym okresie nie było żadnych dokumentów w wybranym Magazynie", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                btnGeneruj.Enabled = true;
                 return;
             }
             lblMax.Text = progressBar.Maximum.ToString();
@@ -1195,8 +1197,7 @@ namespace GARRILIA
             JPKNagKodForm.Value = "JPK_FA";
             JPKNagKodForm.wersjaSchemy = "1-0";
             jpkNag.KodFormularza = JPKNagKodForm;
-            // The tax office code is fixed here, whereas JPK_MAG reads KodUrzedu from tslMagazyn.
-            jpkNag.KodUrzedu = "0214";
+            jpkNag.KodUrzedu = dMagazyn.Rows[0]["KodUrzedu"] as string ?? string.Empty;
             jpkNag.WariantFormularza = 1;
             jpk.Naglowek = jpkNag;
             #endregion
@@ -1258,10 +1259,10 @@ namespace GARRILIA
                     jpkFa.P_3A = (string)dt.Rows[cntDt]["Nazwa_Firmy"];
                     jpkFa.P_3B = (string)dt.Rows[cntDt]["Adres"];
                     jpkFa.P_3C = (string)dMagazyn.Rows[0]["NazwaFirmy"];
-                    // No separator is put between street and house number. The slash and the comma
-                    // are always written, even when the unit number is empty.
-                    jpkFa.P_3D = (dMagazyn.Rows[0]["Ulica"] as string ?? string.Empty) + (dMagazyn.Rows[0]["NrDomu"] as string ?? string.Empty) + "/" +
-                                 (dMagazyn.Rows[0]["NrLokalu"] as string ?? string.Empty) + ", " + dMagazyn.Rows[0]["Miasto"];
+                    // Street, house number and, when there is one, "/" and the unit number:
+                    // "Marszałkowska 10/5, Warszawa", or "Marszałkowska 10, Warszawa".
+                    jpkFa.P_3D = (dMagazyn.Rows[0]["Ulica"] as string ?? string.Empty) + " " + (dMagazyn.Rows[0]["NrDomu"] as string ?? string.Empty) +
+                                 (string.IsNullOrEmpty(dMagazyn.Rows[0]["NrLokalu"] as string) ? string.Empty : "/" + dMagazyn.Rows[0]["NrLokalu"]) + ", " + dMagazyn.Rows[0]["Miasto"];
 
                     string NIP = (dMagazyn.Rows[0]["NIP"] as string ?? string.Empty).Trim().Replace("-", "");
                     jpkFa.P_4ASpecified = false;
@@ -1456,14 +1457,9 @@ namespace GARRILIA
                                 break;
                         }
 
-                        // Only ordinary invoices add to Vath, and inside this branch the test
-                        // always picks WN. So P_15 is the sum of net amounts over all rate rows. A
-                        // 23% row with WN 100.00 and an 8% row with WN 50.00 give 150.00. For
-                        // receipt-linked types Vath and P_15 stay 0.
-                        if (IsParagon == 0)
-                        {
-                            Vath = Vath + (IsParagon == 0 ? (decimal)dtVAT.Rows[cntVAT]["WN"] : (decimal)dtVAT.Rows[cntVAT]["WB"]);
-                        }
+                        // P_15 is the invoice's total due, the sum of the gross amounts of its rate
+                        // rows: a 23% row with WB 123.00 and an 8% row with WB 54.00 give 177.00.
+                        Vath = Vath + (decimal)dtVAT.Rows[cntVAT]["WB"];
                     }
 
                     jpkFa.P_15 = Vath;
@@ -1501,6 +1497,7 @@ namespace GARRILIA
             #endregion
 
             jpk.Faktura = jpkFaLista;
+            jpk.FakturaWiersz = jpkFaWierszKLista;
 
             lblProgress.Text = "Serializuję dane do XML..";
             var fileName = Path.ChangeExtension(Path.GetTempFileName(), "xml");

@@ -29,11 +29,12 @@ namespace GARRILIA
             DataTable dataTable1 = new DataTable();
             string stringSQL;
 
-            // The duplicate lookup matches module, JK, type, period, variant and purpose, and only
-            // rows with a NULL REFID. For type "K" the bare file name is also matched, so invoices
-            // from different files in one period count as separate records. Doubling the quotes
-            // keeps the name inside the SQL literal.
-            stringSQL = "SELECT ID FROM tblDeklaracje WHERE Modul='{0}' AND JK={1} AND TypDok='{2}' AND Okres = '{3}' AND Wersja={4} AND Cel={5} AND REFID IS NULL " +
+            // The duplicate lookup matches module, JK, type, form code, period, variant and purpose,
+            // and only rows with a NULL REFID, so a file of another form in the same period is kept.
+            // For type "K" the bare file name is also matched, so invoices from different files in
+            // one period count as separate records. Doubling the quotes keeps the form code and the
+            // name inside the SQL literals.
+            stringSQL = "SELECT ID FROM tblDeklaracje WHERE Modul='{0}' AND JK={1} AND TypDok='{2}' AND Typ='{6}' AND Okres = '{3}' AND Wersja={4} AND Cel={5} AND REFID IS NULL " +
                         (typ == "K" ? "AND Plik='" + Path.GetFileName(fileName)?.Replace("'", "''") + "'" : string.Empty);
 
             // The module and period must be built exactly as in the new row below, or a re-save
@@ -45,7 +46,8 @@ namespace GARRILIA
                                        typ,
                                        (typ == "J" ? String.Format("{0:yyyy-MM-dd} - {1:yyyy-MM-dd}", odDnia, doDnia) : String.Format("{0:yyyy-MM-dd}", odDnia)),
                                        wariantFormularza,
-                                       celZlozenia);
+                                       celZlozenia,
+                                       kodFormularza?.Replace("'", "''"));
 
             // Any ID of 0 or below is treated as no existing record.
             int i = Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL(stringSQL));
