@@ -50,6 +50,8 @@ namespace SYRORIX
             this.tbRok = Put(new norneVia.gnTextBoxCtrl { MaxLength = 4 }, this.pan1, 120, 68, 60);
             this.lblMiesiac = Put(new System.Windows.Forms.Label(), this.pan1, 200, 71, 60, "Miesiąc");
             this.tbMies = Put(new norneVia.gnTextBoxCtrl { MaxLength = 2 }, this.pan1, 262, 68, 40);
+            this.tbRok.TextChanged += new System.EventHandler(this.tbOkres_TextChanged);
+            this.tbMies.TextChanged += new System.EventHandler(this.tbOkres_TextChanged);
 
             this.xTyp = Grp(this.pan1, 8, 98, 250, 44, "Rodzaj pliku");
             this.rb7M = Rb(this.xTyp, 8, 16, 110, "JPK_V7M");

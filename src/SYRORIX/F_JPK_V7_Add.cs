@@ -177,6 +177,17 @@ namespace SYRORIX
             _Start = false;
         }
 
+        /// <summary>
+        /// The version is the one whose schema is in force for the period's start: 22 from January 2022,
+        /// 23 from February 2026 (JPK_V7M_2, JPK_V7M_3), 21 before.
+        /// </summary>
+        private void tbOkres_TextChanged(object sender, System.EventArgs e)
+        {
+            int okres = int.TryParse(tbRok.Text, out int rok) && int.TryParse(tbMies.Text, out int mies) ? rok * 100 + mies : 0;
+            _Wersja = (byte)(okres >= 202602 ? 23 : okres >= 202201 ? 22 : 21);
+            ch540.Enabled = ch560.Enabled = ch660.Enabled = lblP660.Enabled = _Wersja != 21;
+        }
+
         private void btnSave_Click(object sender, System.EventArgs e)
         {
             SaveData();
@@ -217,7 +228,7 @@ namespace SYRORIX
         private readonly String _TypD = "V7M";
         private DataTable dtJedn;
         /// <summary>
-        /// Selects the computation routine in SaveData; 21 unless changed.
+        /// Selects the computation routine in SaveData; set from the year and month (tbOkres_TextChanged).
         /// </summary>
         private byte _Wersja = 21;
         private bool _Start = true;

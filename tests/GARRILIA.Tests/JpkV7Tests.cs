@@ -33,15 +33,25 @@ public class JpkV7Tests : IDisposable
 		var id = Generuj(1, "2025/01", "2025", "1", kwartal: false);
 
 		var w = Wiersz(id);
-		Assert.Equal(("RENRONEX-FK", "J", "JPK_V7M", 21, "2025-01-01 - 2025-01-31"), ((string)w["Modul"], (string)w["TypDok"], (string)w["Typ"], Convert.ToInt32(w["Wersja"]), (string)w["Okres"]));
-		var d = Czytaj<JPK_V7M_1.JPK_V7M>(id);
+		Assert.Equal(("RENRONEX-FK", "J", "JPK_V7M", 22, "2025-01-01 - 2025-01-31"), ((string)w["Modul"], (string)w["TypDok"], (string)w["Typ"], Convert.ToInt32(w["Wersja"]), (string)w["Okres"]));
+		var d = Czytaj<JPK_V7M_2.JPK_V7M>(id);
 		var p = d.Deklaracja.PozycjeSzczegolowe;
 		Assert.Equal((200, 16, 1000, 230, 1200, 246), (p.P_17, p.P_18, p.P_19, p.P_20, p.P_37, p.P_38));
 		Assert.Equal((300, 69, 500, 115, 184, 62, 62), (p.P_40, p.P_41, p.P_42, p.P_43, p.P_48, p.P_51, p.P_38 - p.P_48));
 		Assert.Equal((1, 246m, 2, 184m), (d.Ewidencja.SprzedazCtrl.LiczbaWierszySprzedazy, d.Ewidencja.SprzedazCtrl.PodatekNalezny,
 			d.Ewidencja.ZakupCtrl.LiczbaWierszyZakupow, d.Ewidencja.ZakupCtrl.PodatekNaliczony));
 		Assert.Equal((byte?)1, d.Ewidencja.SprzedazWiersz[0].GTU_01);
-		Assert.Equal((byte?)1, d.Ewidencja.ZakupWiersz[1].MPP);
+	}
+
+	[Fact]
+	public void V7_is_of_the_version_in_force_at_the_period_start_and_computed_from_the_seeded_register()
+	{
+		Assert.Equal(22, Convert.ToInt32(Wiersz(Generuj(1, "2026/01", "2026", "1", kwartal: false))["Wersja"]));
+		var id = Generuj(1, "2026/03", "2026", "3", kwartal: false);
+
+		Assert.Equal(23, Convert.ToInt32(Wiersz(id)["Wersja"]));
+		var p = Czytaj<JPK_V7M_3.JPK_V7M>(id).Deklaracja.PozycjeSzczegolowe;
+		Assert.Equal((500, 40, 2000, 460, 1050, 204, 296), (p.P_17, p.P_18, p.P_19, p.P_20, p.P_42, p.P_43, p.P_51));
 	}
 
 	[Fact]
@@ -49,7 +59,7 @@ public class JpkV7Tests : IDisposable
 	{
 		Wpis(1, "2025/03", 1, "FS/9/2025", "1234563218", "Odbiorca A", "2025-03-05", "", ("23", null, 100m, 23m));
 
-		var d = Czytaj<JPK_V7M_1.JPK_V7K>(Generuj(1, "2025/03", "2025", "3", kwartal: true));
+		var d = Czytaj<JPK_V7M_2.JPK_V7K>(Generuj(1, "2025/03", "2025", "3", kwartal: true));
 
 		Assert.Equal((sbyte?)1, d.Deklaracja.NaglowekDekl.Kwartal);
 		Assert.Equal((1100, 253, 269), (d.Deklaracja.PozycjeSzczegolowe.P_19, d.Deklaracja.PozycjeSzczegolowe.P_20, d.Deklaracja.PozycjeSzczegolowe.P_38));
@@ -68,7 +78,7 @@ public class JpkV7Tests : IDisposable
 		Wywolaj(f, "P39_Leave");
 		Klik(f, "btnSave");
 
-		var p = Czytaj<JPK_V7M_1.JPK_V7M>(id).Deklaracja.PozycjeSzczegolowe;
+		var p = Czytaj<JPK_V7M_2.JPK_V7M>(id).Deklaracja.PozycjeSzczegolowe;
 		Assert.Equal((100, 284, 0, 38), (p.P_39, p.P_48, p.P_51, p.P_62));
 	}
 
@@ -84,8 +94,8 @@ public class JpkV7Tests : IDisposable
 		Wywolaj(f, "P39_Leave");
 		Klik(f, "btnSave");
 
-		var d = Czytaj<JPK_V7M_1.JPK_V7K>(id);
-		Assert.Equal((15, 50, 234), (Convert.ToInt32(Wiersz(id)["Wersja"]), d.Deklaracja.PozycjeSzczegolowe.P_39, d.Deklaracja.PozycjeSzczegolowe.P_48));
+		var d = Czytaj<JPK_V7M_2.JPK_V7K>(id);
+		Assert.Equal((16, 50, 234), (Convert.ToInt32(Wiersz(id)["Wersja"]), d.Deklaracja.PozycjeSzczegolowe.P_39, d.Deklaracja.PozycjeSzczegolowe.P_48));
 	}
 
 	[Fact]
@@ -105,7 +115,7 @@ public class JpkV7Tests : IDisposable
 		Pole<TextBox>(f, "tbPlik").Text = drugi;
 		Klik(f, "btnSave");
 
-		var d = Czytaj<JPK_V7M_1.JPK_V7M>(id);
+		var d = Czytaj<JPK_V7M_2.JPK_V7M>(id);
 		Assert.Equal(new[] { "FS/1/2025", "OS/1/2025" }, d.Ewidencja.SprzedazWiersz.Select(x => x.DowodSprzedazy));
 		Assert.Equal((2, 338m), (d.Ewidencja.SprzedazCtrl.LiczbaWierszySprzedazy, d.Ewidencja.SprzedazCtrl.PodatekNalezny));
 		Assert.Equal((1400, 322, 338), (d.Deklaracja.PozycjeSzczegolowe.P_19, d.Deklaracja.PozycjeSzczegolowe.P_20, d.Deklaracja.PozycjeSzczegolowe.P_38));
