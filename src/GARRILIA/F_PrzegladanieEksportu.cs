@@ -139,7 +139,8 @@ namespace GARRILIA
         {
             bool pelnyDostep = CommonInfo.LoginHasAppsRights(TypDok, false, false);
             bool v7 = _typJPK == P88TypJPK.V7;
-            btnNowy.Visible = pelnyDostep && (v7 || _mod == P88Modules.OBROT && (_typJPK == P88TypJPK.MAG || _typJPK == P88TypJPK.FA));
+            // F_JPK_V7_Add computes from the FK register and stores under FK: the other V7 modes read their programs' files in.
+            btnNowy.Visible = pelnyDostep && (v7 && _mod == P88Modules.FK || _mod == P88Modules.OBROT && (_typJPK == P88TypJPK.MAG || _typJPK == P88TypJPK.FA));
             btnWczytajXML.Visible = btnDelete.Visible = pelnyDostep;
             btnPodmienXML.Visible = pelnyDostep && _typD != P88TypDok.KSeF;
             btnEdytujV7.Visible = btnScalV7.Visible = btnAlgorytmV7.Visible = pelnyDostep && v7;
@@ -268,10 +269,11 @@ namespace GARRILIA
             if (!GARRILIAHelperClass.SprawdzTypPlikuXML(fileName, typ, wersja)) return false;
             if (_typD != P88TypDok.JPK) return true;
 
-            // JPK_VAT and JPK_V7 files share the form code; their system code tells them apart.
+            // JPK_VAT and JPK_V7 files share the form code; their system code tells them apart. A JPK_ST
+            // file's system code is JPK_ST_KR.
             string kodSystemowy = WartoscZPliku(fileName, "KodFormularza/@kodSystemowy");
             Match m = Regex.Match(kodSystemowy, @"^JPK_V7([MK]) \(([1-3])\)$");
-            if (_typJPK != P88TypJPK.V7 && !kodSystemowy.StartsWith(typ + " ("))
+            if (_typJPK != P88TypJPK.V7 && !kodSystemowy.StartsWith(typ + (_typJPK == P88TypJPK.ST ? "_KR (" : " (")))
             {
                 MessageBox.Show("Błędny kod formularza, oczekiwany " + typ + ", znaleziony " + kodSystemowy);
                 return false;
@@ -312,13 +314,13 @@ namespace GARRILIA
         }
 
         /// <summary>
-        /// The period of a file: DataOd/DataDo of a JPK file, or the month (Rok, Miesiac) of a
-        /// declaration or V7 file, a whole year when there is no month.
+        /// The period of a file: DataOd/DataDo of a JPK file (RokDataOd/RokDataDo of a JPK_ST_KR), or
+        /// the month (Rok, Miesiac) of a declaration or V7 file, a whole year when there is no month.
         /// </summary>
         private static void OkresPliku(string fileName, out DateTime odDnia, out DateTime doDnia)
         {
-            odDnia = WartoscZPliku(fileName, "DataOd").ParseOrDefault(DateTime.MinValue);
-            doDnia = WartoscZPliku(fileName, "DataDo").ParseOrDefault(DateTime.MinValue);
+            odDnia = WartoscZPliku(fileName, "DataOd").ParseOrDefault(WartoscZPliku(fileName, "RokDataOd").ParseOrDefault(DateTime.MinValue));
+            doDnia = WartoscZPliku(fileName, "DataDo").ParseOrDefault(WartoscZPliku(fileName, "RokDataDo").ParseOrDefault(DateTime.MinValue));
             if (odDnia != DateTime.MinValue) return;
             int rok = WartoscZPliku(fileName, "Rok").ParseOrDefault<int>(DateTime.Today.Year);
             int miesiac = WartoscZPliku(fileName, "Miesiac").ParseOrDefault<int>(0);
