@@ -90,11 +90,7 @@ public class PrzegladanieEksportuTests : BrowserTests
 		Polecenie(() => Klik(browser, "btnNowy"), f =>
 		{
 			if (f is not F_JPK_OBROT) { f.Close(); return; }
-			foreach (var (pole, data) in new[] { ("dtpDataOd", new DateTime(2026, 1, 1)), ("dtpDataDo", new DateTime(2026, 1, 31)) })
-			{
-				var dtp = Pole<norneVia.gnDateTimePicker>(f, pole);
-				dtp.GetType().GetProperty("Value", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).SetValue(dtp, (DateTime?)data);
-			}
+			Okres(f, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
 			Pole<Button>(f, "btnGeneruj").PerformClick();
 		});
 		Assert.Empty(komunikaty);
@@ -103,17 +99,37 @@ public class PrzegladanieEksportuTests : BrowserTests
 		return xml;
 	}
 
+	/// <summary>Sets the period of the F_JPK_OBROT window.</summary>
+	private static void Okres(Form f, DateTime od, DateTime @do)
+	{
+		foreach (var (pole, data) in new[] { ("dtpDataOd", od), ("dtpDataDo", @do) })
+		{
+			var dtp = Pole<norneVia.gnDateTimePicker>(f, pole);
+			dtp.GetType().GetProperty("Value", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).SetValue(dtp, (DateTime?)data);
+		}
+	}
+
 	/// <summary>Validates the current row as the browser's command does; the red lines of the log.</summary>
 	private List<string> Waliduj(F_PrzegladanieEksportu browser)
 	{
 		var log = new List<string>();
 		Polecenie(() => Klik(browser, "btnWaliduj"), f =>
 		{
+			// A schema the validator can't find makes it ask for a file: no answer.
+			if (f is not F_WalidatorXML) { f.Close(); return; }
 			Pole<Button>(f, "btnValidate").PerformClick();
 			log.AddRange(Pole<DataTable>(f, "table").Rows.Cast<DataRow>().Where(r => (bool)r["Status"]).Select(r => (string)r["Opis"]));
 			f.Close();
 		});
 		return log;
+	}
+
+	/// <summary>A file of the model object, written by the program's serializer.</summary>
+	private static string Plik<T>(T model) where T : class
+	{
+		var plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+		using (var w = new StreamWriter(plik)) new lanroVio.XmlSerializer<T>().Serialize(w, model);
+		return plik;
 	}
 
 	private static string Tekst(XmlDocument xml, string element) => xml.SelectSingleNode("//*[local-name()='" + element + "']")?.InnerText;
@@ -150,6 +166,9 @@ public class PrzegladanieEksportuTests : BrowserTests
 		Assert.Equal("6", Lista(P88Modules.FK, P88TypDok.DEKLARACJA, P88TypJPK.NONE));
 		Assert.Equal("7", Lista(P88Modules.OBROT, P88TypDok.KSeF, P88TypJPK.NONE));
 		Assert.Equal("", Lista(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.V7));
+		// A new V7 is computed from the FK register and kept under FK: only the FK list offers it.
+		Assert.Equal(new[] { true, false, false }, new[] { P88Modules.FK, P88Modules.OBROT, P88Modules.CZYNSZE }
+			.Select(m => Pole<ToolStripItem>(Otworz(m, P88TypDok.JPK, P88TypJPK.V7), "btnNowy").Visible));
 
 		// Every JPK, e-Deklaracje and KSeF menu item of F_Main.2.cs opens its own browser.
 		var menu = new (P88Modules, P88TypDok, P88TypJPK)[]
@@ -217,28 +236,57 @@ public class PrzegladanieEksportuTests : BrowserTests
 	}
 
 	[Fact]
-	public void New_JPK_FA_lists_the_invoices_of_the_period_but_receipts_with_their_VAT()
+	public void New_JPK_FA_lists_the_invoices_of_the_period_with_their_lines_gross_totals_and_the_units_office()
 	{
 		var browser = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA);
 		var xml = NowyJPK(browser);
 
+		Assert.Equal("1471", Tekst(xml, "KodUrzedu"));
 		Assert.Equal("2", Tekst(xml, "LiczbaFaktur"));
-		Assert.Equal("280.00", Tekst(xml, "WartoscFaktur"));
+		Assert.Equal("336.90", Tekst(xml, "WartoscFaktur"));
 		Assert.Equal("3", Tekst(xml, "LiczbaWierszyFaktur"));
 		Assert.Equal("280.00", Tekst(xml, "WartoscWierszyFaktur"));
+		Assert.Equal(new[] { "FV/1/2026 Towar A", "FV/1/2026 Towar B", "FV/2/2026 Usługa C" }, xml.SelectNodes("//*[local-name()='FakturaWiersz']").Cast<XmlNode>()
+			.Select(w => w.SelectSingleNode("*[local-name()='P_2B']").InnerText + " " + w.SelectSingleNode("*[local-name()='P_7']").InnerText));
 		var fv1 = xml.SelectSingleNode("//*[local-name()='Faktura'][*[local-name()='P_2A']='FV/1/2026']");
+		Assert.Equal("Marszałkowska 10/5, Warszawa", fv1.SelectSingleNode("*[local-name()='P_3D']").InnerText);
 		Assert.Equal("200.00", fv1.SelectSingleNode("*[local-name()='P_13_1']").InnerText);
 		Assert.Equal("46.00", fv1.SelectSingleNode("*[local-name()='P_14_1']").InnerText);
 		Assert.Equal("4.00", fv1.SelectSingleNode("*[local-name()='P_14_2']").InnerText);
+		Assert.Equal("300.00", fv1.SelectSingleNode("*[local-name()='P_15']").InnerText);
 
-		string suma = null;
+		string suma = null, podmiot = null;
 		Polecenie(() => Klik(browser, "btnInfo"), f =>
 		{
-			suma = Pole<Label>(f, "lblSumaFaktur_Wartosc").Text;
+			(suma, podmiot) = (Pole<Label>(f, "lblSumaFaktur_Wartosc").Text, Pole<Label>(f, "lblPodmiotInfo").Text);
 			f.Close();
 		});
-		Assert.Equal(280m.ToString("N2"), suma);
+		Assert.Equal((336.9m.ToString("N2"), "Przykładowa Spółka z ograniczoną odpowiedzialnością"), (suma, podmiot));
 		Assert.Empty(komunikaty);
+
+		// The month's JPK_MAG, a file of another form of the same unit and period, is stored beside it.
+		NowyJPK(Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG));
+		Assert.Equal(1, Wiersze(Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA)).Rows.Count);
+	}
+
+	[Fact]
+	public void Generating_for_a_period_without_documents_leaves_the_window_ready_for_another_period()
+	{
+		foreach (var typ in new[] { P88TypJPK.FA, P88TypJPK.MAG })
+		{
+			bool gotowy = false;
+			Polecenie(() => Klik(Otworz(P88Modules.OBROT, P88TypDok.JPK, typ), "btnNowy"), f =>
+			{
+				if (f is not F_JPK_OBROT) { f.Close(); return; }
+				Okres(f, new DateTime(2025, 6, 1), new DateTime(2025, 6, 30));
+				Pole<Button>(f, "btnGeneruj").PerformClick();
+				gotowy = Pole<Button>(f, "btnGeneruj").Enabled;
+				f.Close();
+			});
+			Assert.True(gotowy, typ.ToString());
+		}
+		Assert.All(komunikaty, k => Assert.StartsWith("W wybranym okresie nie było żadnych dokumentów", k));
+		Assert.Equal(2, komunikaty.Count);
 	}
 
 	[Fact]
@@ -322,6 +370,32 @@ public class PrzegladanieEksportuTests : BrowserTests
 	}
 
 	[Fact]
+	public void JPK_ST_KR_file_is_read_in_validated_printed_and_deleted_in_the_STW_mode()
+	{
+		var plik = Plik(new JPK_ST.JPK_ST1
+		{
+			Naglowek = new JPK_ST.TNaglowek { RokDataOd = new DateTime(2025, 1, 1), RokDataDo = new DateTime(2025, 12, 31), KodUrzedu = "1471" },
+			ST_KRList = new List<JPK_ST.TST_KR> { new JPK_ST.TST_KR { E_1 = "ST/1/2025", E_4 = new DateTime(2025, 3, 1) } },
+		});
+		var browser = Otworz(P88Modules.STW, P88TypDok.JPK, P88TypJPK.ST);
+
+		Polecenie(() => browser.WczytajXML(plik));
+		Assert.Empty(komunikaty);
+		var r = Assert.Single(Wiersze(browser).Rows.Cast<DataRow>());
+		Assert.Equal(("JPK_ST", "2025-01-01 - 2025-12-31"), ((string)r["Typ"], (string)r["Okres"]));
+		Assert.Empty(Waliduj(browser));
+		Assert.Equal("Plik został sprawdzony i wydaje się prawidłowy", Assert.Single(komunikaty));
+
+		Klik(browser, "btnDrukuj");
+		var druk = main.MdiChildren.OfType<FRPrintingForm.F_PrintFR>().Single();
+		Assert.Equal(("JPK_ST1", "ST/1/2025"), (druk.ReportFileName, ((List<JPK_ST.JPK_ST1>)druk.ObjectToPrint)[0].ST_KRList[0].E_1));
+		druk.Close();
+
+		Polecenie(() => Klik(browser, "btnDelete"));
+		Assert.Equal(0, Wiersze(browser).Rows.Count);
+	}
+
+	[Fact]
 	public void Validation_passes_the_generated_files_and_reports_a_broken_one()
 	{
 		F_PrzegladanieEksportu browser = null;
@@ -333,8 +407,17 @@ public class PrzegladanieEksportuTests : BrowserTests
 			Assert.Empty(Waliduj(browser));
 			Assert.Equal("Plik został sprawdzony i wydaje się prawidłowy", Assert.Single(komunikaty));
 			komunikaty.Clear();
-			// A file of the same unit, period, variant and purpose would replace this one.
-			if (typ == P88TypJPK.FA) CommonInfo.ExecuteNonQuerySQL("DELETE FROM tblDeklaracje");
+		}
+
+		// Files made after the program's JPK_VAT(3) and VAT-7(20) models, read in.
+		var vat = new JPK_VAT_3.JPK_VAT_3 { Naglowek = { WariantFormularza = 3, CelZlozenia = 1, DataOd = new DateTime(2026, 1, 1), DataDo = new DateTime(2026, 1, 31) } };
+		var vat7 = new VAT7_20.Deklaracja { Naglowek = new VAT7_20.TNaglowek { KodFormularza = new VAT7_20.KodFormularza(), WariantFormularza = 20, Rok = 2026, Miesiac = 1, KodUrzedu = "1471" } };
+		foreach (var (plik, przegladarka) in new[] { (Plik(vat), Otworz(P88Modules.FK, P88TypDok.JPK, P88TypJPK.VAT)), (Plik(vat7), Otworz(P88Modules.FK, P88TypDok.DEKLARACJA, P88TypJPK.NONE)) })
+		{
+			Polecenie(() => przegladarka.WczytajXML(plik));
+			Assert.Empty(Waliduj(przegladarka));
+			Assert.Equal("Plik został sprawdzony i wydaje się prawidłowy", Assert.Single(komunikaty));
+			komunikaty.Clear();
 		}
 
 		// A date that is no date breaks the file.
