@@ -9,6 +9,10 @@ INSERT INTO toolSysUzytkownicy (Login, Nazwa, pwd, typ, checksum, aktywny, OdGod
 VALUES ('admin', 'Administrator', '7c87541fd3f3ef5016e12d411900c87a6046a8e8', 'A', 64, 1, NULL, NULL, 254)
 GO
 
+-- Database version of this program (Pomoc → Zmiany w programie shows it): 1.0.0
+INSERT INTO toolSysVersion (NrGlowny, NrPodrzedny_1, NrPodrzedny_2, DEL) VALUES (1, 0, 0, 0)
+GO
+
 -- Countries (UE = member of the European Union)
 INSERT INTO tslKraje (IDKraju, Nazwa, UE, Aktualizacja, Uzytkownik) VALUES
 (N'PL', N'Polska', 1, '20250101', N'admin'),

@@ -31,6 +31,7 @@ public class MainWindowTests
 	static F_Main Run(Action<F_Main> inMain, params Action<Form>[] start)
 	{
 		Telemetry.Initialize();	// as Main does (once a process)
+		new FormSettingStore("F_Main").SetSettingValue("CurrentVersion", "1.0.0");	// the seeded version's changes seen: they open at a first start
 		Exception error = null;
 		var ui = new Ui(start);
 		var main = new F_Main(new string[0]);
