@@ -86,11 +86,11 @@ namespace TorsaTec
                 string where = string.Empty;
 
 
-                // Index 0 adds no WHERE clause. Any other index is used as the value itself; for
-                // example, index 1 gives " WHERE Aktywny=1".
+                // Index 0 adds no WHERE clause; index 1 ("aktywni") gives " WHERE Aktywny=1" and
+                // index 2 ("nieaktywni") " WHERE Aktywny=0".
                 if (cbAktywni.SelectedIndex != 0)
                 {
-                    where = $" WHERE Aktywny={cbAktywni.SelectedIndex}";
+                    where = $" WHERE Aktywny={(cbAktywni.SelectedIndex == 1 ? 1 : 0)}";
 
                 }
 

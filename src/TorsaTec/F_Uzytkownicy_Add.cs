@@ -509,6 +509,8 @@ namespace TorsaTec
             if (cevent.DesiredType != typeof(string) || cevent.Value is not string text)
                 return;
             string r = text.Trim();
+            // "****" is what PwdToAsterix shows, not a typed password: Mono parses it on save, and the stored hash stays.
+            if (r == "****" && sender is Binding b) { cevent.Value = ((DataRowView)b.BindingManagerBase.Current)["pwd"]; return; }
             if (r.Length > 0)
             {
                 r = SHA1.Create().ComputeHash(Encoding.Unicode.GetBytes(r)).Aggregate(string.Empty, (string current, byte x) => current + $"{x:x2}");
@@ -1022,6 +1024,7 @@ namespace TorsaTec
                 case "RENRONEX-FISKDOK":
                 case "RENRONEX-FIXACJE":
                 case "RENRONEX-JPK":
+                case "GARRILIA":
                 case "RENRONEX-KSEF4CZYNSZE":
                 case "GN-OBRÓT POMOC":
                 case "GN-PRODART":
@@ -1120,6 +1123,7 @@ namespace TorsaTec
                         LoadDefAppRoles(Convert.ToInt32(e.Node.Tag), IDLog, uprSekr, uprSekrNazwa);
                         break;
                     case "RENRONEX-JPK":
+                    case "GARRILIA":
                         string[] uprJpk = new string[] { "J", "D", "S", "K" };
                         string[] uprJpkNazwa = new string[] { "pliki JPK", "e-deklaracje", "sprawozdania", "KSeF" };
 

@@ -67,7 +67,7 @@ namespace lanroVio
 			try
 			{
 				using var conn = CommonInfo.NewConnection(connString);
-				using var cmd = new SqlCommand("SELECT Login, Nazwa, pwd, typ, checksum, aktywny FROM toolSysUzytkownicy WHERE Login = @login", conn);
+				using var cmd = new SqlCommand("SELECT Login, Nazwa, pwd, typ, checksum, aktywny, DniTygodnia, OdGodz, DoGodz FROM toolSysUzytkownicy WHERE Login = @login", conn);
 				cmd.Parameters.AddWithValue("@login", tbLogin.Text.Trim());
 				using var dr = cmd.ExecuteReader();
 				if (!dr.Read())
@@ -87,6 +87,12 @@ namespace lanroVio
 					return "Błędna suma kontrolna użytkownika, skontaktuj się z administratorem";
 				if (!active)
 					return "Użytkownik " + login + " jest nieaktywny";
+				// Dozwolone dni (bity F_Uzytkownicy_Add: 0x80 niedziela, 0x40 poniedziałek … 0x02 sobota) i godziny; NULL - bez ograniczeń.
+				var now = DateTime.Now;
+				if (dr[6] != DBNull.Value && (Convert.ToByte(dr[6]) & (0x80 >> (int)now.DayOfWeek)) == 0
+					|| dr[7] != DBNull.Value && now.TimeOfDay < Convert.ToDateTime(dr[7]).TimeOfDay
+					|| dr[8] != DBNull.Value && now.TimeOfDay > Convert.ToDateTime(dr[8]).TimeOfDay)
+					return "Użytkownik " + login + " nie może logować się w tym dniu lub o tej godzinie";
 
 				LoginName = login;
 				UserName = name.Length > 0 ? name : login;

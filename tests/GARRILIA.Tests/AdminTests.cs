@@ -104,6 +104,37 @@ public class AdminTests
 		f.Close();
 	}
 
+	// Edits that type no password: one unticks today (the password still passes, the day refuses the login), one the
+	// "logowanie dozwolone" box (the user is listed under "Pokaż: nieaktywni").
+	[Fact]
+	public void Uzytkownicy_edits_keep_the_password_a_day_refuses_the_login_the_inactive_are_listed()
+	{
+		TestDatabase.Open();
+		var f = Ui.OpenMdi(new F_Uzytkownicy(true));
+		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a =>
+		{
+			Ui.Field<TextBox>(a, "tbLogin").Text = "ewa";
+			Ui.Field<TextBox>(a, "tbNazwa").Text = "Ewa Nowak";
+			Ui.Field<TextBox>(a, "tbPwd").Text = "tajne";
+			Ui.Click(a, "btnSave_Click");
+			Ui.Click(a, "btnExit_Click");
+		})))
+			f.AddEdit(true);
+		var today = new[] { "chbNiedziela", "chbPoniedzialek", "chbWtorek", "chbSroda", "chbCzwartek", "chbPiatek", "chbSobota" }[(int)DateTime.Now.DayOfWeek];
+		foreach (var box in new[] { today, "chbLoginAktywny" })
+			using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a => { Ui.Field<CheckBox>(a, box).Checked = false; Ui.Click(a, "btnSave_Click"); })))
+			{
+				f.AddEdit(false);
+				if (box == today) Assert.Equal("Użytkownik ewa nie może logować się w tym dniu lub o tej godzinie", Login("ewa", "tajne"));
+			}
+		Assert.Equal("Użytkownik ewa jest nieaktywny", Login("ewa", "tajne"));
+
+		Ui.Field<ToolStripComboBox>(f, "cbAktywni").SelectedIndex = 2;
+		Ui.Click(f, "btnRefresh_Click");
+		Assert.Equal(new object[] { "ewa" }, Ui.Field<DataGridView>(f, "dgMain").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgcLogin"].Value));
+		f.Close();
+	}
+
 	[Fact]
 	public void JK_add_a_unit_picking_a_voivodeship_the_NIP_is_checked()
 	{

@@ -109,6 +109,42 @@ public class MainWindowTests
 	public void Database_of_another_version_stops_a_user_login() =>
 		UserLogin("UPDATE toolSysLicencja SET NumerWersji = '0.0.1'", Says("Niezgodność wersji"));
 
+	static void Menu(F_Main m, string item) => Ui.Field<ToolStripMenuItem>(m, item).PerformClick();
+
+	// Zarządzanie dostępem: the administrator adds jan, gives him access ("Dostępne wszystkie") and the JPK right (the first
+	// row, "pliki JPK": Brak → Pełny); jan logs in with his password, his JPK menu opens its browser, e-Deklaracje nothing.
+	[Fact]
+	public void User_given_access_and_rights_in_the_editor_logs_in_and_sees_the_menus_of_its_rights()
+	{
+		TestDatabase.Create();
+		Run(m =>
+		{
+			Menu(m, "mnuAdministracja_ZarzadzanieDostepem");
+			using (new Ui(Ui.Do<TorsaTec.F_Uzytkownicy_Add>(a =>
+			{
+				Ui.Field<TextBox>(a, "tbLogin").Text = "jan";
+				Ui.Field<TextBox>(a, "tbNazwa").Text = "Jan Kowalski";
+				Ui.Field<TextBox>(a, "tbPwd").Text = "tajne";
+				Ui.Click(a, "btnSave_Click");
+				Ui.Click(a, "mnuListaDostepow_AddAll_Click");
+				Ui.Field<TabControl>(a, "tabCtrl").SelectedTab = Ui.Field<TabPage>(a, "tabPg3");
+				Ui.Click(a, "dgAppRoles_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+				Ui.Click(a, "btnExit_Click");
+			})))
+				CommonInfo.FindFormOpen<TorsaTec.F_Uzytkownicy>().AddEdit(true);
+			CommonInfo.FindFormOpen<TorsaTec.F_Uzytkownicy>().Close();
+		}, Splash, Login("admin"));
+		var opened = new List<string>();
+		Run(m =>
+		{
+			Menu(m, "mnuJPK_SYRORIX_V7");
+			Menu(m, "mnuDeklaracje_SYRORIX");
+			opened.AddRange(m.MdiChildren.Select(f => f.GetType().Name));
+			foreach (var f in m.MdiChildren) f.Close();
+		}, Splash, Login("jan", "tajne"));
+		Assert.Equal(new[] { "F_PrzegladanieEksportu" }, opened);
+	}
+
 	[Fact]
 	public void Removed_seat_makes_the_licence_timer_end_the_program()
 	{
