@@ -486,6 +486,7 @@ public partial class F_Main
         Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0xEE);
         Icon = (System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
         IsMdiContainer = true;
+        MainMenuStrip = mnuMain;
         Name = "F_Main";
         StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Text = "GARRILIA";

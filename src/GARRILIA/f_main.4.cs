@@ -318,7 +318,7 @@ namespace GARRILIA
             CommonInfo.EnsureSessionId(CommonInfo.Conn);
 
             this.lblLicencja.Text = $"Licencja nr: {CommonInfo.LicenceNo}{(CommonInfo.LicenceType == "U" ? " bezterminowa, aktualizacje do " : " ważna do ")}{CommonInfo.LicenceDateExp.ToShortDateString()}";
-            this.Text = this.Text + $" z dnia {lic.LicAppBuildDate.ToShortDateString()}";
+            this.Text = this.Text.Split(new[] { " z dnia " }, StringSplitOptions.None)[0] + $" z dnia {lic.LicAppBuildDate.ToShortDateString()}";
 
             // A second check without the service flag decides whether work may continue. Service
             // logins skip it.

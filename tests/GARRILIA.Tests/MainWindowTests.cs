@@ -183,9 +183,9 @@ public class MainWindowTests
 			try
 			{
 				// Zakończ closes the program and Zmiana połączenia logs in again (the start tests cover that path); the hidden
-				// Magazyny and Okna (the MDI window list) have no Click handler.
+				// Magazyny and Okna (the MDI window list: its items are the open windows) have no Click handler.
 				var skip = new[] { "mnuProgram_Exit", "mnuProgram_ChangeConnection", "mnuAdministracja_Magazyny", "mnuOkna" };
-				foreach (var item in Items(Ui.Field<MenuStrip>(m, "mnuMain").Items).Where(i => !skip.Contains(i.Name)))
+				foreach (var item in Items(Ui.Field<MenuStrip>(m, "mnuMain").Items).Where(i => !skip.Contains(i.Name) && !skip.Contains(i.OwnerItem?.Name)))
 				{
 					var before = Application.OpenForms.Cast<Form>().ToList();
 					shown.Clear();
