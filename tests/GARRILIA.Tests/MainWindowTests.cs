@@ -31,6 +31,7 @@ public class MainWindowTests
 	static F_Main Run(Action<F_Main> inMain, params Action<Form>[] start)
 	{
 		Telemetry.Initialize();	// as Main does (once a process)
+		new FormSettingStore("F_Main").SetSettingValue("CurrentVersion", "1.0.0");	// the seeded version's changes seen: they open at a first start
 		Exception error = null;
 		var ui = new Ui(start);
 		var main = new F_Main(new string[0]);
@@ -108,6 +109,42 @@ public class MainWindowTests
 	public void Database_of_another_version_stops_a_user_login() =>
 		UserLogin("UPDATE toolSysLicencja SET NumerWersji = '0.0.1'", Says("Niezgodność wersji"));
 
+	static void Menu(F_Main m, string item) => Ui.Field<ToolStripMenuItem>(m, item).PerformClick();
+
+	// Zarządzanie dostępem: the administrator adds jan, gives him access ("Dostępne wszystkie") and the JPK right (the first
+	// row, "pliki JPK": Brak → Pełny); jan logs in with his password, his JPK menu opens its browser, e-Deklaracje nothing.
+	[Fact]
+	public void User_given_access_and_rights_in_the_editor_logs_in_and_sees_the_menus_of_its_rights()
+	{
+		TestDatabase.Create();
+		Run(m =>
+		{
+			Menu(m, "mnuAdministracja_ZarzadzanieDostepem");
+			using (new Ui(Ui.Do<TorsaTec.F_Uzytkownicy_Add>(a =>
+			{
+				Ui.Field<TextBox>(a, "tbLogin").Text = "jan";
+				Ui.Field<TextBox>(a, "tbNazwa").Text = "Jan Kowalski";
+				Ui.Field<TextBox>(a, "tbPwd").Text = "tajne";
+				Ui.Click(a, "btnSave_Click");
+				Ui.Click(a, "mnuListaDostepow_AddAll_Click");
+				Ui.Field<TabControl>(a, "tabCtrl").SelectedTab = Ui.Field<TabPage>(a, "tabPg3");
+				Ui.Click(a, "dgAppRoles_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+				Ui.Click(a, "btnExit_Click");
+			})))
+				CommonInfo.FindFormOpen<TorsaTec.F_Uzytkownicy>().AddEdit(true);
+			CommonInfo.FindFormOpen<TorsaTec.F_Uzytkownicy>().Close();
+		}, Splash, Login("admin"));
+		var opened = new List<string>();
+		Run(m =>
+		{
+			Menu(m, "mnuJPK_SYRORIX_V7");
+			Menu(m, "mnuDeklaracje_SYRORIX");
+			opened.AddRange(m.MdiChildren.Select(f => f.GetType().Name));
+			foreach (var f in m.MdiChildren) f.Close();
+		}, Splash, Login("jan", "tajne"));
+		Assert.Equal(new[] { "F_PrzegladanieEksportu" }, opened);
+	}
+
 	[Fact]
 	public void Removed_seat_makes_the_licence_timer_end_the_program()
 	{
@@ -146,9 +183,9 @@ public class MainWindowTests
 			try
 			{
 				// Zakończ closes the program and Zmiana połączenia logs in again (the start tests cover that path); the hidden
-				// Magazyny and Okna (the MDI window list) have no Click handler.
+				// Magazyny and Okna (the MDI window list: its items are the open windows) have no Click handler.
 				var skip = new[] { "mnuProgram_Exit", "mnuProgram_ChangeConnection", "mnuAdministracja_Magazyny", "mnuOkna" };
-				foreach (var item in Items(Ui.Field<MenuStrip>(m, "mnuMain").Items).Where(i => !skip.Contains(i.Name)))
+				foreach (var item in Items(Ui.Field<MenuStrip>(m, "mnuMain").Items).Where(i => !skip.Contains(i.Name) && !skip.Contains(i.OwnerItem?.Name)))
 				{
 					var before = Application.OpenForms.Cast<Form>().ToList();
 					shown.Clear();
