@@ -195,8 +195,8 @@ namespace SYRORIX
 
         private void ZapiszNaglowek5()
         {
-            // Every version other than v1_2 goes to the else branch. It uses the same header type
-            // but writes schema 1-3.
+            // Every version other than v1_2 goes to the else branch: the 1-3 header of the
+            // SkonsolidowanaJednostkaInna_1_3 root.
             if (_wersjaSpr == DefTypSprFin.WersjaSpr.v1_2)
             {
                 var nInna = new XMLSprFinSk.SkonsolidowanyNaglowek();
@@ -215,7 +215,7 @@ namespace SYRORIX
             }
             else
             {
-                var nInna = new XMLSprFinSk.SkonsolidowanyNaglowek();
+                var nInna = new XMLSprFinSk.SkonsolidowanyNaglowek_1_3();
                 nInna.DataSporzadzenia = (DateTime)dtpDataSp.Value;
                 nInna.OkresDo = (DateTime)dtpDataDo.Value;
                 nInna.OkresOd = (DateTime)dtpDataOd.Value;
@@ -227,7 +227,7 @@ namespace SYRORIX
                 nInna.SYRORIX_SymbolRokuBiez = _RokObr;
                 nInna.SYRORIX_SymbolRokuPoprz = SymbolRokuPoprz();
                 nInna.WariantSprawozdania = 1;
-                ((XMLSprFinSk.SkonsolidowanaJednostkaInna)skonsolidowanaJednostkaInna).Naglowek = nInna;
+                ((XMLSprFinSk.SkonsolidowanaJednostkaInna_1_3)skonsolidowanaJednostkaInna).Naglowek = nInna;
             }
         }
 
