@@ -251,14 +251,16 @@ namespace SYRORIX
                     drv.BeginEdit();
                 }
 
-                tbZnak.DataBindings.Add("Text", bs, "Znak", true, DataSourceUpdateMode.OnPropertyChanged);
+                // The drop-down lists of sign and type write on validation (SaveData validates
+                // them): under Mono a DropDownList combo raises no TextChanged when an item is chosen.
+                tbZnak.DataBindings.Add("Text", bs, "Znak", true, DataSourceUpdateMode.OnValidation);
                 tbZnak.MaxLength = dt.Columns["Znak"].MaxLength;
 
                 tbKonto.DataBindings.Add("Text", bs, "Konto", true, DataSourceUpdateMode.OnPropertyChanged);
                 tbKonto.MaxLength = dt.Columns["Konto"].MaxLength;
                 tbDotyczy.DataBindings.Add("SelectedValue", bs, "Dotyczy", true, DataSourceUpdateMode.OnPropertyChanged);
 
-                tbTyp.DataBindings.Add("Text", bs, "Typ", true, DataSourceUpdateMode.OnPropertyChanged);
+                tbTyp.DataBindings.Add("Text", bs, "Typ", true, DataSourceUpdateMode.OnValidation);
                 tbTyp.MaxLength = dt.Columns["Typ"].MaxLength;
 
                 tbWarunek.DataBindings.Add("Text", bs, "WarPM", true, DataSourceUpdateMode.OnPropertyChanged);
