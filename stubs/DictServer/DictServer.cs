@@ -1,5 +1,6 @@
-// Stand-in for the update server that F_Kraje's "Pobierz z internetu" reaches through TorsaTec.P88XMLSlowniki
-// (<base>/<module>/dir.xml, then the chosen file). It serves the files under XMLSlowniki/ on this machine:
+// Stand-in for the update server that F_Kraje's "Pobierz z internetu" and the statement definitions' download
+// (F_SprawozdaniaXML_Konstr, SprFin/) reach through TorsaTec.P88XMLSlowniki (<base>/<module>/dir.xml, then the chosen file).
+// It serves the files under XMLSlowniki/ on this machine:
 //   mono DictServer.exe [prefix] [folder]   (default http://localhost:8088/Pliki/XMLSlowniki/ and ./XMLSlowniki)
 // and the program is pointed at it with P88XMLSLOWNIKI_URL=http://localhost:8088/Pliki/XMLSlowniki
 // (a file:// address of the folder works as well, without this server).
