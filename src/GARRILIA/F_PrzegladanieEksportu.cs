@@ -244,8 +244,10 @@ namespace GARRILIA
                     // tblKlienci.IDOdbiorcy is no identity: the seller takes the next key. There is no
                     // list of status or type codes; the seller is of the type of the seeded customers.
                     int idKlienta = Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL("SELECT ISNULL(MAX(IDOdbiorcy),0)+1 FROM tblKlienci"));
+                    // The second address line "00-950 Warszawa" is the postcode and the town.
+                    Match adres = Regex.Match(s.Adres.AdresL2 ?? string.Empty, @"^(\d{2}-\d{3})\s+(.+)$");
                     TorsaTec.TorsaTecCommonHelperClass.DodajKlienta(string.Empty, "Firma", s.DaneIdentyfikacyjne.Nazwa.Left(50), idKlienta, null,
-                        s.DaneIdentyfikacyjne.Nazwa, s.Adres.AdresL1, s.Adres.AdresL2, null, s.Adres.KodKraju,
+                        s.DaneIdentyfikacyjne.Nazwa, s.Adres.AdresL1, adres.Success ? adres.Groups[2].Value : s.Adres.AdresL2, adres.Success ? adres.Groups[1].Value : null, s.Adres.KodKraju,
                         s.DaneIdentyfikacyjne.NIP, null, null, null, null, null, null, null, null, Guid.NewGuid());
                 }
                 id = TorsaTec.TorsaTecCommonHelperClass.SaveXMLToDatabase(fileName, jk, TypDok, kod, wariant, 1, f.Fa.P_1, f.Fa.P_1, false, false);

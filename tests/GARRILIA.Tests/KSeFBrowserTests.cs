@@ -65,8 +65,8 @@ public class KSeFBrowserTests : BrowserTests
 		Assert.Empty(komunikaty);
 		Assert.Equal(2, Wiersze(fk).Rows.Count);
 		Assert.Equal(klienci + 1, Klienci());
-		var s = CommonInfo.OpenSQLDataTable("SELECT Nazwa_Firmy, Ulica, Miasto, IDKraju FROM tblKlienci WHERE NIP_BEZ='5261040828'", false, null).Rows[0];
-		Assert.Equal("Hurtownia Zefir Sp. z o.o.|ul. Polna 7|00-950 Warszawa|PL", string.Join("|", s.ItemArray));
+		var s = CommonInfo.OpenSQLDataTable("SELECT Nazwa_Firmy, Ulica, Kod_Pocztowy, Miasto, IDKraju FROM tblKlienci WHERE NIP_BEZ='5261040828'", false, null).Rows[0];
+		Assert.Equal("Hurtownia Zefir Sp. z o.o.|ul. Polna 7|00-950|Warszawa|PL", string.Join("|", s.ItemArray));
 	}
 
 	[Fact]
