@@ -8,7 +8,7 @@ public class AdminTests
 {
 	static object Scalar(string sql) => CommonInfo.ReturnSingleValueFromSQL(sql);
 
-	static string RepoPath(string rel)
+	internal static string RepoPath(string rel)
 	{
 		var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
 		while (!Directory.Exists(Path.Combine(d.FullName, "stubs"))) d = d.Parent;

@@ -351,6 +351,95 @@ public class SprawozdaniaXMLTests : IDisposable
 	}
 
 	[Fact]
+	public void An_account_terms_sign_type_and_period_chosen_in_its_editor_are_stored_and_computed()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		Wywolaj(f, "Konstrukcja", (byte)1);
+		var k = Application.OpenForms.OfType<F_SprawozdaniaXML_Konstr>().Single();
+		Application.DoEvents();
+		Pole<BindingSource>(k, "bsS1").Position = 1;
+		Pole<TabControl>(k, "SF").SelectedTab = Pole<TabPage>(k, "SK");
+
+		// Line 2 is +SaldoWn(020) of the period's end: picked from the lists, -ObrotyWn(020) of BO, then -Ma(020) of the end.
+		foreach (var (typ, dotyczy) in new[] { ("ObrotyWn", 1), ("Ma", 0) })
+		{
+			Odpowiedz<F_SprawozdaniaXML_Konstr_AddK>(d =>
+			{
+				Pole<norneVia.gnComboBoxCtrl>(d, "tbZnak").SelectedIndex = 1;
+				Pole<norneVia.gnComboBoxCtrl>(d, "tbTyp").SelectedItem = typ;
+				Pole<norneVia.gnComboBoxCtrl>(d, "tbDotyczy").SelectedIndex = dotyczy;
+				Pole<Button>(d, "btnSave").PerformClick();
+			});
+			Wywolaj(k, "btnEdit2_Click", null, EventArgs.Empty);
+			var r = CommonInfo.OpenSQLDataTable($"SELECT Znak,Typ,Dotyczy FROM fkrZest_k WHERE UID_fkrZest='{Uid(2)}'", false, null).Rows[0];
+			Assert.Equal(("-", typ, dotyczy), ((string)r["Znak"], (string)r["Typ"], Convert.ToInt32(r["Dotyczy"])));
+		}
+		Assert.Equal("-Ma(020)", CommonInfo.ReturnSingleValueFromSQL($"SELECT Algorytm FROM fkrZest WHERE UID='{Uid(2)}'"));
+		k.Close();
+
+		Wywolaj(f, "Nalicz1_Click", null, EventArgs.Empty);
+		Assert.Equal(new decimal[] { -200, -200, 1400, 1200 }, Pole<DataTable>(f, "dtS1").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray());
+	}
+
+	[Fact]
+	public void A_text_of_the_introduction_is_written_in_its_long_text_editor()
+	{
+		TestDatabase.Open();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		Odpowiedz<F_SprawozdaniaXML_Rozw>(d =>
+		{
+			Pole<RichTextBox>(d, "rXX").Text = "Zasady przyjęte w jednostce";
+			Pole<Button>(d, "btnSave").PerformClick();
+		});
+		Wywolaj(f, "btnZasadyRach_Click", null, EventArgs.Empty);
+		Assert.Equal("Zasady przyjęte w jednostce", Pole<DataRowView>(f, "drvW")["ZasadyRach"]);
+	}
+
+	[Fact]
+	public void A_consolidated_units_comparative_profit_and_loss_prints_by_its_statement_pattern()
+	{
+		TestDatabase.Open();
+		CommonInfo.ExecuteNonQuerySQL("UPDATE fksJednKalk SET Sprawozdania=5 WHERE JK=1");
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		Pole<TabControl>(f, "SF").SelectedTab = Pole<TabPage>(f, "tabRZISPor");
+		Wywolaj(f, "btnPrint3_1_Click", null, EventArgs.Empty);
+
+		var wydruk = Application.OpenForms.OfType<FRPrintingForm.F_PrintFR>().Single();
+		Assert.Equal("JednostkaSkonsolidowanaRZiSPor_v1_3", wydruk.ReportFileName);
+		Assert.Equal("1-3", Assert.Single((List<XMLSprFinSk.SkonsolidowanyNaglowek_1_3>)wydruk.ObjectHeaderToPrint).KodSprawozdania.wersjaSchemy);
+		Assert.NotNull(Assert.Single((List<XMLSprFinSk.RZiSPor>)wydruk.ObjectToPrint));
+		wydruk.Close();
+	}
+
+	[Fact]
+	public void Definitions_downloaded_from_the_dictionary_server_replace_the_balance_sheets()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		Wywolaj(f, "Konstrukcja", (byte)1);
+		var k = Application.OpenForms.OfType<F_SprawozdaniaXML_Konstr>().Single();
+		Application.DoEvents();
+		// "Pobierz z internetu": the update server is the dictionary folder of stubs/DictServer (SprFin/podst_Bilans.xml).
+		Environment.SetEnvironmentVariable("P88XMLSLOWNIKI_URL", new Uri(AdminTests.RepoPath("stubs/DictServer/XMLSlowniki")).AbsoluteUri);
+		try
+		{
+			using (new Ui(Ui.Do<TorsaTec.F_ListaPlikow>(l => Ui.Click(l, "btnSave_Click")), Ui.Reply(DialogResult.Yes)))
+				Ui.Click(k, "btnPobierzZInt_Click");
+		}
+		finally
+		{
+			Environment.SetEnvironmentVariable("P88XMLSLOWNIKI_URL", null);
+		}
+		Assert.Equal(26, Ile("SELECT COUNT(*) FROM fkrZest WHERE JK=1 AND RokObr='2026' AND Zestawienie=1"));
+		Assert.Equal(0, Ile($"SELECT COUNT(*) FROM fkrZest WHERE UID='{Uid(2)}'"));
+		Assert.Equal("+SaldoWn(010)-SaldoMa(071)", CommonInfo.ReturnSingleValueFromSQL("SELECT Algorytm FROM fkrZest WHERE JK=1 AND RokObr='2026' AND Zestawienie=1 AND Lp=8"));
+		k.Close();
+	}
+
+	[Fact]
 	public void Choosing_another_unit_reloads_its_data_and_is_remembered()
 	{
 		TestDatabase.Open();

@@ -38,7 +38,8 @@ public sealed class Ui : IDisposable
 				}
 				busy.Add(f);
 				try { answers.Dequeue()(f); }
-				catch (Exception ex) { unexpected.Add((ex.InnerException ?? ex).ToString()); }
+				// A failed answer (the window was not the one expected) drops the rest, so this window and the next are closed.
+				catch (Exception ex) { unexpected.Add((ex.InnerException ?? ex).ToString()); answers.Clear(); }
 				finally { busy.Remove(f); }
 			}
 	}
