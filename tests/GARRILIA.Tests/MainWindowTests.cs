@@ -53,6 +53,7 @@ public class MainWindowTests
 		Application.Run(main);
 		Application.Idle -= idle;
 		main.Dispose();	// with its licence timer: the loop ends with the process in Main, not here
+		Ui.Field<System.Windows.Forms.Timer>(main, "timerLic").Stop();	// timerLic_Tick starts it again after ending the loop
 		ui?.Dispose();
 		if (error != null) throw new Exception("in the main window", error);
 		return main;
