@@ -22,39 +22,12 @@ public class PrintTests
 		CommonInfo.LoginType = TypesOfLogin.Admin;
 	}
 
-	// Runs the action, answering the windows it opens modally, one answer a window, in order.
+	// Runs the action, answering the windows it opens modally, one answer a window, in order; a window more (or one
+	// whose answer throws) is closed and fails the test instead of waiting.
 	static void Odpowiadaj(Action act, params Action<Form>[] odpowiedzi)
 	{
-		var kolejka = new Queue<Action<Form>>(odpowiedzi);
-		var seen = new HashSet<Form>();
-		Exception blad = null;
-		EventHandler answer = (s, e) =>
-		{
-			foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
-				if (d.Modal && d.Visible && kolejka.Count > 0 && seen.Add(d))
-					try
-					{
-						kolejka.Dequeue()(d);
-					}
-					catch (Exception ex)
-					{
-						// An answer that does not fit its window closes it, so the test ends instead of waiting.
-						blad ??= new InvalidOperationException("Okno '" + d.Text + "': " + ex.Message, ex);
-						d.Close();
-					}
-		};
-		Application.Idle += answer;
-		try
-		{
+		using (new Ui(odpowiedzi))
 			act();
-		}
-		finally
-		{
-			Application.Idle -= answer;
-		}
-		if (blad != null)
-			throw blad;
-		Assert.Empty(kolejka);
 	}
 
 	static Button Przycisk(Form d, params string[] teksty) => Controls(d).OfType<Button>().First(b => teksty.Contains(b.Text));

@@ -143,20 +143,6 @@ public class SprawozdaniaXMLTests : IDisposable
 		Assert.Equal("2025/12", Pole<string>(f, "napBS1"));
 	}
 
-	/// <summary>Answers the next modal window the code opens (once it shows) with the given action.</summary>
-	static void Odpowiedz<T>(Action<T> odpowiedz) where T : Form
-	{
-		EventHandler h = null;
-		h = (s, e) =>
-		{
-			var okno = Application.OpenForms.OfType<T>().FirstOrDefault(o => o.Modal && o.Visible);
-			if (okno == null) return;
-			Application.Idle -= h;
-			odpowiedz(okno);
-		};
-		Application.Idle += h;
-	}
-
 	[Fact]
 	public void A_line_amount_edited_is_read_again_and_moves_the_lines_that_sum_it()
 	{
@@ -167,12 +153,12 @@ public class SprawozdaniaXMLTests : IDisposable
 		SF.SelectedTab = Pole<TabPage>(f, "tabBilans");
 		Pole<BindingSource>(f, "bsS1").Position = 1;
 
-		Odpowiedz<F_SprawozdaniaXML_Add>(d =>
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Add>(d =>
 		{
 			Pole<TextBox>(d, "tbKwota2").Text = "1500.00";
 			Pole<Button>(d, "btnOK").PerformClick();
-		});
-		Wywolaj(f, "Edit1");
+		})))
+			Wywolaj(f, "Edit1");
 
 		var dt = Pole<DataTable>(f, "dtS1");
 		Assert.Equal(new decimal[] { 1500, 1500, 1400, 2900 }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray());
@@ -283,8 +269,8 @@ public class SprawozdaniaXMLTests : IDisposable
 		TestDatabase.Open();
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
 		bool zapytano = false;
-		Odpowiedz<F_LicFunctionActivator>(d => { zapytano = true; d.DialogResult = DialogResult.Cancel; });
-		Wywolaj(f, "SaveXML", false);
+		using (new Ui(Ui.Do<F_LicFunctionActivator>(d => { zapytano = true; d.DialogResult = DialogResult.Cancel; })))
+			Wywolaj(f, "SaveXML", false);
 		Assert.True(zapytano);
 		Assert.True(Pole<Button>(f, "btnSave").Enabled);
 		Assert.Null(Pole<object>(f, "jednostkaInna"));
@@ -296,23 +282,23 @@ public class SprawozdaniaXMLTests : IDisposable
 		TestDatabase.Open();
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
 
-		Odpowiedz<F_SprawozdaniaXML_Add0>(d =>
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Add0>(d =>
 		{
 			Pole<TextBox>(d, "tbNazwaPozycji").Text = "Zdarzenia po dniu bilansowym";
 			Pole<TextBox>(d, "tbOpis").Text = "Brak";
 			Pole<Button>(d, "btnOK").PerformClick();
-		});
-		Wywolaj(f, "AddEdit0", true);
+		})))
+			Wywolaj(f, "AddEdit0", true);
 		var poz = Assert.Single(Pole<DataTable>(f, "dtS0").Rows.Cast<DataRow>());
 		Assert.Equal(("Zdarzenia po dniu bilansowym", "Brak", "2026"), ((string)poz["NazwaPozycji"], (string)poz["Opis"], (string)poz["RokObr"]));
 
-		Odpowiedz<F_SprawozdaniaXML_Add8>(d =>
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Add8>(d =>
 		{
 			Pole<TextBox[]>(d, "tbPola")[0].Text = "Córka Sp. z o.o., Kraków";
 			Pole<TextBox>(d, "tbUdzial").Text = "75";
 			Pole<Button>(d, "btnOK").PerformClick();
-		});
-		Wywolaj(f, "AddEdit8", true);
+		})))
+			Wywolaj(f, "AddEdit8", true);
 		var jedn = Assert.Single(Pole<DataTable>(f, "dtS8").Rows.Cast<DataRow>());
 		Assert.Equal(("Córka Sp. z o.o., Kraków", 75m, (byte)1), ((string)jedn["NazwaSiedziba"], Convert.ToDecimal(jedn["Udzial"]), Convert.ToByte(jedn["TypJK"])));
 	}
@@ -329,8 +315,8 @@ public class SprawozdaniaXMLTests : IDisposable
 		var k = Application.OpenForms.OfType<F_SprawozdaniaXML_Konstr>().Single();
 		Application.DoEvents();
 
-		Odpowiedz<Form>(d => d.DialogResult = DialogResult.Yes);
-		Wywolaj(k, "btnWczytPoprzeRok_Click", null, EventArgs.Empty);
+		using (new Ui(Ui.Reply(DialogResult.Yes)))
+			Wywolaj(k, "btnWczytPoprzeRok_Click", null, EventArgs.Empty);
 		Assert.Equal(4, Ile("SELECT COUNT(*) FROM fkrZest WHERE JK=1 AND RokObr='2026' AND Zestawienie=1"));
 		Assert.Equal(3, Ile("SELECT COUNT(*) FROM fkrZest_k s INNER JOIN fkrZest z ON z.UID=s.UID_fkrZest WHERE z.RokObr='2026'"));
 		Assert.Equal("+SaldoWn(100)+SaldoWn(130)", CommonInfo.ReturnSingleValueFromSQL("SELECT Algorytm FROM fkrZest WHERE RokObr='2026' AND Lp=3"));

@@ -15,7 +15,7 @@ public sealed class Ui : IDisposable
 	readonly List<string> unexpected = new List<string>();
 	readonly HashSet<Form> busy = new HashSet<Form>();
 
-	static string Describe(Form f) => f.GetType().Name + " \"" + f.Text + "\" " + string.Join(" ", All(f).OfType<Label>().Select(l => l.Text));
+	static string Describe(Form f) => f.GetType().Name + " \"" + f.Text + "\" " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) + string.Join(" ", All(f).OfType<Label>().Select(l => l.Text));
 
 	public Ui(params Action<Form>[] answers)
 	{
@@ -38,7 +38,7 @@ public sealed class Ui : IDisposable
 				}
 				busy.Add(f);
 				try { answers.Dequeue()(f); }
-				catch (Exception ex) { unexpected.Add((ex.InnerException ?? ex).ToString()); }
+				catch (Exception ex) { unexpected.Add((ex.InnerException ?? ex).ToString()); f.DialogResult = DialogResult.Cancel; }
 				finally { busy.Remove(f); }
 			}
 	}
