@@ -472,6 +472,7 @@ namespace GARRILIA
 
             if (sendOK)
             {
+                btnSendToUBD.Enabled = false;
                 if (Convert.ToString(tbWersja.Tag) == "Z")
                 {
                     // The refID is written to the row before polling starts, so it survives an

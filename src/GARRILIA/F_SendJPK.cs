@@ -1000,6 +1000,7 @@ namespace GARRILIA
                         // falls back to a case-insensitive match.
                         drv["refID"] = JSONInfo.ReferenceNumber;
                         drv["WersjaB"] = chbBramkaTestowa.Checked;
+                        btnSendToUBD.Enabled = false;
                         // The status is queried right after FinishUpload. If processing is not
                         // finished, the UPO can be fetched later with the button.
                         PobierzUPO(JSONInfo.ReferenceNumber);
