@@ -152,20 +152,6 @@ public class SprawozdaniaXMLTests : IDisposable
 		finally { Thread.CurrentThread.CurrentCulture = kultura; }
 	}
 
-	/// <summary>Answers the next modal window the code opens (once it shows) with the given action.</summary>
-	static void Odpowiedz<T>(Action<T> odpowiedz) where T : Form
-	{
-		EventHandler h = null;
-		h = (s, e) =>
-		{
-			var okno = Application.OpenForms.OfType<T>().FirstOrDefault(o => o.Modal && o.Visible);
-			if (okno == null) return;
-			Application.Idle -= h;
-			odpowiedz(okno);
-		};
-		Application.Idle += h;
-	}
-
 	[Fact]
 	public void A_line_amount_edited_is_read_again_and_moves_the_lines_that_sum_it()
 	{
@@ -296,8 +282,8 @@ public class SprawozdaniaXMLTests : IDisposable
 		TestDatabase.Open();
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
 		bool zapytano = false;
-		Odpowiedz<F_LicFunctionActivator>(d => { zapytano = true; d.DialogResult = DialogResult.Cancel; });
-		Wywolaj(f, "SaveXML", false);
+		using (new Ui(Ui.Do<F_LicFunctionActivator>(d => { zapytano = true; d.DialogResult = DialogResult.Cancel; })))
+			Wywolaj(f, "SaveXML", false);
 		Assert.True(zapytano);
 		Assert.True(Pole<Button>(f, "btnSave").Enabled);
 		Assert.Null(Pole<object>(f, "jednostkaInna"));
@@ -309,26 +295,26 @@ public class SprawozdaniaXMLTests : IDisposable
 		TestDatabase.Open();
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
 
-		Odpowiedz<F_SprawozdaniaXML_Add0>(d =>
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Add0>(d =>
 		{
 			Pole<TextBox>(d, "tbNazwaPozycji").Text = "Zdarzenia po dniu bilansowym";
 			Pole<TextBox>(d, "tbOpis").Text = "Brak";
 			Pole<Button>(d, "btnOK").PerformClick();
-		});
-		Wywolaj(f, "AddEdit0", true);
+		})))
+			Wywolaj(f, "AddEdit0", true);
 		var poz = Assert.Single(Pole<DataTable>(f, "dtS0").Rows.Cast<DataRow>());
 		Assert.Equal(("Zdarzenia po dniu bilansowym", "Brak", "2026"), ((string)poz["NazwaPozycji"], (string)poz["Opis"], (string)poz["RokObr"]));
 
 		// The share typed with the Polish decimal comma.
 		PoPolsku(() =>
 		{
-			Odpowiedz<F_SprawozdaniaXML_Add8>(d =>
+			using (new Ui(Ui.Do<F_SprawozdaniaXML_Add8>(d =>
 			{
 				Pole<TextBox[]>(d, "tbPola")[0].Text = "Córka Sp. z o.o., Kraków";
 				Pole<TextBox>(d, "tbUdzial").Text = "40,5";
 				Pole<Button>(d, "btnOK").PerformClick();
-			});
-			Wywolaj(f, "AddEdit8", true);
+			})))
+				Wywolaj(f, "AddEdit8", true);
 		});
 		var jedn = Assert.Single(Pole<DataTable>(f, "dtS8").Rows.Cast<DataRow>());
 		Assert.Equal(("Córka Sp. z o.o., Kraków", 40.5m, (byte)1), ((string)jedn["NazwaSiedziba"], Convert.ToDecimal(jedn["Udzial"]), Convert.ToByte(jedn["TypJK"])));
@@ -346,8 +332,8 @@ public class SprawozdaniaXMLTests : IDisposable
 		var k = Application.OpenForms.OfType<F_SprawozdaniaXML_Konstr>().Single();
 		Application.DoEvents();
 
-		Odpowiedz<Form>(d => d.DialogResult = DialogResult.Yes);
-		Wywolaj(k, "btnWczytPoprzeRok_Click", null, EventArgs.Empty);
+		using (new Ui(Ui.Reply(DialogResult.Yes)))
+			Wywolaj(k, "btnWczytPoprzeRok_Click", null, EventArgs.Empty);
 		Assert.Equal(4, Ile("SELECT COUNT(*) FROM fkrZest WHERE JK=1 AND RokObr='2026' AND Zestawienie=1"));
 		Assert.Equal(3, Ile("SELECT COUNT(*) FROM fkrZest_k s INNER JOIN fkrZest z ON z.UID=s.UID_fkrZest WHERE z.RokObr='2026'"));
 		Assert.Equal("+SaldoWn(100)+SaldoWn(130)", CommonInfo.ReturnSingleValueFromSQL("SELECT Algorytm FROM fkrZest WHERE RokObr='2026' AND Lp=3"));
@@ -382,14 +368,14 @@ public class SprawozdaniaXMLTests : IDisposable
 		// Line 2 is +SaldoWn(020) of the period's end: picked from the lists, -ObrotyWn(020) of BO, then -Ma(020) of the end.
 		foreach (var (typ, dotyczy) in new[] { ("ObrotyWn", 1), ("Ma", 0) })
 		{
-			Odpowiedz<F_SprawozdaniaXML_Konstr_AddK>(d =>
+			using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddK>(d =>
 			{
 				Pole<norneVia.gnComboBoxCtrl>(d, "tbZnak").SelectedIndex = 1;
 				Pole<norneVia.gnComboBoxCtrl>(d, "tbTyp").SelectedItem = typ;
 				Pole<norneVia.gnComboBoxCtrl>(d, "tbDotyczy").SelectedIndex = dotyczy;
 				Pole<Button>(d, "btnSave").PerformClick();
-			});
-			Wywolaj(k, "btnEdit2_Click", null, EventArgs.Empty);
+			})))
+				Wywolaj(k, "btnEdit2_Click", null, EventArgs.Empty);
 			var r = CommonInfo.OpenSQLDataTable($"SELECT Znak,Typ,Dotyczy FROM fkrZest_k WHERE UID_fkrZest='{Uid(2)}'", false, null).Rows[0];
 			Assert.Equal(("-", typ, dotyczy), ((string)r["Znak"], (string)r["Typ"], Convert.ToInt32(r["Dotyczy"])));
 		}
@@ -405,12 +391,12 @@ public class SprawozdaniaXMLTests : IDisposable
 	{
 		TestDatabase.Open();
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
-		Odpowiedz<F_SprawozdaniaXML_Rozw>(d =>
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Rozw>(d =>
 		{
 			Pole<RichTextBox>(d, "rXX").Text = "Zasady przyjęte w jednostce";
 			Pole<Button>(d, "btnSave").PerformClick();
-		});
-		Wywolaj(f, "btnZasadyRach_Click", null, EventArgs.Empty);
+		})))
+			Wywolaj(f, "btnZasadyRach_Click", null, EventArgs.Empty);
 		Assert.Equal("Zasady przyjęte w jednostce", Pole<DataRowView>(f, "drvW")["ZasadyRach"]);
 	}
 
