@@ -69,20 +69,26 @@ public class AdminTests
 		return f.CheckLogin() ?? "OK " + f.LoginType;
 	}
 
-	[Fact]
-	public void Uzytkownicy_add_a_user_who_logs_in_and_changes_the_password()
+	/// <summary>Adds a user with the password "tajne" in the users editor, as the list's Dodaj opens it.</summary>
+	static void Dodaj(F_Uzytkownicy f, string login, string nazwa)
 	{
-		TestDatabase.Open();
-		var f = Ui.OpenMdi(new F_Uzytkownicy(true));
 		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a =>
 		{
-			Ui.Field<TextBox>(a, "tbLogin").Text = "jan";
-			Ui.Field<TextBox>(a, "tbNazwa").Text = "Jan Kowalski";
+			Ui.Field<TextBox>(a, "tbLogin").Text = login;
+			Ui.Field<TextBox>(a, "tbNazwa").Text = nazwa;
 			Ui.Field<TextBox>(a, "tbPwd").Text = "tajne";
 			Ui.Click(a, "btnSave_Click");
 			Ui.Click(a, "btnExit_Click");
 		})))
 			f.AddEdit(true);
+	}
+
+	[Fact]
+	public void Uzytkownicy_add_a_user_who_logs_in_and_changes_the_password()
+	{
+		TestDatabase.Open();
+		var f = Ui.OpenMdi(new F_Uzytkownicy(true));
+		Dodaj(f, "jan", "Jan Kowalski");
 		Assert.Equal("U", Scalar("SELECT typ FROM toolSysUzytkownicy WHERE Login='jan'"));
 		Assert.Equal("OK U", Login("jan", "tajne"));
 		Assert.Equal("Nieprawidłowy login lub hasło", Login("jan", "zle"));
@@ -111,15 +117,7 @@ public class AdminTests
 	{
 		TestDatabase.Open();
 		var f = Ui.OpenMdi(new F_Uzytkownicy(true));
-		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a =>
-		{
-			Ui.Field<TextBox>(a, "tbLogin").Text = "ewa";
-			Ui.Field<TextBox>(a, "tbNazwa").Text = "Ewa Nowak";
-			Ui.Field<TextBox>(a, "tbPwd").Text = "tajne";
-			Ui.Click(a, "btnSave_Click");
-			Ui.Click(a, "btnExit_Click");
-		})))
-			f.AddEdit(true);
+		Dodaj(f, "ewa", "Ewa Nowak");
 		var today = new[] { "chbNiedziela", "chbPoniedzialek", "chbWtorek", "chbSroda", "chbCzwartek", "chbPiatek", "chbSobota" }[(int)DateTime.Now.DayOfWeek];
 		foreach (var box in new[] { today, "chbLoginAktywny" })
 			using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a => { Ui.Field<CheckBox>(a, box).Checked = false; Ui.Click(a, "btnSave_Click"); })))

@@ -320,6 +320,15 @@ public class SprawozdaniaXMLTests : IDisposable
 		Assert.Equal(("Córka Sp. z o.o., Kraków", 40.5m, (byte)1), ((string)jedn["NazwaSiedziba"], Convert.ToDecimal(jedn["Udzial"]), Convert.ToByte(jedn["TypJK"])));
 	}
 
+	/// <summary>The balance sheet's definitions window, as the statements screen opens it.</summary>
+	static F_SprawozdaniaXML_Konstr Konstrukcja(F_SprawozdaniaXML f)
+	{
+		Wywolaj(f, "Konstrukcja", (byte)1);
+		var k = Application.OpenForms.OfType<F_SprawozdaniaXML_Konstr>().Single();
+		Application.DoEvents();
+		return k;
+	}
+
 	static int Ile(string sql) => Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL(sql));
 
 	[Fact]
@@ -328,9 +337,7 @@ public class SprawozdaniaXMLTests : IDisposable
 		TestDatabase.Open();
 		Zasiej("2025");
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
-		Wywolaj(f, "Konstrukcja", (byte)1);
-		var k = Application.OpenForms.OfType<F_SprawozdaniaXML_Konstr>().Single();
-		Application.DoEvents();
+		var k = Konstrukcja(f);
 
 		using (new Ui(Ui.Reply(DialogResult.Yes)))
 			Wywolaj(k, "btnWczytPoprzeRok_Click", null, EventArgs.Empty);
@@ -359,9 +366,7 @@ public class SprawozdaniaXMLTests : IDisposable
 		TestDatabase.Open();
 		Zasiej();
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
-		Wywolaj(f, "Konstrukcja", (byte)1);
-		var k = Application.OpenForms.OfType<F_SprawozdaniaXML_Konstr>().Single();
-		Application.DoEvents();
+		var k = Konstrukcja(f);
 		Pole<BindingSource>(k, "bsS1").Position = 1;
 		Pole<TabControl>(k, "SF").SelectedTab = Pole<TabPage>(k, "SK");
 
@@ -422,9 +427,7 @@ public class SprawozdaniaXMLTests : IDisposable
 		TestDatabase.Open();
 		Zasiej();
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
-		Wywolaj(f, "Konstrukcja", (byte)1);
-		var k = Application.OpenForms.OfType<F_SprawozdaniaXML_Konstr>().Single();
-		Application.DoEvents();
+		var k = Konstrukcja(f);
 		// "Pobierz z internetu": the update server is the dictionary folder of stubs/DictServer (SprFin/podst_Bilans.xml).
 		Environment.SetEnvironmentVariable("P88XMLSLOWNIKI_URL", new Uri(AdminTests.RepoPath("stubs/DictServer/XMLSlowniki")).AbsoluteUri);
 		try
