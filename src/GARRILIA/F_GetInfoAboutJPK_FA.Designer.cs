@@ -171,7 +171,7 @@ namespace GARRILIA
             this.lblSumaWierszyFaktur_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblSumaWierszyFaktur_Wartosc.Location = new System.Drawing.Point(603, 44);
             this.lblSumaWierszyFaktur_Wartosc.Name = "lblSumaWierszyFaktur_Wartosc";
-            this.lblSumaWierszyFaktur_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblSumaWierszyFaktur_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblSumaWierszyFaktur_Wartosc.TabIndex = 17;
             this.lblSumaWierszyFaktur_Wartosc.Text = "0,00";
             this.lblSumaWierszyFaktur_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -182,7 +182,7 @@ namespace GARRILIA
             this.lblLiczbaWierszyFaktur_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblLiczbaWierszyFaktur_Wartosc.Location = new System.Drawing.Point(603, 18);
             this.lblLiczbaWierszyFaktur_Wartosc.Name = "lblLiczbaWierszyFaktur_Wartosc";
-            this.lblLiczbaWierszyFaktur_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblLiczbaWierszyFaktur_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblLiczbaWierszyFaktur_Wartosc.TabIndex = 15;
             this.lblLiczbaWierszyFaktur_Wartosc.Text = "0";
             this.lblLiczbaWierszyFaktur_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -211,7 +211,7 @@ namespace GARRILIA
             this.lblLiczbaFaktur_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblLiczbaFaktur_Wartosc.Location = new System.Drawing.Point(175, 19);
             this.lblLiczbaFaktur_Wartosc.Name = "lblLiczbaFaktur_Wartosc";
-            this.lblLiczbaFaktur_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblLiczbaFaktur_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblLiczbaFaktur_Wartosc.TabIndex = 11;
             this.lblLiczbaFaktur_Wartosc.Text = "0";
             this.lblLiczbaFaktur_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -231,7 +231,7 @@ namespace GARRILIA
             this.lblSumaFaktur_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblSumaFaktur_Wartosc.Location = new System.Drawing.Point(175, 45);
             this.lblSumaFaktur_Wartosc.Name = "lblSumaFaktur_Wartosc";
-            this.lblSumaFaktur_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblSumaFaktur_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblSumaFaktur_Wartosc.TabIndex = 9;
             this.lblSumaFaktur_Wartosc.Text = "0,00";
             this.lblSumaFaktur_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;

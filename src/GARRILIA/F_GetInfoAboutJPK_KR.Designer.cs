@@ -173,7 +173,7 @@ namespace GARRILIA
             this.lblLiczbaWierszylblLiczbaWierszyZapisow_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblLiczbaWierszylblLiczbaWierszyZapisow_Wartosc.Location = new System.Drawing.Point(603, 18);
             this.lblLiczbaWierszylblLiczbaWierszyZapisow_Wartosc.Name = "lblLiczbaWierszylblLiczbaWierszyZapisow_Wartosc";
-            this.lblLiczbaWierszylblLiczbaWierszyZapisow_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblLiczbaWierszylblLiczbaWierszyZapisow_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblLiczbaWierszylblLiczbaWierszyZapisow_Wartosc.TabIndex = 15;
             this.lblLiczbaWierszylblLiczbaWierszyZapisow_Wartosc.Text = "0";
             this.lblLiczbaWierszylblLiczbaWierszyZapisow_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -193,7 +193,7 @@ namespace GARRILIA
             this.lblStronaWN_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblStronaWN_Wartosc.Location = new System.Drawing.Point(403, 45);
             this.lblStronaWN_Wartosc.Name = "lblStronaWN_Wartosc";
-            this.lblStronaWN_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblStronaWN_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblStronaWN_Wartosc.TabIndex = 13;
             this.lblStronaWN_Wartosc.Text = "0,00";
             this.lblStronaWN_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -213,7 +213,7 @@ namespace GARRILIA
             this.lblLiczbaWierszyDziennika_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblLiczbaWierszyDziennika_Wartosc.Location = new System.Drawing.Point(175, 19);
             this.lblLiczbaWierszyDziennika_Wartosc.Name = "lblLiczbaWierszyDziennika_Wartosc";
-            this.lblLiczbaWierszyDziennika_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblLiczbaWierszyDziennika_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblLiczbaWierszyDziennika_Wartosc.TabIndex = 11;
             this.lblLiczbaWierszyDziennika_Wartosc.Text = "0";
             this.lblLiczbaWierszyDziennika_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -233,7 +233,7 @@ namespace GARRILIA
             this.lblSumaKwotOperacji_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblSumaKwotOperacji_Wartosc.Location = new System.Drawing.Point(175, 45);
             this.lblSumaKwotOperacji_Wartosc.Name = "lblSumaKwotOperacji_Wartosc";
-            this.lblSumaKwotOperacji_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblSumaKwotOperacji_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblSumaKwotOperacji_Wartosc.TabIndex = 9;
             this.lblSumaKwotOperacji_Wartosc.Text = "0,00";
             this.lblSumaKwotOperacji_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -253,7 +253,7 @@ namespace GARRILIA
             this.lblStronaMA_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblStronaMA_Wartosc.Location = new System.Drawing.Point(603, 44);
             this.lblStronaMA_Wartosc.Name = "lblStronaMA_Wartosc";
-            this.lblStronaMA_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblStronaMA_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblStronaMA_Wartosc.TabIndex = 17;
             this.lblStronaMA_Wartosc.Text = "0,00";
             this.lblStronaMA_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;

@@ -202,7 +202,7 @@ namespace GARRILIA
             this.lblLiczbaPZ_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblLiczbaPZ_Wartosc.Location = new System.Drawing.Point(175, 19);
             this.lblLiczbaPZ_Wartosc.Name = "lblLiczbaPZ_Wartosc";
-            this.lblLiczbaPZ_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblLiczbaPZ_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblLiczbaPZ_Wartosc.TabIndex = 11;
             this.lblLiczbaPZ_Wartosc.Text = "0";
             this.lblLiczbaPZ_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -222,7 +222,7 @@ namespace GARRILIA
             this.lblSumaWierszyPZ_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblSumaWierszyPZ_Wartosc.Location = new System.Drawing.Point(175, 45);
             this.lblSumaWierszyPZ_Wartosc.Name = "lblSumaWierszyPZ_Wartosc";
-            this.lblSumaWierszyPZ_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblSumaWierszyPZ_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblSumaWierszyPZ_Wartosc.TabIndex = 9;
             this.lblSumaWierszyPZ_Wartosc.Text = "0,00";
             this.lblSumaWierszyPZ_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -242,7 +242,7 @@ namespace GARRILIA
             this.lblLiczbaWZ_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblLiczbaWZ_Wartosc.Location = new System.Drawing.Point(604, 19);
             this.lblLiczbaWZ_Wartosc.Name = "lblLiczbaWZ_Wartosc";
-            this.lblLiczbaWZ_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblLiczbaWZ_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblLiczbaWZ_Wartosc.TabIndex = 15;
             this.lblLiczbaWZ_Wartosc.Text = "0";
             this.lblLiczbaWZ_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -262,7 +262,7 @@ namespace GARRILIA
             this.lblSumaWierszyWZ_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblSumaWierszyWZ_Wartosc.Location = new System.Drawing.Point(604, 45);
             this.lblSumaWierszyWZ_Wartosc.Name = "lblSumaWierszyWZ_Wartosc";
-            this.lblSumaWierszyWZ_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblSumaWierszyWZ_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblSumaWierszyWZ_Wartosc.TabIndex = 13;
             this.lblSumaWierszyWZ_Wartosc.Text = "0,00";
             this.lblSumaWierszyWZ_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -282,7 +282,7 @@ namespace GARRILIA
             this.lblLiczbaRW_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblLiczbaRW_Wartosc.Location = new System.Drawing.Point(175, 81);
             this.lblLiczbaRW_Wartosc.Name = "lblLiczbaRW_Wartosc";
-            this.lblLiczbaRW_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblLiczbaRW_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblLiczbaRW_Wartosc.TabIndex = 19;
             this.lblLiczbaRW_Wartosc.Text = "0";
             this.lblLiczbaRW_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -302,7 +302,7 @@ namespace GARRILIA
             this.lblSumaWierszyRW_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblSumaWierszyRW_Wartosc.Location = new System.Drawing.Point(175, 107);
             this.lblSumaWierszyRW_Wartosc.Name = "lblSumaWierszyRW_Wartosc";
-            this.lblSumaWierszyRW_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblSumaWierszyRW_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblSumaWierszyRW_Wartosc.TabIndex = 17;
             this.lblSumaWierszyRW_Wartosc.Text = "0,00";
             this.lblSumaWierszyRW_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -322,7 +322,7 @@ namespace GARRILIA
             this.lblLiczbaMM_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblLiczbaMM_Wartosc.Location = new System.Drawing.Point(604, 80);
             this.lblLiczbaMM_Wartosc.Name = "lblLiczbaMM_Wartosc";
-            this.lblLiczbaMM_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblLiczbaMM_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblLiczbaMM_Wartosc.TabIndex = 23;
             this.lblLiczbaMM_Wartosc.Text = "0";
             this.lblLiczbaMM_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -342,7 +342,7 @@ namespace GARRILIA
             this.lblSumaWierszyMM_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblSumaWierszyMM_Wartosc.Location = new System.Drawing.Point(604, 106);
             this.lblSumaWierszyMM_Wartosc.Name = "lblSumaWierszyMM_Wartosc";
-            this.lblSumaWierszyMM_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblSumaWierszyMM_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblSumaWierszyMM_Wartosc.TabIndex = 21;
             this.lblSumaWierszyMM_Wartosc.Text = "0,00";
             this.lblSumaWierszyMM_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;

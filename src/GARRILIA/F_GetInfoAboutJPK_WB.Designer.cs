@@ -162,7 +162,7 @@ namespace GARRILIA
             this.lblSumaObciazen_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblSumaObciazen_Wartosc.Location = new System.Drawing.Point(603, 44);
             this.lblSumaObciazen_Wartosc.Name = "lblSumaObciazen_Wartosc";
-            this.lblSumaObciazen_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblSumaObciazen_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblSumaObciazen_Wartosc.TabIndex = 13;
             this.lblSumaObciazen_Wartosc.Text = "0,00";
             this.lblSumaObciazen_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -178,7 +178,7 @@ namespace GARRILIA
             this.lblLiczbaWierszy_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblLiczbaWierszy_Wartosc.Location = new System.Drawing.Point(206, 19);
             this.lblLiczbaWierszy_Wartosc.Name = "lblLiczbaWierszy_Wartosc";
-            this.lblLiczbaWierszy_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblLiczbaWierszy_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblLiczbaWierszy_Wartosc.TabIndex = 11;
             this.lblLiczbaWierszy_Wartosc.Text = "0";
             this.lblLiczbaWierszy_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -194,7 +194,7 @@ namespace GARRILIA
             this.lblSumaUznan_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblSumaUznan_Wartosc.Location = new System.Drawing.Point(206, 45);
             this.lblSumaUznan_Wartosc.Name = "lblSumaUznan_Wartosc";
-            this.lblSumaUznan_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblSumaUznan_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblSumaUznan_Wartosc.TabIndex = 9;
             this.lblSumaUznan_Wartosc.Text = "0,00";
             this.lblSumaUznan_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;

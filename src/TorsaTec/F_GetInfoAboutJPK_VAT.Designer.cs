@@ -171,7 +171,7 @@ namespace TorsaTec
             this.lblLiczbaWierszyZakupow_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblLiczbaWierszyZakupow_Wartosc.Location = new System.Drawing.Point(603, 18);
             this.lblLiczbaWierszyZakupow_Wartosc.Name = "lblLiczbaWierszyZakupow_Wartosc";
-            this.lblLiczbaWierszyZakupow_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblLiczbaWierszyZakupow_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblLiczbaWierszyZakupow_Wartosc.TabIndex = 15;
             this.lblLiczbaWierszyZakupow_Wartosc.Text = "0";
             this.lblLiczbaWierszyZakupow_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -191,7 +191,7 @@ namespace TorsaTec
             this.lblPodatekNaliczony_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblPodatekNaliczony_Wartosc.Location = new System.Drawing.Point(603, 44);
             this.lblPodatekNaliczony_Wartosc.Name = "lblPodatekNaliczony_Wartosc";
-            this.lblPodatekNaliczony_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblPodatekNaliczony_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblPodatekNaliczony_Wartosc.TabIndex = 13;
             this.lblPodatekNaliczony_Wartosc.Text = "0,00";
             this.lblPodatekNaliczony_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -211,7 +211,7 @@ namespace TorsaTec
             this.lblLiczbaWierszySprzedazy_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblLiczbaWierszySprzedazy_Wartosc.Location = new System.Drawing.Point(206, 19);
             this.lblLiczbaWierszySprzedazy_Wartosc.Name = "lblLiczbaWierszySprzedazy_Wartosc";
-            this.lblLiczbaWierszySprzedazy_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblLiczbaWierszySprzedazy_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblLiczbaWierszySprzedazy_Wartosc.TabIndex = 11;
             this.lblLiczbaWierszySprzedazy_Wartosc.Text = "0";
             this.lblLiczbaWierszySprzedazy_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -231,7 +231,7 @@ namespace TorsaTec
             this.lblPodatekNalezny_Wartosc.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblPodatekNalezny_Wartosc.Location = new System.Drawing.Point(206, 45);
             this.lblPodatekNalezny_Wartosc.Name = "lblPodatekNalezny_Wartosc";
-            this.lblPodatekNalezny_Wartosc.Size = new System.Drawing.Size(126, 17);
+            this.lblPodatekNalezny_Wartosc.Size = new System.Drawing.Size(126, 20);
             this.lblPodatekNalezny_Wartosc.TabIndex = 9;
             this.lblPodatekNalezny_Wartosc.Text = "0,00";
             this.lblPodatekNalezny_Wartosc.TextAlign = System.Drawing.ContentAlignment.TopRight;
