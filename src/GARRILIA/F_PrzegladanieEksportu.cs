@@ -321,8 +321,8 @@ namespace GARRILIA
         /// </summary>
         private static void OkresPliku(string fileName, out DateTime odDnia, out DateTime doDnia)
         {
-            odDnia = WartoscZPliku(fileName, "DataOd").ParseOrDefault(WartoscZPliku(fileName, "RokDataOd").ParseOrDefault(DateTime.MinValue));
-            doDnia = WartoscZPliku(fileName, "DataDo").ParseOrDefault(WartoscZPliku(fileName, "RokDataDo").ParseOrDefault(DateTime.MinValue));
+            odDnia = (WartoscZPliku(fileName, "DataOd").ToNullIfEmpty() ?? WartoscZPliku(fileName, "RokDataOd")).ParseOrDefault(DateTime.MinValue);
+            doDnia = (WartoscZPliku(fileName, "DataDo").ToNullIfEmpty() ?? WartoscZPliku(fileName, "RokDataDo")).ParseOrDefault(DateTime.MinValue);
             if (odDnia != DateTime.MinValue) return;
             int rok = WartoscZPliku(fileName, "Rok").ParseOrDefault<int>(DateTime.Today.Year);
             int miesiac = WartoscZPliku(fileName, "Miesiac").ParseOrDefault<int>(0);

@@ -331,8 +331,7 @@ public class PrzegladanieEksportuTests : BrowserTests
 			Naglowek = new JPK_V7M_3.TNaglowek { KodUrzedu = "1471", Rok = 2026, Miesiac = 2, CelZlozenia = new JPK_V7M_3.TCelZlozenia { Value = 1 } },
 			Ewidencja = new JPK_V7M_3.TEwidencja { SprzedazCtrl = new JPK_V7M_3.TSprzedazCtrl { LiczbaWierszySprzedazy = 2, PodatekNalezny = 276.5m } },
 		};
-		var plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
-		using (var w = new StreamWriter(plik)) new lanroVio.XmlSerializer<JPK_V7M_3.JPK_V7M>().Serialize(w, v7);
+		var plik = Plik(v7);
 
 		// A V7 file carries the form code JPK_VAT: the JPK_VAT browser refuses it by its system code.
 		Polecenie(() => Otworz(P88Modules.FK, P88TypDok.JPK, P88TypJPK.VAT).WczytajXML(plik));
