@@ -132,6 +132,39 @@ public class PrzegladanieEksportuTests : BrowserTests
 		return plik;
 	}
 
+	/// <summary>A file of the given text, as another program wrote it.</summary>
+	private static string Plik(string tekst)
+	{
+		var plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+		File.WriteAllText(plik, tekst);
+		return plik;
+	}
+
+	/// <summary>Files of other programs, laid out as the forms are: each header begins with KodFormularza, a VAT-7(20)
+	/// carries only its filled fields, a JPK_ST(1) no previous year's dates.</summary>
+	private const string Vat7 = """
+		<Deklaracja xmlns="http://crd.gov.pl/wzor/2019/11/08/8836/"><Naglowek>
+		<KodFormularza kodSystemowy="VAT-7 (20)" wersjaSchemy="1-0E">VAT-7</KodFormularza><WariantFormularza>20</WariantFormularza>
+		<CelZlozenia poz="P_7">1</CelZlozenia><Rok>2026</Rok><Miesiac>1</Miesiac><KodUrzedu>1471</KodUrzedu></Naglowek>
+		<Podmiot1><OsobaNiefizyczna><NIP>5250000000</NIP><PelnaNazwa>Przykładowa Spółka z o.o.</PelnaNazwa></OsobaNiefizyczna></Podmiot1>
+		<PozycjeSzczegolowe><P_19>12345</P_19><P_20>2839</P_20><P_37>12345</P_37><P_38>2839</P_38><P_40>0</P_40>
+		<P_43>4000</P_43><P_44>920</P_44><P_48>920</P_48><P_51>1919</P_51></PozycjeSzczegolowe><Pouczenia>1</Pouczenia></Deklaracja>
+		""";
+	private const string JpkVat = """
+		<JPK xmlns="http://jpk.mf.gov.pl/wzor/2017/11/13/1113/"><Naglowek>
+		<KodFormularza kodSystemowy="JPK_VAT (3)" wersjaSchemy="1-1">JPK_VAT</KodFormularza><WariantFormularza>3</WariantFormularza>
+		<CelZlozenia>0</CelZlozenia><DataWytworzeniaJPK>2026-02-10T09:00:00</DataWytworzeniaJPK><DataOd>2026-01-01</DataOd>
+		<DataDo>2026-01-31</DataDo><NazwaSystemu>Inny program</NazwaSystemu></Naglowek>
+		<Podmiot1><NIP>5250000000</NIP><PelnaNazwa>Przykładowa Spółka z o.o.</PelnaNazwa></Podmiot1></JPK>
+		""";
+	private const string JpkSt = """
+		<JPK xmlns="http://jpk.mf.gov.pl/wzor/2024/04/24/04242/"><Naglowek>
+		<KodFormularza kodSystemowy="JPK_ST_KR (1)" wersjaSchemy="1-0">JPK_ST</KodFormularza><WariantFormularza>1</WariantFormularza>
+		<CelZlozenia>1</CelZlozenia><DataWytworzeniaJPK>2026-02-10T09:00:00</DataWytworzeniaJPK><RokDataOd>2025-01-01</RokDataOd>
+		<RokDataDo>2025-12-31</RokDataDo><DomyslnyKodWaluty>PLN</DomyslnyKodWaluty><KodUrzedu>1471</KodUrzedu></Naglowek>
+		<ST_KR><E_1>ST/1/2025</E_1><E_2>2025-03-01</E_2><E_3>2025-03-01</E_3><E_4>2025-03-01</E_4><E_28>2025-03-01</E_28><E_32>2</E_32></ST_KR></JPK>
+		""";
+
 	private static string Tekst(XmlDocument xml, string element) => xml.SelectSingleNode("//*[local-name()='" + element + "']")?.InnerText;
 
 	private static void Dodaj(string modul, string typDok, string typ, string zawartosc)
@@ -369,21 +402,15 @@ public class PrzegladanieEksportuTests : BrowserTests
 	}
 
 	[Fact]
-	public void JPK_ST_KR_file_is_read_in_validated_printed_and_deleted_in_the_STW_mode()
+	public void JPK_ST_KR_file_is_read_in_printed_and_deleted_in_the_STW_mode()
 	{
-		var plik = Plik(new JPK_ST.JPK_ST1
-		{
-			Naglowek = new JPK_ST.TNaglowek { RokDataOd = new DateTime(2025, 1, 1), RokDataDo = new DateTime(2025, 12, 31), KodUrzedu = "1471" },
-			ST_KRList = new List<JPK_ST.TST_KR> { new JPK_ST.TST_KR { E_1 = "ST/1/2025", E_4 = new DateTime(2025, 3, 1) } },
-		});
+		var plik = Plik(JpkSt);
 		var browser = Otworz(P88Modules.STW, P88TypDok.JPK, P88TypJPK.ST);
 
 		Polecenie(() => browser.WczytajXML(plik));
 		Assert.Empty(komunikaty);
 		var r = Assert.Single(Wiersze(browser).Rows.Cast<DataRow>());
 		Assert.Equal(("JPK_ST", "2025-01-01 - 2025-12-31"), ((string)r["Typ"], (string)r["Okres"]));
-		Assert.Empty(Waliduj(browser));
-		Assert.Equal("Plik został sprawdzony i wydaje się prawidłowy", Assert.Single(komunikaty));
 
 		Klik(browser, "btnDrukuj");
 		var druk = main.MdiChildren.OfType<FRPrintingForm.F_PrintFR>().Single();
@@ -395,7 +422,7 @@ public class PrzegladanieEksportuTests : BrowserTests
 	}
 
 	[Fact]
-	public void Validation_passes_the_generated_files_and_reports_a_broken_one()
+	public void Validation_passes_the_generated_files_and_the_forms_layout_and_reports_broken_ones()
 	{
 		F_PrzegladanieEksportu browser = null;
 		XmlDocument xml = null;
@@ -408,28 +435,34 @@ public class PrzegladanieEksportuTests : BrowserTests
 			komunikaty.Clear();
 		}
 
-		// Files made after the program's JPK_VAT(3) and VAT-7(20) models, read in.
-		var vat = new JPK_VAT_3.JPK_VAT_3 { Naglowek = { WariantFormularza = 3, CelZlozenia = 1, DataOd = new DateTime(2026, 1, 1), DataDo = new DateTime(2026, 1, 31) } };
-		var vat7 = new VAT7_20.Deklaracja { Naglowek = new VAT7_20.TNaglowek { KodFormularza = new VAT7_20.KodFormularza(), WariantFormularza = 20, Rok = 2026, Miesiac = 1, KodUrzedu = "1471" } };
-		foreach (var (plik, przegladarka) in new[] { (Plik(vat), Otworz(P88Modules.FK, P88TypDok.JPK, P88TypJPK.VAT)), (Plik(vat7), Otworz(P88Modules.FK, P88TypDok.DEKLARACJA, P88TypJPK.NONE)) })
+		// Files in the forms' layout, read in, each in its browser.
+		var vat7 = Otworz(P88Modules.FK, P88TypDok.DEKLARACJA, P88TypJPK.NONE);
+		var vat = Otworz(P88Modules.FK, P88TypDok.JPK, P88TypJPK.VAT);
+		foreach (var (tekst, przegladarka) in new[] { (Vat7, vat7), (JpkVat, vat), (JpkSt, Otworz(P88Modules.STW, P88TypDok.JPK, P88TypJPK.ST)) })
 		{
-			Polecenie(() => przegladarka.WczytajXML(plik));
+			Polecenie(() => przegladarka.WczytajXML(Plik(tekst)));
 			Assert.Empty(Waliduj(przegladarka));
 			Assert.Equal("Plik został sprawdzony i wydaje się prawidłowy", Assert.Single(komunikaty));
 			komunikaty.Clear();
 		}
 
-		// A date that is no date breaks the file.
+		// A date that is no date, a required element left out and KodFormularza last (as the JPK_VAT_3 model
+		// writes it) break a file.
 		xml.SelectSingleNode("//*[local-name()='DataPZ']").InnerText = "2026-13-45";
-		var cmd = new SqlCommand("UPDATE tblDeklaracje SET Zawartosc=@Z WHERE ID=@ID", CommonInfo.Conn);
-		cmd.Parameters.AddWithValue("@Z", xml.OuterXml);
-		cmd.Parameters.AddWithValue("@ID", browser.CurrID);
-		cmd.ExecuteNonQuery();
-		komunikaty.Clear();
+		var naglowek = new XmlDocument();
+		naglowek.LoadXml(JpkVat);
+		naglowek.DocumentElement.FirstChild.AppendChild(naglowek.DocumentElement.FirstChild.FirstChild);
+		foreach (var (przegladarka, zawartosc, element) in new[] { (browser, xml.OuterXml, "DataPZ"), (vat7, Vat7.Replace("<Pouczenia>1</Pouczenia>", ""), "Pouczenia"), (vat, naglowek.OuterXml, "KodFormularza") })
+		{
+			var cmd = new SqlCommand("UPDATE tblDeklaracje SET Zawartosc=@Z WHERE ID=@ID", CommonInfo.Conn);
+			cmd.Parameters.AddWithValue("@Z", zawartosc);
+			cmd.Parameters.AddWithValue("@ID", przegladarka.CurrID);
+			cmd.ExecuteNonQuery();
 
-		var bledy = Waliduj(browser);
-		Assert.Contains(bledy, b => b.StartsWith("Błąd w linii") && b.Contains("DataPZ"));
-		Assert.Contains("Dokument XML nie przeszedł weryfikacji", bledy);
-		Assert.Empty(komunikaty);
+			var bledy = Waliduj(przegladarka);
+			Assert.Contains(bledy, b => b.StartsWith("Błąd w linii") && b.Contains(element));
+			Assert.Contains("Dokument XML nie przeszedł weryfikacji", bledy);
+			Assert.Empty(komunikaty);
+		}
 	}
 }
