@@ -127,6 +127,13 @@ namespace FastRepSup
             Close();
         }
 
+        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
+        protected override void OnFormClosing(System.Windows.Forms.FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+            base.OnFormClosing(e);
+        }
+
         private void F_FRSaveFile_Shown(object sender, EventArgs e)
         {
             tbVersion.Focus();

@@ -281,4 +281,36 @@ public class PrintTests
 			f.Close();
 		}
 	}
+
+	/// <summary>
+	/// The designer's Save with a version no file name can hold ("a/b"): F_FRSaveFile's Zapisz is refused with its
+	/// message, and its Exit key (F10: Close(), as the X) still closes it with the field failing (under Mono it stayed
+	/// open); nothing is saved.
+	/// </summary>
+	[Fact]
+	public void Projekt_ZapisBlednaWersja_OdmowaIZamkniecie()
+	{
+		var f = new F_PrintFR(F_PrintFR.zest.UPO) { CurrXMLstring = Upo };
+		f.Show();
+		string folder = CommonInfo.GetFilesPath("Wydruki", "Wspolne");
+		var przed = Directory.GetFiles(folder);
+		Form nazwa = null;
+		try
+		{
+			Odpowiadaj(() => f.LoadReport(F_PrintFR.TypWydruku.Design),
+				projekt => { Przycisk(projekt, "Zapisz").PerformClick(); projekt.Close(); },
+				okno =>
+				{
+					nazwa = okno;
+					Controls(okno).First(c => c.Name == "tbVersion").Text = "a/b";
+					Przycisk(okno, "Zapisz").PerformClick();
+					Assert.True(okno.Visible && okno.DialogResult != DialogResult.OK, "Zapisz is refused");
+					Ui.Click(okno, "F_FRSaveFile_KeyDown", okno, new KeyEventArgs(Keys.F10));
+				},
+				Ui.Do<Form>(m => { Assert.Equal("Uwaga", m.Text); m.DialogResult = DialogResult.OK; }));
+		}
+		finally { f.Close(); }
+		Assert.True(nazwa.IsDisposed, "the name window is closed and disposed");
+		Assert.Equal(przed, Directory.GetFiles(folder));
+	}
 }
