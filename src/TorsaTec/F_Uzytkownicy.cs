@@ -355,9 +355,10 @@ namespace TorsaTec
 
         private void cbAktywni_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The Focused check means only a user choice reloads. Setting SelectedIndex in the
-            // Load handler does not reload, which leaves LoadData to run once there.
-            if (cbAktywni.Focused)
+            // Only a user choice reloads: a key in the focused combo or a pick from its open list (under
+            // Mono a pick need not focus the combo, e.g. after a dialog closed). Setting SelectedIndex in
+            // the Load handler is neither, which leaves LoadData to run once there.
+            if (cbAktywni.Focused || cbAktywni.DroppedDown)
             {
                 LoadData(-1);
             }

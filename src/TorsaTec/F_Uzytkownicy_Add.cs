@@ -305,7 +305,9 @@ namespace TorsaTec
                     drv!["typ"] = "U";
                     drv["aktywny"] = true;
                     drv["DniTygodnia"] = 254;
-                    bs.ResetCurrentItem();
+                    // Under Mono only a reset (not ResetCurrentItem) makes the bindings read these defaults,
+                    // and the day boxes' Format keep the DniTygodnia that their ticks then change.
+                    bs.ResetBindings(false);
                 }
                 else
                 {

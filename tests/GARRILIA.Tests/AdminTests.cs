@@ -69,11 +69,13 @@ public class AdminTests
 		return f.CheckLogin() ?? "OK " + f.LoginType;
 	}
 
-	/// <summary>Adds a user with the password "tajne" in the users editor, as the list's Dodaj opens it.</summary>
-	static void Dodaj(F_Uzytkownicy f, string login, string nazwa)
+	/// <summary>Adds a user with the password "tajne" in the users editor, as the list's Dodaj opens it; first, on the form
+	/// as it opened, the other changes.</summary>
+	static void Dodaj(F_Uzytkownicy f, string login, string nazwa, Action<F_Uzytkownicy_Add> zmiany = null)
 	{
 		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a =>
 		{
+			zmiany?.Invoke(a);
 			Ui.Field<TextBox>(a, "tbLogin").Text = login;
 			Ui.Field<TextBox>(a, "tbNazwa").Text = nazwa;
 			Ui.Field<TextBox>(a, "tbPwd").Text = "tajne";
@@ -110,15 +112,24 @@ public class AdminTests
 		f.Close();
 	}
 
+	// A new user's form shows what its row holds (użytkownik, every day, logowanie dozwolone); ewa is added with Monday–Friday.
 	// Edits that type no password: one unticks today (the password still passes, the day refuses the login), one the
-	// "logowanie dozwolone" box (the user is listed under "Pokaż: nieaktywni").
+	// "logowanie dozwolone" box. A pick from the open "Pokaż" list, which under Mono leaves the combo unfocused, lists the
+	// inactive or the active users at once.
 	[Fact]
-	public void Uzytkownicy_edits_keep_the_password_a_day_refuses_the_login_the_inactive_are_listed()
+	public void Uzytkownicy_a_new_users_defaults_edits_keep_the_password_a_day_refuses_the_login_the_filter_lists()
 	{
 		TestDatabase.Open();
 		var f = Ui.OpenMdi(new F_Uzytkownicy(true));
-		Dodaj(f, "ewa", "Ewa Nowak");
-		var today = new[] { "chbNiedziela", "chbPoniedzialek", "chbWtorek", "chbSroda", "chbCzwartek", "chbPiatek", "chbSobota" }[(int)DateTime.Now.DayOfWeek];
+		var dni = new[] { "chbNiedziela", "chbPoniedzialek", "chbWtorek", "chbSroda", "chbCzwartek", "chbPiatek", "chbSobota" };
+		Dodaj(f, "ewa", "Ewa Nowak", a =>
+		{
+			Assert.True(Ui.Field<RadioButton>(a, "rbUzytkownik").Checked && Ui.Field<CheckBox>(a, "chbLoginAktywny").Checked);
+			Assert.All(dni, d => Assert.True(Ui.Field<CheckBox>(a, d).Checked, d));
+			Ui.Field<CheckBox>(a, "chbSobota").Checked = Ui.Field<CheckBox>(a, "chbNiedziela").Checked = false;
+		});
+		Assert.Equal(124, Convert.ToInt32(Scalar("SELECT DniTygodnia FROM toolSysUzytkownicy WHERE Login='ewa'")));
+		var today = dni[(int)DateTime.Now.DayOfWeek];
 		foreach (var box in new[] { today, "chbLoginAktywny" })
 			using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a => { Ui.Field<CheckBox>(a, box).Checked = false; Ui.Click(a, "btnSave_Click"); })))
 			{
@@ -127,9 +138,14 @@ public class AdminTests
 			}
 		Assert.Equal("Użytkownik ewa jest nieaktywny", Login("ewa", "tajne"));
 
-		Ui.Field<ToolStripComboBox>(f, "cbAktywni").SelectedIndex = 2;
-		Ui.Click(f, "btnRefresh_Click");
-		Assert.Equal(new object[] { "ewa" }, Ui.Field<DataGridView>(f, "dgMain").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgcLogin"].Value));
+		var pokaz = Ui.Field<ToolStripComboBox>(f, "cbAktywni");
+		foreach (var (pick, listed) in new[] { (2, "ewa"), (1, "admin") })
+		{
+			pokaz.DroppedDown = true;
+			pokaz.SelectedIndex = pick;
+			pokaz.DroppedDown = false;
+			Assert.Equal(new object[] { listed }, Ui.Field<DataGridView>(f, "dgMain").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgcLogin"].Value));
+		}
 		f.Close();
 	}
 
