@@ -111,6 +111,7 @@ namespace SYRORIX
     {
 
       InitializeComponent();
+      dtpDataSp.Validating += (s, e) => e.Cancel &= walidacjaFormularza;
 
       // The panel starts hidden while all its children are made visible, so showing panW later
       // shows its whole content at once.

@@ -167,6 +167,24 @@ namespace SYRORIX
             errorProv.SetError(dtpDataSp, string.Empty);
         }
 
+        // Mono keeps the focus on a field whose Validating cancels, though AutoValidate is EnableAllowFocusChange:
+        // the date's cancel counts only here (the saves), as on Windows (the constructor's second Validating handler).
+        private bool walidacjaFormularza;
+
+        public override bool ValidateChildren()
+        {
+            walidacjaFormularza = true;
+            try { return base.ValidateChildren(); }
+            finally { walidacjaFormularza = false; }
+        }
+
+        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+            base.OnFormClosing(e);
+        }
+
         private void panW_Paint(object sender, PaintEventArgs e)
         {
         }

@@ -61,6 +61,30 @@ public class SprawozdaniaXMLTests : IDisposable
 	}
 
 	[Fact]
+	public void Screen_closes_while_its_drawing_up_date_is_before_the_period_end_and_refuses_the_XML()
+	{
+		TestDatabase.Open();
+		var f = Otworz();
+		var dtpDataSp = Pole<norneVia.gnDateTimePicker>(f, "dtpDataSp");
+		// No stored date: the designer's 03-11-2026, before the period's end.
+		Assert.True(dtpDataSp.Value < Pole<norneVia.gnDateTimePicker>(f, "dtpDataDo").Value);
+		// Leaving it for another tab's field shows the error and lets the focus go.
+		Assert.True(dtpDataSp.Focus());
+		Pole<TabControl>(f, "SF").SelectedTab = Pole<TabPage>(f, "SJ");
+		var tbNazwaFirmy = Pole<norneVia.gnTextBoxCtrl>(f, "tbNazwaFirmy");
+		Assert.True(tbNazwaFirmy.Focus() && tbNazwaFirmy.Focused);
+		Assert.StartsWith("Data sporządzenia nie może być mniejsza od", Pole<ErrorProvider>(f, "errorProv").GetError(dtpDataSp));
+		string komunikat = null;
+		using (new Ui(Ui.Do<Form>(m => { komunikat = (string)m.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m); m.DialogResult = DialogResult.OK; })))
+			Wywolaj(f, "btnSave_Click", null, EventArgs.Empty);
+		Assert.Equal("Sprawdź błędy na formularzu", komunikat);
+
+		// The X closes it as it is.
+		f.Close();
+		Assert.True(f.IsDisposed);
+	}
+
+	[Fact]
 	public void A_date_outside_every_period_blocks_the_statements_and_a_date_inside_opens_them()
 	{
 		TestDatabase.Open();
@@ -389,6 +413,19 @@ public class SprawozdaniaXMLTests : IDisposable
 
 		Wywolaj(f, "Nalicz1_Click", null, EventArgs.Empty);
 		Assert.Equal(new decimal[] { -200, -200, 1400, 1200 }, Pole<DataTable>(f, "dtS1").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray());
+	}
+
+	[Fact]
+	public void The_line_and_account_term_editors_close_by_their_X_with_the_required_field_empty()
+	{
+		TestDatabase.Open();
+		var k = Konstrukcja(OtworzNa(new DateTime(2026, 12, 31), "2025/12"));
+		// On the seeded definitions a new line has no name, a new term no account: each fails its check. A dialog left open is closed by Ui and fails the test.
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_Add>(d => d.Close())))
+			Wywolaj(k, "AddEdit1", true);
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddK>(d => d.Close())))
+			Wywolaj(k, "AddEdit2", true);
+		k.Close();
 	}
 
 	[Fact]
