@@ -292,6 +292,13 @@ namespace SYRORIX
       Close();
     }
 
+    // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
+    protected override void OnFormClosing(FormClosingEventArgs e)
+    {
+      e.Cancel = false;
+      base.OnFormClosing(e);
+    }
+
     /// <summary>
     /// KeyPreview routes keys here before the focused control. The key is marked handled only for
     /// registered accelerators.

@@ -289,6 +289,13 @@ namespace SYRORIX
             Close();
         }
 
+        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+            base.OnFormClosing(e);
+        }
+
         private void F_SprawozdaniaXML_Konstr_AddW_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so the form sees keys before the focused control; Handled stops

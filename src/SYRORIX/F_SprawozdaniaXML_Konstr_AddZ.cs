@@ -341,6 +341,12 @@ namespace SYRORIX {
             Close();
         }
 
+        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
+        protected override void OnFormClosing(FormClosingEventArgs e) {
+            e.Cancel = false;
+            base.OnFormClosing(e);
+        }
+
         private void F_SprawozdaniaXML_Konstr_AddZ_KeyDown(object sender, KeyEventArgs e) {
             e.Handled = false;
             AcceleratorKey accKey = new(e.KeyData);

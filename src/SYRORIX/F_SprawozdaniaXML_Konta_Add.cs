@@ -279,6 +279,13 @@ namespace SYRORIX
             Close();
         }
 
+        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+            base.OnFormClosing(e);
+        }
+
         /// <summary>
         /// KeyPreview is on, so the form sees keys before the focused control. A key is marked
         /// handled only when it is in the accelerator table.

@@ -294,6 +294,13 @@ namespace SYRORIX
             if (_podp) btnChoose.Visible = true;
         }
 
+        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+            base.OnFormClosing(e);
+        }
+
         private void F_UrzedySzcz_FormClosed(object sender, FormClosedEventArgs e)
         {
             frmSettings.SaveSettings(this);

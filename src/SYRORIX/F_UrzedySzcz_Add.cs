@@ -310,6 +310,13 @@ namespace SYRORIX
         /// </summary>
         private void btnExit_Click(object sender, System.EventArgs e) => Close();
 
+        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+            base.OnFormClosing(e);
+        }
+
         #endregion Normals_Events
         #region Events
         /// <summary>

@@ -205,6 +205,9 @@ public class AdminTests
 		Assert.Equal(new DateTime(2027, 12, 31), Scalar("SELECT DataDo FROM tblOkresySpraw WHERE Symbol='2027'"));
 
 		var okresy = Ui.OpenMdi(new F_OkrSpraw());
+		// Its symbol empty, the period's editor closes by its X.
+		using (new Ui(Ui.Do<F_OkrSpraw_Add>(a => a.Close())))
+			Ui.Click(okresy, "AddEdit", true);
 		using (new Ui(Ui.Do<F_OkrSpraw_Add>(a =>
 			{
 				Ui.Field<Control>(a, "tbSymbol").Text = "2099/01";
@@ -224,11 +227,16 @@ public class AdminTests
 		TestDatabase.Open();
 		var f = Ui.OpenMdi(new SYRORIX.F_Urzedy());
 		Ui.Click(f, "AddEdit", true);
-		var szcz = CommonInfo.FindFormOpen<SYRORIX.F_UrzedySzcz>();
+		// A new type's window closes by its X with its symbol and name empty, a new office's editor (below) with its name empty.
+		CommonInfo.FindFormOpen<SYRORIX.F_UrzedySzcz>().Close();
+		Ui.Click(f, "AddEdit", true);
+		var szcz = Assert.Single(Application.OpenForms.OfType<SYRORIX.F_UrzedySzcz>());
 		Assert.Same(f.MdiParent, szcz.MdiParent);
 		Ui.Field<Control>(szcz, "tbTypU").Text = "SK";
 		Ui.Field<Control>(szcz, "tbNazwa").Text = "Sądy krajowe";
 		Ui.Click(szcz, "btnSaveHdrData_Click");
+		using (new Ui(Ui.Do<SYRORIX.F_UrzedySzcz_Add>(a => a.Close())))
+			Ui.Click(szcz, "btnAdd_Click");
 		using (new Ui(Ui.Do<SYRORIX.F_UrzedySzcz_Add>(a =>
 			{
 				Ui.Field<Control>(a, "tbNazwa").Text = "Sąd Rejonowy";

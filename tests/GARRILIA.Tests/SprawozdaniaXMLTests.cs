@@ -416,16 +416,30 @@ public class SprawozdaniaXMLTests : IDisposable
 	}
 
 	[Fact]
-	public void The_line_and_account_term_editors_close_by_their_X_with_the_required_field_empty()
+	public void The_definition_and_account_editors_close_by_their_X_with_a_required_field_empty()
 	{
 		TestDatabase.Open();
-		var k = Konstrukcja(OtworzNa(new DateTime(2026, 12, 31), "2025/12"));
-		// On the seeded definitions a new line has no name, a new term no account: each fails its check. A dialog left open is closed by Ui and fails the test.
+		var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		var k = Konstrukcja(f);
+		// On the seeded definitions a new line has no name, a new account term no account, a line sum no line, a term of another
+		// statement no line or column, an Lp mapping no Lp: each fails its check. A dialog left open is closed by Ui and fails the test.
 		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_Add>(d => d.Close())))
 			Wywolaj(k, "AddEdit1", true);
 		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddK>(d => d.Close())))
 			Wywolaj(k, "AddEdit2", true);
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddW>(d => d.Close())))
+			Wywolaj(k, "AddEdit3", true);
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddZ>(d => d.Close())))
+			Wywolaj(k, "AddEdit4", true);
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddLp>(d => d.Close())))
+			Wywolaj(k, "AddEdit5", true);
 		k.Close();
+		// A balance sheet line's account list (double click on a line with accounts): a new account has none.
+		Pole<TabControl>(f, "SF").SelectedTab = Pole<TabPage>(f, "tabBilans");
+		var bsS1 = Pole<BindingSource>(f, "bsS1");
+		bsS1.Position = bsS1.Find("kk", "K");
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konta>(l => { Wywolaj(l, "AddEdit", true); l.Close(); }), Ui.Do<F_SprawozdaniaXML_Konta_Add>(d => d.Close())))
+			Wywolaj(f, "dgMain1_DoubleClick", null, EventArgs.Empty);
 	}
 
 	[Fact]
