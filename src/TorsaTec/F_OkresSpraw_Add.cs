@@ -399,6 +399,13 @@ namespace TorsaTec
         {
             Close();
         }
+
+        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+            base.OnFormClosing(e);
+        }
         private void F_OkresSpraw_Add_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             e.Handled = false;

@@ -1064,6 +1064,13 @@ namespace TorsaTec
             Close();
         }
 
+        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+            base.OnFormClosing(e);
+        }
+
         private void F_Uzytkownicy_Add_FormClosed(object sender, FormClosedEventArgs e)
         {
             if(formSettings!= null)

@@ -199,6 +199,13 @@ namespace lanroVio
 
         }
 
+        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+            base.OnFormClosing(e);
+        }
+
       
 		protected override void Dispose( bool disposing )
 		{

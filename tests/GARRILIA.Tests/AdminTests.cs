@@ -94,6 +94,12 @@ public class AdminTests
 		Assert.Equal("U", Scalar("SELECT typ FROM toolSysUzytkownicy WHERE Login='jan'"));
 		Assert.Equal("OK U", Login("jan", "tajne"));
 		Assert.Equal("Nieprawidłowy login lub hasło", Login("jan", "zle"));
+		// A new user's form with no login, and the password change with a wrong old password, close by their X.
+		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a => a.Close())))
+			f.AddEdit(true);
+		using (new Ui(Ui.Do<F_ChangePassword>(p => { Ui.Field<Control>(p, "tbOldPwd").Text = "zle"; p.Close(); })))
+		using (var p = new F_ChangePassword("jan", CommonInfo.ConnectionString))
+			p.ShowDialog();
 
 		// Program → "Zmień hasło", logged in as jan: a mismatching repeat is refused, then the change is made.
 		using (new Ui(Ui.Do<F_ChangePassword>(p =>
@@ -192,6 +198,9 @@ public class AdminTests
 	{
 		TestDatabase.Open();
 		var lata = Ui.OpenMdi(new F_OkresSpraw());
+		// Its symbol empty, the year's editor closes by its X.
+		using (new Ui(Ui.Do<F_OkresSpraw_Add>(a => a.Close())))
+			Ui.Click(lata, "AddEdit", true);
 		using (new Ui(Ui.Do<F_OkresSpraw_Add>(a =>
 			{
 				Ui.Field<Control>(a, "tbSymbol").Text = "2027";
