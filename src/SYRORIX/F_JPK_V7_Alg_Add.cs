@@ -757,7 +757,9 @@ namespace SYRORIX
 					}
 					drv["Uzytkownik"] = CommonInfo.LoginName;
 					drv["Aktualizacja"] = DateTime.Now;
-					bs.ResetCurrentItem();
+					// Under Mono only a reset (not ResetCurrentItem) makes the bindings of a new
+					// row read these defaults.
+					bs.ResetBindings(false);
 				}
 				else
 				{

@@ -505,7 +505,9 @@ namespace SYRORIX
             val = Math.Round(val, 2, MidpointRounding.AwayFromZero);
             if (val < 0) val = 0;
             drvW["KK0"] = val;
-            bsW.ResetCurrentItem();
+            // Under Mono only a reset (not ResetCurrentItem) shows the sums on a new year's row
+            // (AddNew) and on one saved since the window opened.
+            bsW.ResetBindings(false);
         }
 
         /// <summary>
@@ -535,7 +537,7 @@ namespace SYRORIX
             val = Math.Round(val, 2, MidpointRounding.AwayFromZero);
             if (val < 0) val = 0;
             drvW["KK0p"] = val;
-            bsW.ResetCurrentItem();
+            bsW.ResetBindings(false);
         }
 
         /// <summary>
@@ -769,7 +771,7 @@ namespace SYRORIX
             val = Math.Round(val, 2, MidpointRounding.AwayFromZero);
             if (val < 0) val = 0;
             drvW["KK0"] = val;
-            bsW.ResetCurrentItem();
+            bsW.ResetBindings(false);
         }
 
         private void J0p_Leave(object sender, EventArgs e)
@@ -785,7 +787,7 @@ namespace SYRORIX
             val = Math.Round(val, 2, MidpointRounding.AwayFromZero);
             if (val < 0) val = 0;
             drvW["KK0p"] = val;
-            bsW.ResetCurrentItem();
+            bsW.ResetBindings(false);
         }
 
         private void btnPrint1_Click(object sender, EventArgs e)

@@ -793,8 +793,9 @@ namespace SYRORIX
                 bindingNaviInfUzup.BindingSource = bsListaDodInf;
 
                 // The fields were set through drvW, not through the controls. This makes the
-                // controls bound to bsW re-read the current row and show those values.
-                bsW.ResetCurrentItem();
+                // controls bound to bsW re-read the current row and show those values. Under Mono
+                // only a reset (not ResetCurrentItem) does so for a new row (AddNew).
+                bsW.ResetBindings(false);
                 Start = false;
             }
         }

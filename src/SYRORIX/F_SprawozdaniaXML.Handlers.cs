@@ -233,7 +233,8 @@ namespace SYRORIX
             {
                 if (dtP.Columns.Contains(kol)) drvW[kol] = dtP.Rows[0][kol];
             }
-            bsW.ResetCurrentItem();
+            // Under Mono only a reset (not ResetCurrentItem) shows them while the year's row is new.
+            bsW.ResetBindings(false);
         }
 
         #endregion

@@ -400,8 +400,9 @@ namespace SYRORIX
                     {
                         drv["Konto"] = tmp;
                         // The value goes straight into the row, so the binding is reset to show it
-                        // in tbKonto.
-                        bs.ResetCurrentItem();
+                        // in tbKonto. Under Mono only a reset (not ResetCurrentItem) does so for a
+                        // new term's row (AddNew).
+                        bs.ResetBindings(false);
                     }
                 }
             }

@@ -467,8 +467,9 @@ namespace SYRORIX
                 {
                     drv["Konto"] = Kon;
                     // This pushes the picked account into tbKonto first, because Konto() reads the
-                    // text box rather than the row.
-                    this.bs.ResetCurrentItem();
+                    // text box rather than the row. Under Mono only a reset (not ResetCurrentItem)
+                    // does so for a new row (AddNew).
+                    this.bs.ResetBindings(false);
                     Konto();
                 }
             }
@@ -486,7 +487,7 @@ namespace SYRORIX
             if (Konto.Length == 0)
             {
                 drv["Nazwa"] = System.DBNull.Value;
-                this.bs.ResetCurrentItem();
+                this.bs.ResetBindings(false);
                 return;
             }
             Microsoft.Data.SqlClient.SqlCommand cmdKonto = new Microsoft.Data.SqlClient.SqlCommand(@"select  Nazwa FROM fktPlanKont  WHERE (JK=@JK) AND (RokObr=@RokObr) AND (Konto=@Konto)",
@@ -513,7 +514,7 @@ namespace SYRORIX
                     drv["Nazwa"] = System.DBNull.Value;
             }
 
-            bs.ResetCurrentItem();
+            bs.ResetBindings(false);
         }
     }
 }

@@ -200,8 +200,9 @@ namespace TorsaTec
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     // The country list is reloaded so it contains the new entry before the row
-                    // points at it. ResetCurrentItem refreshes the combo.
-                    OpenKraje(); drv["IDKraju"] = f.CurrIDKraju; bs.ResetCurrentItem();
+                    // points at it. A reset refreshes the combo: under Mono ResetCurrentItem
+                    // leaves the bindings of a new unit's row (AddNew) as they were.
+                    OpenKraje(); drv["IDKraju"] = f.CurrIDKraju; bs.ResetBindings(false);
                 }
         }
         private void DodajWojewodztwo()
@@ -661,7 +662,7 @@ WHERE JK=@JKOryg", selCmd.Connection);
                             if (tbJK.Focused && tbJK.Enabled)
                             {
                                 drv["JK"] = NewJKNumber();
-                                bs.ResetCurrentItem();
+                                bs.ResetBindings(false);
                             }
                             break;
                         }
@@ -874,7 +875,7 @@ WHERE JK=@JKOryg", selCmd.Connection);
             drv["ImieF"] = null;
             drv["PeselF"] = null;
             drv["DataUrodzeniaF"] = System.DBNull.Value;
-            bs.ResetCurrentItem();
+            bs.ResetBindings(false);
           }
         }
 
@@ -891,7 +892,7 @@ WHERE JK=@JKOryg", selCmd.Connection);
                 tbFormaPrawnaInna.Enabled = cbFormaPrawnaSFin.SelectedValue == System.DBNull.Value;
                 if (!tbFormaPrawnaInna.Enabled)
                     drv["FormaPrawnaSFinInna"] = System.DBNull.Value;
-                bs.ResetCurrentItem();
+                bs.ResetBindings(false);
             }
         }
         #endregion

@@ -190,8 +190,9 @@ namespace TorsaTec
                     drv["Uzytkownik"] = CommonInfo.LoginName;
                     drv["Aktualizacja"] = DateTime.Now;
                     // The defaults were written straight into the row, so the bound controls are
-                    // refreshed to show them.
-                    bs.ResetCurrentItem();
+                    // refreshed to show them. Under Mono only a reset (not ResetCurrentItem) makes
+                    // the bindings of a new row read them.
+                    bs.ResetBindings(false);
                 }else
                 {
                     // Symbol is the key in the UPDATE's WHERE clause, so it cannot be changed

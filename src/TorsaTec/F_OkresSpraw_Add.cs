@@ -352,8 +352,9 @@ namespace TorsaTec
                     drv["Uzytkownik"] = CommonInfo.LoginName;
                     drv["Aktualizacja"] = DateTime.Now;
                     // Values were written straight to the row, so bound controls are refreshed to
-                    // show them.
-                    bs.ResetCurrentItem();
+                    // show them. Under Mono only a reset (not ResetCurrentItem) makes the bindings
+                    // of a new row read them.
+                    bs.ResetBindings(false);
                 }
                 else
                 {

@@ -160,7 +160,8 @@ public class AdminTests
 				// A unit without a name is refused.
 				Ui.Field<Control>(a, "tbNazwaFirmy").Text = "Nowa Firma Sp. z o.o.";
 				Ui.Field<Control>(a, "tbMiasto").Text = "Kraków";
-				Ui.Field<ComboBox>(a, "cbKraj").SelectedValue = "PL";
+				Ui.Click(a, "btnKraj_Click");
+				Assert.Equal("XQ", Ui.Field<ComboBox>(a, "cbKraj").SelectedValue);
 				Ui.Field<Control>(a, "tbNIP").Text = "1234563219";
 				Ui.Click(a, "btnSave_Click");
 				Assert.Equal(DialogResult.None, a.DialogResult);
@@ -170,23 +171,25 @@ public class AdminTests
 				Ui.Click(a, "btnWoj_Add_Click");
 				Ui.Click(a, "btnSave_Click");
 			}),
+			Ui.Do<F_Kraje_Add>(k => { k.tbSymbol.Text = "XQ"; k.tbNazwa.Text = "Kraj testowy"; k.SaveIt(); }),
 			Ui.Reply(DialogResult.OK),
 			Ui.Do<F_Wojewodztwa>(w => { w.LoadData("12", false); Ui.Click(w, "ChooseIt"); })))
 			Ui.Click(f, "btnAdd_Click");
 		Assert.Equal("NIP wydaje się nieprawidłowy", nipError);
 		Assert.Equal("1234563218", Scalar("SELECT NIP FROM fksJednKalk WHERE Nazwa='Nowa'"));
-		Assert.Equal("12", Scalar("SELECT IDWojewodztwa FROM fksJednKalk WHERE Nazwa='Nowa'"));
+		Assert.Equal(("12", "XQ"), (Scalar("SELECT IDWojewodztwa FROM fksJednKalk WHERE Nazwa='Nowa'"), Scalar("SELECT IDKraju FROM fksJednKalk WHERE Nazwa='Nowa'")));
 		f.Close();
 	}
 
-	// Mono's binding does not show the defaults a new row gets after AddNew (ResetCurrentItem pushes nothing),
-	// so the dates are typed in as a user there would.
 	static void Dates(Form a, DateTime od, DateTime @do)
 	{
 		Ui.Field<norneVia.gnDateTimePicker>(a, "dtpDataOd").Value = od;
 		Ui.Field<norneVia.gnDateTimePicker>(a, "dtpDataDo").Value = @do;
 	}
 
+	static (DateTime?, DateTime?) Shown(Form a) => (Ui.Field<norneVia.gnDateTimePicker>(a, "dtpDataOd").Value, Ui.Field<norneVia.gnDateTimePicker>(a, "dtpDataDo").Value);
+
+	// A new year or period is proposed from the day after the latest one ends (2026 and 2026/12 in the seed).
 	[Fact]
 	public void Okresy_add_a_fiscal_year_and_a_period_an_overlapping_one_is_refused()
 	{
@@ -194,6 +197,7 @@ public class AdminTests
 		var lata = Ui.OpenMdi(new F_OkresSpraw());
 		using (new Ui(Ui.Do<F_OkresSpraw_Add>(a =>
 			{
+				Assert.Equal((new DateTime(2027, 1, 1), new DateTime(2027, 12, 31)), Shown(a));
 				Ui.Field<Control>(a, "tbSymbol").Text = "2027";
 				Dates(a, new DateTime(2026, 6, 1), new DateTime(2027, 5, 31));
 				Ui.Click(a, "btnSave_Click");
@@ -207,6 +211,7 @@ public class AdminTests
 		var okresy = Ui.OpenMdi(new F_OkrSpraw());
 		using (new Ui(Ui.Do<F_OkrSpraw_Add>(a =>
 			{
+				Assert.Equal((new DateTime(2027, 1, 1), new DateTime(2027, 1, 31)), Shown(a));
 				Ui.Field<Control>(a, "tbSymbol").Text = "2099/01";
 				Dates(a, new DateTime(2099, 1, 1), new DateTime(2099, 1, 31));
 				Ui.Click(a, "btnSave_Click");

@@ -127,6 +127,8 @@ public class JpkV7Tests : IDisposable
 		var f = new F_JPK_V7_Alg_Add(-1, 1, "M", 21);
 		f.Show();
 		Application.DoEvents();
+		// A new row is proposed the Lp after the highest of the unit's version 21 algorithm (22 in 04_v7.sql).
+		Assert.Equal("23", Pole<TextBox>(f, "tbLp").Text);
 		Pole<TextBox>(f, "tbLp").Text = "2";
 		Pole<TextBox>(f, "tbK").Text = "P_11";
 		Pole<TextBox>(f, "tbNazwa").Text = "Dostawa poza krajem";

@@ -415,6 +415,54 @@ public class SprawozdaniaXMLTests : IDisposable
 		Assert.Equal(new decimal[] { -200, -200, 1400, 1200 }, Pole<DataTable>(f, "dtS1").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray());
 	}
 
+	// New rows (AddNew) show at once what the program writes into them: the introduction of 2026 (2025's is stored) its
+	// defaults, the tax note's sums and 2025's texts; a line's new account term and its position's new account the
+	// account picked from the chart, which is then stored.
+	[Fact]
+	public void New_rows_show_the_defaults_sums_copied_texts_and_picked_accounts_written_into_them()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fksSprFin (JK,RokObr,PodlegaBadaniu,DaneL,KontynuacjaD,ZagrKontynuacji,PolSp,ZasadyRach)
+			VALUES (1,'2025',1,0,0,1,0,N'Zasady 2025')");
+		using var f = OtworzNa(new DateTime(2025, 12, 31), "");
+		Assert.True(Pole<CheckBox>(f, "chbBadanie").Checked);
+		Pole<norneVia.gnDateTimePicker>(f, "dtpDataDo").Value = new DateTime(2026, 12, 31);
+		Wywolaj(f, "dtpDataDo_CloseUp", null, EventArgs.Empty);
+		Assert.False(Pole<CheckBox>(f, "chbBadanie").Checked);
+		Pole<Control>(f, "B1").Text = "100";
+		Wywolaj(f, "B1_Leave", null, EventArgs.Empty);
+		Assert.Equal((100m.ToString("N2"), (-100m).ToString("N2")), (Pole<Control>(f, "B0").Text, Pole<Control>(f, "J0").Text));
+		Wywolaj(f, "btnKopiaWpr_Click", null, EventArgs.Empty);
+		Assert.Equal("Zasady 2025", Pole<Control>(f, "tbZasadyRach").Text);
+
+		var wybierz100 = Ui.Do<F_SearchForm>(s => { s.KeyValue = "100"; s.DialogResult = DialogResult.OK; });
+		Pole<TabControl>(f, "SF").SelectedTab = Pole<TabPage>(f, "tabBilans");
+		Pole<BindingSource>(f, "bsS1").Position = 1;
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konta>(k => { Wywolaj(k, "AddEdit", true); k.DialogResult = DialogResult.Cancel; }),
+			Ui.Do<F_SprawozdaniaXML_Konta_Add>(d =>
+			{
+				Wywolaj(d, "btnKonto_Click", null, EventArgs.Empty);
+				Assert.Equal(("100", "Kasa"), (Pole<Control>(d, "tbKonto").Text, Pole<Control>(d, "tbNazwa").Text));
+				Wywolaj(d, "btnSave_Click", null, EventArgs.Empty);
+			}), wybierz100))
+			Wywolaj(f, "Konta1");
+		Assert.Equal("Kasa", CommonInfo.ReturnSingleValueFromSQL("SELECT Nazwa FROM fkrZest_nsk WHERE Konto='100'"));
+
+		var k = Konstrukcja(f);
+		Pole<BindingSource>(k, "bsS1").Position = 1;
+		Pole<TabControl>(k, "SF").SelectedTab = Pole<TabPage>(k, "SK");
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddK>(d =>
+			{
+				Wywolaj(d, "btnKonto_Click", null, EventArgs.Empty);
+				Assert.Equal("100", Pole<Control>(d, "tbKonto").Text);
+				Pole<Button>(d, "btnSave").PerformClick();
+			}), wybierz100))
+			Wywolaj(k, "AddEdit2", true);
+		Assert.Equal(1, Ile($"SELECT COUNT(*) FROM fkrZest_k WHERE UID_fkrZest='{Uid(2)}' AND Konto='100'"));
+		k.Close();
+	}
+
 	[Fact]
 	public void The_line_and_account_term_editors_close_by_their_X_with_the_required_field_empty()
 	{
