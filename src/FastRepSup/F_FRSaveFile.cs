@@ -6,7 +6,7 @@ using lanroVio;
 
 namespace FastRepSup
 {
-    public partial class F_FRSaveFile : System.Windows.Forms.Form
+    public partial class F_FRSaveFile : AllowFocusChangeForm
     {
         private readonly string _baseFileName;
         private string _separator = string.Empty;
@@ -125,13 +125,6 @@ namespace FastRepSup
         private void btnExit_Click(object sender, EventArgs e)
         {
             Close();
-        }
-
-        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-        protected override void OnFormClosing(System.Windows.Forms.FormClosingEventArgs e)
-        {
-            e.Cancel = false;
-            base.OnFormClosing(e);
         }
 
         private void F_FRSaveFile_Shown(object sender, EventArgs e)

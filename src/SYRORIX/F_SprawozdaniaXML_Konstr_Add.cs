@@ -9,7 +9,7 @@ using SYRORIX;
 
 namespace SYRORIX
 {
-    public partial class F_SprawozdaniaXML_Konstr_Add : Form
+    public partial class F_SprawozdaniaXML_Konstr_Add : AllowFocusChangeForm
     {
         /// <summary>
         /// This is the one row being added or edited. It is null until OpenData loads successfully.
@@ -336,13 +336,6 @@ namespace SYRORIX
         private void btnExit_Click(object sender, EventArgs e)
         {
             Close();
-        }
-
-        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            e.Cancel = false;
-            base.OnFormClosing(e);
         }
 
         private void F_SprawozdaniaXML_Konstr_Add_KeyDown(object sender, KeyEventArgs e)

@@ -9,7 +9,7 @@ using lanroVio;
 
 namespace SYRORIX
 {
-    public partial class F_SprawozdaniaXML_Konstr_AddK : Form
+    public partial class F_SprawozdaniaXML_Konstr_AddK : AllowFocusChangeForm
     {
         private DataRowView drv;
         private readonly System.Guid _UID;
@@ -312,13 +312,6 @@ namespace SYRORIX
         {
             Close();
             return;
-        }
-
-        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            e.Cancel = false;
-            base.OnFormClosing(e);
         }
 
         private void F_SprawozdaniaXML_Konstr_AddK_KeyDown(object sender, KeyEventArgs e)

@@ -8,7 +8,7 @@ using norneVia;
 
 namespace SYRORIX
 {
-  public class F_SprawozdaniaXML_Konstr_AddLp : Form
+  public class F_SprawozdaniaXML_Konstr_AddLp : lanroVio.AllowFocusChangeForm
   {
     /// <summary>
     /// The constructor always overwrites these initial values with its arguments.
@@ -290,13 +290,6 @@ namespace SYRORIX
     private void btnExit_Click(object sender, EventArgs e)
     {
       Close();
-    }
-
-    // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-    protected override void OnFormClosing(FormClosingEventArgs e)
-    {
-      e.Cancel = false;
-      base.OnFormClosing(e);
     }
 
     /// <summary>

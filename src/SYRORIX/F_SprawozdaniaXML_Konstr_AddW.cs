@@ -9,7 +9,7 @@ using Microsoft.Data;
 
 namespace SYRORIX
 {
-    public partial class F_SprawozdaniaXML_Konstr_AddW : Form
+    public partial class F_SprawozdaniaXML_Konstr_AddW : AllowFocusChangeForm
     {
         /// <summary>
         /// The row being added or edited, set in OpenData; SaveData stamps it before writing.
@@ -287,13 +287,6 @@ namespace SYRORIX
         private void btnExit_Click(object sender, EventArgs e)
         {
             Close();
-        }
-
-        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            e.Cancel = false;
-            base.OnFormClosing(e);
         }
 
         private void F_SprawozdaniaXML_Konstr_AddW_KeyDown(object sender, KeyEventArgs e)

@@ -13,7 +13,7 @@ namespace SYRORIX {
     /// Dialog for one signed reference (statement, row, column, period offset) within a line that
     /// sums positions of other statements.
     /// </summary>
-    public class F_SprawozdaniaXML_Konstr_AddZ : Form {
+    public class F_SprawozdaniaXML_Konstr_AddZ : AllowFocusChangeForm {
         #region Variables
         private DataRowView drv;
         private SqlDataAdapter da;
@@ -339,12 +339,6 @@ namespace SYRORIX {
 
         private void btnExit_Click(object sender, EventArgs e) {
             Close();
-        }
-
-        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-        protected override void OnFormClosing(FormClosingEventArgs e) {
-            e.Cancel = false;
-            base.OnFormClosing(e);
         }
 
         private void F_SprawozdaniaXML_Konstr_AddZ_KeyDown(object sender, KeyEventArgs e) {

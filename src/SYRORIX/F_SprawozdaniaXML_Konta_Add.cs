@@ -8,7 +8,7 @@ namespace SYRORIX
     /// <summary>
     /// Formularz służy do przypisywania kont do pozycji sprawozdań.
     /// </summary>
-    public partial class F_SprawozdaniaXML_Konta_Add : Form
+    public partial class F_SprawozdaniaXML_Konta_Add : AllowFocusChangeForm
     {
         /// <summary>
         /// Set in OpenData to the row being edited. It stays null until the form is shown, and
@@ -277,13 +277,6 @@ namespace SYRORIX
             // btnExit does not cause validation, so the dialog can be closed while fields still
             // fail validation.
             Close();
-        }
-
-        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            e.Cancel = false;
-            base.OnFormClosing(e);
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ using gnMsgBox;
 
 namespace SYRORIX
 {
-    public partial class F_UrzedySzcz : Form
+    public partial class F_UrzedySzcz : AllowFocusChangeForm
     {
         private readonly FormSettingStore frmSettings;
 
@@ -292,13 +292,6 @@ namespace SYRORIX
                 if (dgMain.CanFocus) dgMain.Focus();
                 else tbNazwa.Focus();
             if (_podp) btnChoose.Visible = true;
-        }
-
-        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            e.Cancel = false;
-            base.OnFormClosing(e);
         }
 
         private void F_UrzedySzcz_FormClosed(object sender, FormClosedEventArgs e)

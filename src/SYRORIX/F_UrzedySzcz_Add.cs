@@ -9,7 +9,7 @@ using norneVia;
 
 namespace SYRORIX
 {
-    public partial class F_UrzedySzcz_Add : Form
+    public partial class F_UrzedySzcz_Add : AllowFocusChangeForm
     {
         #region B_N_M_P_P_U_S
         private DataTable tslKraje;
@@ -309,13 +309,6 @@ namespace SYRORIX
         /// btnExit has CausesValidation off, so it closes even while the name is empty.
         /// </summary>
         private void btnExit_Click(object sender, System.EventArgs e) => Close();
-
-        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            e.Cancel = false;
-            base.OnFormClosing(e);
-        }
 
         #endregion Normals_Events
         #region Events

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace TorsaTec
 {
-    public partial class F_OkrSpraw_Add : Form
+    public partial class F_OkrSpraw_Add : AllowFocusChangeForm
     {
         readonly BindingSource bs = new BindingSource();
         readonly DataTable dt = new DataTable();
@@ -221,13 +221,6 @@ namespace TorsaTec
         private void btnExit_Click(object sender, EventArgs e)
         {
             Close();
-        }
-
-        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            e.Cancel = false;
-            base.OnFormClosing(e);
         }
 
         private void F_OkresSpraw_Add_KeyDown(object sender, KeyEventArgs e)

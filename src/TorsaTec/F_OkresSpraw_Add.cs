@@ -8,7 +8,7 @@ using lanroVio;
 
 namespace TorsaTec
 {
-    public partial class F_OkresSpraw_Add : Form
+    public partial class F_OkresSpraw_Add : AllowFocusChangeForm
     {
         private System.Data.DataRowView drv;
         private SqlDataAdapter da;
@@ -399,13 +399,6 @@ namespace TorsaTec
         private void btnExit_Click(object sender, EventArgs e)
         {
             Close();
-        }
-
-        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            e.Cancel = false;
-            base.OnFormClosing(e);
         }
         private void F_OkresSpraw_Add_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {

@@ -12,7 +12,7 @@ using lanroVio;
 
 namespace TorsaTec
 {
-    public partial class F_Uzytkownicy_Add : Form
+    public partial class F_Uzytkownicy_Add : AllowFocusChangeForm
     {
         readonly System.Data.DataTable dtMain = new System.Data.DataTable();
         readonly BindingSource bs = new BindingSource();
@@ -1062,13 +1062,6 @@ namespace TorsaTec
         private void btnExit_Click(object sender, EventArgs e)
         {
             Close();
-        }
-
-        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            e.Cancel = false;
-            base.OnFormClosing(e);
         }
 
         private void F_Uzytkownicy_Add_FormClosed(object sender, FormClosedEventArgs e)

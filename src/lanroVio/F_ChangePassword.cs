@@ -7,7 +7,7 @@ using System.Security.Cryptography;
 
 namespace lanroVio
 {
-    public class F_ChangePassword : System.Windows.Forms.Form
+    public class F_ChangePassword : AllowFocusChangeForm
     {
         private byte _checksum;
 	    private System.ComponentModel.IContainer components;
@@ -197,13 +197,6 @@ namespace lanroVio
                 e.Handled = true;
             }
 
-        }
-
-        // Mono cancels the close when a field fails validation, though AutoValidate is EnableAllowFocusChange.
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            e.Cancel = false;
-            base.OnFormClosing(e);
         }
 
       
