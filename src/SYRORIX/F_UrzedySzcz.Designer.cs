@@ -215,6 +215,7 @@ namespace SYRORIX
             // 
             // panKeys
             // 
+            this.panKeys.CausesValidation = false;
             this.panKeys.Controls.Add(this.btnExitForm);
             this.panKeys.Controls.Add(this.btnSaveHdrData);
             this.panKeys.Dock = System.Windows.Forms.DockStyle.Right;

@@ -353,7 +353,7 @@ namespace SYRORIX
 
         private void btnExitForm_Click(object sender, EventArgs e)
         {
-            // btnExitForm does not cause validation, so the form can be left with an unsaved
+            // btnExitForm and its panel panKeys do not cause validation, so the form can be left with an unsaved
             // header. A symbol that is still DBNull leaves _typU unchanged.
             if (drv["TypU"] != DBNull.Value) _typU = (string)drv["TypU"];
             F_Urzedy? parentFrm = CommonInfo.FindFormOpen<F_Urzedy>();

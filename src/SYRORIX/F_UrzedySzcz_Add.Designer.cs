@@ -80,6 +80,7 @@ namespace SYRORIX
             // 
             // panKeys
             // 
+            this.panKeys.CausesValidation = false;
             this.panKeys.Controls.Add(this.btnExit);
             this.panKeys.Controls.Add(this.btnSave);
             this.panKeys.Dock = System.Windows.Forms.DockStyle.Right;

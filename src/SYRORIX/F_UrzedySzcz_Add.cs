@@ -306,7 +306,7 @@ namespace SYRORIX
         #region Normals_Events
         private void btnSave_Click(object sender, EventArgs e) => SaveData();
         /// <summary>
-        /// btnExit has CausesValidation off, so it closes even while the name is empty.
+        /// btnExit and its panel panKeys have CausesValidation off, so it closes even while the name is empty.
         /// </summary>
         private void btnExit_Click(object sender, System.EventArgs e) => Close();
 

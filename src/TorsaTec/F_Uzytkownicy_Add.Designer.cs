@@ -906,6 +906,7 @@ namespace TorsaTec
             // panRight
             // 
             panRight.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            panRight.CausesValidation = false;
             panRight.Controls.Add(btnExit);
             panRight.Controls.Add(btnSave);
             panRight.Dock = System.Windows.Forms.DockStyle.Right;

@@ -69,6 +69,31 @@ public class AdminTests
 		return f.CheckLogin() ?? "OK " + f.LoginType;
 	}
 
+	/// <summary>A left click on the button as Mono hands it over from X: the press, which first moves the focus there (running
+	/// the Validating of the field left) and drops the click when that fails, then the release.</summary>
+	static void Klik(Control b)
+	{
+		var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+		var srodek = (IntPtr)((b.Height / 2 << 16) | b.Width / 2);
+		wndProc.Invoke(b, new object[] { Message.Create(b.Handle, 0x0201, (IntPtr)1, srodek) }); // WM_LBUTTONDOWN
+		wndProc.Invoke(b, new object[] { Message.Create(b.Handle, 0x0202, IntPtr.Zero, srodek) }); // WM_LBUTTONUP
+	}
+
+	/// <summary>With the focus in the form's required field left empty, a click on Zapisz shows the field's error and
+	/// stores nothing (the row count of the query stays); a click on Zakończ closes the form.</summary>
+	static void ZapiszOdmawiaZakonczZamyka(Form f, string pole, string blad, string zapisz, string zakoncz, string wiersze)
+	{
+		var count = Scalar(wiersze);
+		Ui.Field<Control>(f, pole).Focus();
+		Klik(Ui.Field<Control>(f, zapisz));
+		Assert.Equal(blad, Ui.Field<ErrorProvider>(f, "errorProv").GetError(Ui.Field<Control>(f, pole)));
+		Assert.Equal(count, Scalar(wiersze));
+		Klik(Ui.Field<Control>(f, zakoncz));
+		bool zamknieta = f.IsDisposed || f.DialogResult == DialogResult.Cancel;
+		if (!zamknieta) f.Close();
+		Assert.True(zamknieta, "Zakończ left the form open");
+	}
+
 	/// <summary>Adds a user with the password "tajne" in the users editor, as the list's Dodaj opens it; first, on the form
 	/// as it opened, the other changes.</summary>
 	static void Dodaj(F_Uzytkownicy f, string login, string nazwa, Action<F_Uzytkownicy_Add> zmiany = null)
@@ -94,8 +119,11 @@ public class AdminTests
 		Assert.Equal("U", Scalar("SELECT typ FROM toolSysUzytkownicy WHERE Login='jan'"));
 		Assert.Equal("OK U", Login("jan", "tajne"));
 		Assert.Equal("Nieprawidłowy login lub hasło", Login("jan", "zle"));
-		// A new user's form with no login, and the password change with a wrong old password, close by their X.
+		// A new user's form with no login, and the password change with a wrong old password, close by their X; the form
+		// by its Zakończ too, its Zapisz refused.
 		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a => a.Close())))
+			f.AddEdit(true);
+		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a => ZapiszOdmawiaZakonczZamyka(a, "tbLogin", "Nazwa użytkownika nie może być pusta!!", "btnSave", "btnExit", "SELECT COUNT(*) FROM toolSysUzytkownicy"))))
 			f.AddEdit(true);
 		using (new Ui(Ui.Do<F_ChangePassword>(p => { Ui.Field<Control>(p, "tbOldPwd").Text = "zle"; p.Close(); })))
 		using (var p = new F_ChangePassword("jan", CommonInfo.ConnectionString))
@@ -241,8 +269,12 @@ public class AdminTests
 		TestDatabase.Open();
 		var f = Ui.OpenMdi(new SYRORIX.F_Urzedy());
 		Ui.Click(f, "AddEdit", true);
-		// A new type's window closes by its X with its symbol and name empty, a new office's editor (below) with its name empty.
+		// A new type's window closes by its X with its symbol and name empty, and by its Zakończ (its Zapisz refused); a new
+		// office's editor (below) the same with its name empty.
 		CommonInfo.FindFormOpen<SYRORIX.F_UrzedySzcz>().Close();
+		Ui.Click(f, "AddEdit", true);
+		using (new Ui())
+			ZapiszOdmawiaZakonczZamyka(CommonInfo.FindFormOpen<SYRORIX.F_UrzedySzcz>(), "tbTypU", "Symbol urzędu/instytucji jest polem wymaganym", "btnSaveHdrData", "btnExitForm", "SELECT COUNT(*) FROM fksUrzedyTypy");
 		Ui.Click(f, "AddEdit", true);
 		var szcz = Assert.Single(Application.OpenForms.OfType<SYRORIX.F_UrzedySzcz>());
 		Assert.Same(f.MdiParent, szcz.MdiParent);
@@ -250,6 +282,8 @@ public class AdminTests
 		Ui.Field<Control>(szcz, "tbNazwa").Text = "Sądy krajowe";
 		Ui.Click(szcz, "btnSaveHdrData_Click");
 		using (new Ui(Ui.Do<SYRORIX.F_UrzedySzcz_Add>(a => a.Close())))
+			Ui.Click(szcz, "btnAdd_Click");
+		using (new Ui(Ui.Do<SYRORIX.F_UrzedySzcz_Add>(a => ZapiszOdmawiaZakonczZamyka(a, "tbNazwa", "Nazwa jest wymagana", "btnSave", "btnExit", "SELECT COUNT(*) FROM fksUrzedyWykaz"))))
 			Ui.Click(szcz, "btnAdd_Click");
 		using (new Ui(Ui.Do<SYRORIX.F_UrzedySzcz_Add>(a =>
 			{
