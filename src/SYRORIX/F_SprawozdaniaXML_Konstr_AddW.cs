@@ -227,9 +227,10 @@ namespace SYRORIX
                     drv = bs.Current as DataRowView;
                     drv.BeginEdit();
                 }
-                // OnPropertyChanged writes each change to the row at once, so the row is current
-                // when Save is pressed.
-                tbZnak.DataBindings.Add("Text", bs, "Znak", true, DataSourceUpdateMode.OnPropertyChanged);
+                // The sign list writes to the row on validation (SaveData validates it): under Mono a
+                // DropDownList combo raises no TextChanged when an item is chosen. The line number
+                // writes each change at once.
+                tbZnak.DataBindings.Add("Text", bs, "Znak", true, DataSourceUpdateMode.OnValidation);
                 tbZnak.MaxLength = dt.Columns["Znak"].MaxLength;
                 tbWiersz.DataBindings.Add("Text", bs, "Wiersz", true, DataSourceUpdateMode.OnPropertyChanged);
                 // Display-only bindings for the disabled controls.

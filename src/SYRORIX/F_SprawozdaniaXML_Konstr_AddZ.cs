@@ -268,9 +268,10 @@ namespace SYRORIX {
                     drv.BeginEdit();
                 }
 
-                // OnPropertyChanged writes each edit into the row right away, not when focus
-                // leaves the control.
-                tbZnak.DataBindings.Add("Text", bs, "Znak", true, DataSourceUpdateMode.OnPropertyChanged);
+                // The sign list writes to the row on validation (SaveData validates it): under Mono a
+                // DropDownList combo raises no TextChanged when an item is chosen. The others write
+                // each edit into the row right away, not when focus leaves the control.
+                tbZnak.DataBindings.Add("Text", bs, "Znak", true, DataSourceUpdateMode.OnValidation);
                 tbZnak.MaxLength = dt.Columns["Znak"].MaxLength;
                 cbZest.DataBindings.Add("SelectedValue", bs, "Zestawienie", true, DataSourceUpdateMode.OnPropertyChanged);
                 tbWiersz.DataBindings.Add("Text", bs, "Wiersz", true, DataSourceUpdateMode.OnPropertyChanged);

@@ -630,4 +630,63 @@ public class SprawozdaniaXMLTests : IDisposable
 			wydruk.Close();
 		}
 	}
+
+	// A sign picked from its list in a line-sum or other-statement term's editor is stored: the list dropped, "-" chosen and the
+	// list closed reach the combo under Mono as a mouse pick does (a new selection, no TextChanged), then Zapisz.
+	[Fact]
+	public void A_line_sum_or_other_statement_terms_sign_picked_in_its_editor_is_stored_and_computed()
+	{
+		TestDatabase.Open();
+		Zasiej();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		var k = Konstrukcja(f);
+		static void Minus(Form d)
+		{
+			var znak = Pole<norneVia.gnComboBoxCtrl>(d, "tbZnak");
+			znak.DroppedDown = true;
+			znak.SelectedIndex = 1;
+			znak.DroppedDown = false;
+		}
+		string Znaki(string tabela, int lp) => string.Join("", CommonInfo.OpenSQLDataTable(
+			$"SELECT Znak FROM {tabela} WHERE UID_fkrZest='{Uid(lp)}' ORDER BY Wiersz", false, null).Rows.Cast<DataRow>().Select(r => (string)r[0]));
+
+		var SF = Pole<TabControl>(k, "SF");
+		void Linia(int lp, string zakladka)
+		{
+			SF.SelectedTab = Pole<TabPage>(k, "S1");
+			Pole<BindingSource>(k, "bsS1").Position = lp - 1;
+			SF.SelectedTab = Pole<TabPage>(k, zakladka);
+		}
+
+		// Line 1 (+w(2)) gets a new term -w(3); line 4's +w(3) of +w(1)+w(3) is edited to -w(3).
+		Linia(1, "SW");
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddW>(d => { Minus(d); Pole<Control>(d, "tbWiersz").Text = "3"; Pole<Button>(d, "btnSave").PerformClick(); })))
+			Wywolaj(k, "btnAdd3_Click", null, EventArgs.Empty);
+		Assert.Equal("+-", Znaki("fkrZest_w", 1));
+		Linia(4, "SW");
+		var bsS3 = Pole<BindingSource>(k, "bsS3");
+		bsS3.Position = bsS3.Find("Wiersz", 3);
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddW>(d => { Minus(d); Pole<Button>(d, "btnSave").PerformClick(); })))
+			Wywolaj(k, "btnEdit3_Click", null, EventArgs.Empty);
+		Assert.Equal("+-", Znaki("fkrZest_w", 4));
+
+		// Line 4 gets a term -z(1,3,2) of the balance sheet.
+		Linia(4, "SZ");
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddZ>(d =>
+			{
+				Minus(d);
+				Pole<ComboBox>(d, "cbZest").SelectedValue = 1;
+				Pole<Control>(d, "tbWiersz").Text = "3";
+				Pole<Control>(d, "tbKolumna").Text = "2";
+				Pole<Button>(d, "btnSave").PerformClick();
+			})))
+			Wywolaj(k, "btnAdd4_Click", null, EventArgs.Empty);
+		Assert.Equal("-", Znaki("fkrZest_z", 4));
+		k.Close();
+
+		// Line 1 is 1300 - 1400, line 4 is line 1 - line 3 - the balance sheet's line 3 in column 2.
+		Wywolaj(f, "Nalicz1_Click", null, EventArgs.Empty);
+		var kwoty = Pole<DataTable>(f, "dtS1").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray();
+		Assert.Equal((-100m, 1400m, -2900m), (kwoty[0], kwoty[2], kwoty[3]));
+	}
 }
