@@ -391,11 +391,9 @@ namespace SYRORIX
                     // An empty or null selection leaves the current account unchanged.
                     if (tmp != string.Empty)
                     {
-                        drv["Konto"] = tmp;
-                        // The value goes straight into the row, so the binding is reset to show it
-                        // in tbKonto. Under Mono only a reset (not ResetCurrentItem) does so for a
-                        // new term's row (AddNew).
-                        bs.ResetBindings(false);
+                        // Put in the box as if typed: its binding writes the row, and no reset rereads the
+                        // row over a sign or type chosen but not yet validated.
+                        tbKonto.Text = tmp;
                     }
                 }
             }

@@ -394,30 +394,45 @@ public class SprawozdaniaXMLTests : IDisposable
 		Pole<BindingSource>(k, "bsS1").Position = 1;
 		Pole<TabControl>(k, "SF").SelectedTab = Pole<TabPage>(k, "SK");
 
-		// Line 2 is +SaldoWn(020) of the period's end: picked from the lists, -ObrotyWn(020) of BO, then -Ma(020) of the end.
+		// Line 2 is +SaldoWn(020) of the period's end: picked from the lists, the type last, then the account from the chart
+		// (its button does not validate the type list left): -ObrotyWn(130) of BO, then -Ma(130) of the end.
+		var wybierz130 = Ui.Do<F_SearchForm>(s => { s.KeyValue = "130"; s.DialogResult = DialogResult.OK; });
 		foreach (var (typ, dotyczy) in new[] { ("ObrotyWn", 1), ("Ma", 0) })
 		{
 			using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddK>(d =>
 			{
-				Pole<norneVia.gnComboBoxCtrl>(d, "tbZnak").SelectedIndex = 1;
-				Pole<norneVia.gnComboBoxCtrl>(d, "tbTyp").SelectedItem = typ;
-				Pole<norneVia.gnComboBoxCtrl>(d, "tbDotyczy").SelectedIndex = dotyczy;
+				Wybierz(d, "tbZnak", "-");
+				Wybierz(d, "tbDotyczy", dotyczy == 1 ? "BO" : "Koniec okresu");
+				Wybierz(d, "tbTyp", typ);
+				Wywolaj(d, "btnKonto_Click", null, EventArgs.Empty);
 				Pole<Button>(d, "btnSave").PerformClick();
-			})))
+			}), wybierz130))
 				Wywolaj(k, "btnEdit2_Click", null, EventArgs.Empty);
-			var r = CommonInfo.OpenSQLDataTable($"SELECT Znak,Typ,Dotyczy FROM fkrZest_k WHERE UID_fkrZest='{Uid(2)}'", false, null).Rows[0];
-			Assert.Equal(("-", typ, dotyczy), ((string)r["Znak"], (string)r["Typ"], Convert.ToInt32(r["Dotyczy"])));
+			var r = CommonInfo.OpenSQLDataTable($"SELECT Znak,Konto,Typ,Dotyczy FROM fkrZest_k WHERE UID_fkrZest='{Uid(2)}'", false, null).Rows[0];
+			Assert.Equal(("-", "130", typ, dotyczy), ((string)r["Znak"], (string)r["Konto"], (string)r["Typ"], Convert.ToInt32(r["Dotyczy"])));
 		}
-		Assert.Equal("-Ma(020)", CommonInfo.ReturnSingleValueFromSQL($"SELECT Algorytm FROM fkrZest WHERE UID='{Uid(2)}'"));
+		Assert.Equal("-Ma(130)", CommonInfo.ReturnSingleValueFromSQL($"SELECT Algorytm FROM fkrZest WHERE UID='{Uid(2)}'"));
 		k.Close();
 
+		// 130-01 and 130-02 have 4500 and 100 on their credit side.
 		Wywolaj(f, "Nalicz1_Click", null, EventArgs.Empty);
-		Assert.Equal(new decimal[] { -200, -200, 1400, 1200 }, Pole<DataTable>(f, "dtS1").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray());
+		Assert.Equal(new decimal[] { -4600, -4600, 1400, -3200 }, Pole<DataTable>(f, "dtS1").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray());
+	}
+
+	/// <summary>
+	/// An item picked from a drop-down list as Mono takes a mouse's pick: the press focuses the list (validating the field
+	/// left), the release on the item sets its index (SelectedIndexChanged, no TextChanged).
+	/// </summary>
+	static void Wybierz(Form d, string lista, string pozycja)
+	{
+		var c = Pole<ComboBox>(d, lista);
+		Assert.True(c.Focus());
+		c.SelectedIndex = c.FindStringExact(pozycja);
 	}
 
 	// New rows (AddNew) show at once what the program writes into them: the introduction of 2026 (2025's is stored) its
 	// defaults, the tax note's sums and 2025's texts; a line's new account term and its position's new account the
-	// account picked from the chart, which is then stored.
+	// account picked from the chart, which is then stored (the term with the type chosen before the pick).
 	[Fact]
 	public void New_rows_show_the_defaults_sums_copied_texts_and_picked_accounts_written_into_them()
 	{
@@ -454,12 +469,13 @@ public class SprawozdaniaXMLTests : IDisposable
 		Pole<TabControl>(k, "SF").SelectedTab = Pole<TabPage>(k, "SK");
 		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddK>(d =>
 			{
+				Wybierz(d, "tbTyp", "ObrotyMa");
 				Wywolaj(d, "btnKonto_Click", null, EventArgs.Empty);
-				Assert.Equal("100", Pole<Control>(d, "tbKonto").Text);
+				Assert.Equal(("100", "ObrotyMa"), (Pole<Control>(d, "tbKonto").Text, Pole<Control>(d, "tbTyp").Text));
 				Pole<Button>(d, "btnSave").PerformClick();
 			}), wybierz100))
 			Wywolaj(k, "AddEdit2", true);
-		Assert.Equal(1, Ile($"SELECT COUNT(*) FROM fkrZest_k WHERE UID_fkrZest='{Uid(2)}' AND Konto='100'"));
+		Assert.Equal(1, Ile($"SELECT COUNT(*) FROM fkrZest_k WHERE UID_fkrZest='{Uid(2)}' AND Konto='100' AND Typ='ObrotyMa'"));
 		k.Close();
 	}
 
