@@ -644,6 +644,7 @@ namespace SYRORIX {
             // 
             // panKl
             // 
+            this.panKl.CausesValidation = false;
             this.panKl.Controls.Add(this.btnExit);
             this.panKl.Controls.Add(this.btnSave);
             this.panKl.Dock = System.Windows.Forms.DockStyle.Right;

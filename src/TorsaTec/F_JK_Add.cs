@@ -2138,6 +2138,7 @@ WHERE JK=@JKOryg", selCmd.Connection);
             // 
             // panRight
             // 
+            this.panRight.CausesValidation = false;
             this.panRight.Controls.Add(this.btnExit);
             this.panRight.Controls.Add(this.btnSave);
             this.panRight.Dock = System.Windows.Forms.DockStyle.Right;

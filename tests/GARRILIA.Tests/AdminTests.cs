@@ -187,6 +187,24 @@ public class AdminTests
 		f.Close();
 	}
 
+	// A new unit with its name empty: a click on Zapisz saves nothing, a click on Zakończ (in a panel) closes it.
+	[Fact]
+	public void JK_a_new_unit_with_its_name_empty_closes_by_a_click_on_Zakoncz()
+	{
+		TestDatabase.Open();
+		var f = Ui.OpenMdi(new F_JK());
+		var jednostki = Scalar("SELECT COUNT(*) FROM fksJednKalk");
+		using (new Ui(Ui.Do<F_JK_Add>(a =>
+			{
+				Assert.True(Ui.Field<Control>(a, "tbNazwa").Focus());
+				Ui.MouseClick(Ui.Field<Button>(a, "btnSave"));
+				Ui.MouseClick(Ui.Field<Button>(a, "btnExit"));
+			})))
+			Ui.Click(f, "btnAdd_Click");
+		Assert.Equal(jednostki, Scalar("SELECT COUNT(*) FROM fksJednKalk"));
+		f.Close();
+	}
+
 	static void Dates(Form a, DateTime od, DateTime @do)
 	{
 		Ui.Field<norneVia.gnDateTimePicker>(a, "dtpDataOd").Value = od;

@@ -145,6 +145,22 @@ public class JpkV7Tests : IDisposable
 		Assert.Equal("Świadczenie usług poza krajem", CommonInfo.ReturnSingleValueFromSQL($"SELECT Nazwa FROM fktVat7 WHERE ID={id}"));
 	}
 
+	// A new row with its name empty, as the export browser opens it: a click on Zapisz saves nothing, a click on Zakończ
+	// (in a panel) closes it.
+	[Fact]
+	public void A_new_algorithm_row_with_its_name_empty_closes_by_a_click_on_Zakoncz()
+	{
+		var wiersze = CommonInfo.ReturnSingleValueFromSQL("SELECT COUNT(*) FROM fktVat7");
+		using (new Ui(Ui.Do<F_JPK_V7_Alg_Add>(a =>
+			{
+				Assert.True(Pole<TextBox>(a, "tbNazwa").Focus());
+				Ui.MouseClick(Pole<Button>(a, "btnSave"));
+				Ui.MouseClick(Pole<Button>(a, "btnExit"));
+			})))
+			Assert.False(F_JPK_V7_Alg_Add.Otworz(1, "M", 21, true));
+		Assert.Equal(wiersze, CommonInfo.ReturnSingleValueFromSQL("SELECT COUNT(*) FROM fktVat7"));
+	}
+
 	[Theory]
 	[InlineData("UPDATE fksJednKalk SET email=NULL WHERE JK=1", "Brak EMAIL  lub jest nieprawidłowy w jednostce księgowej!!!")]
 	[InlineData("UPDATE fksJednKalk SET UrzSkarbowyID=6 WHERE JK=1", "Brak kodu urzędu skarbowego  lub jest nieprawidłowy w jednostce księgowej!!!")]

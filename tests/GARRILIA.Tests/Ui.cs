@@ -76,6 +76,15 @@ public sealed class Ui : IDisposable
 		m.Invoke(form, m.GetParameters().Length == 2 && args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
 	}
 
+	/// <summary>Clicks a button with the mouse (press and release), through Mono's own handling: the press moves the focus
+	/// first, so the field left runs its check where the focus change validates, and a failed check drops the click.</summary>
+	public static void MouseClick(Control c)
+	{
+		var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+		foreach (int msg in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP at (5, 5)
+			wndProc.Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)(5 << 16 | 5)) });
+	}
+
 	public static T Field<T>(object o, string name) => (T)Member(o, t => t.GetField(name, Any)).GetValue(o);
 
 	public static Action<Form> Reply(DialogResult r) => f => f.DialogResult = r;
