@@ -69,26 +69,16 @@ public class AdminTests
 		return f.CheckLogin() ?? "OK " + f.LoginType;
 	}
 
-	/// <summary>A left click on the button as Mono hands it over from X: the press, which first moves the focus there (running
-	/// the Validating of the field left) and drops the click when that fails, then the release.</summary>
-	static void Klik(Control b)
-	{
-		var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-		var srodek = (IntPtr)((b.Height / 2 << 16) | b.Width / 2);
-		wndProc.Invoke(b, new object[] { Message.Create(b.Handle, 0x0201, (IntPtr)1, srodek) }); // WM_LBUTTONDOWN
-		wndProc.Invoke(b, new object[] { Message.Create(b.Handle, 0x0202, IntPtr.Zero, srodek) }); // WM_LBUTTONUP
-	}
-
 	/// <summary>With the focus in the form's required field left empty, a click on Zapisz shows the field's error and
 	/// stores nothing (the row count of the query stays); a click on Zakończ closes the form.</summary>
 	static void ZapiszOdmawiaZakonczZamyka(Form f, string pole, string blad, string zapisz, string zakoncz, string wiersze)
 	{
 		var count = Scalar(wiersze);
 		Ui.Field<Control>(f, pole).Focus();
-		Klik(Ui.Field<Control>(f, zapisz));
+		Ui.MouseClick(Ui.Field<Control>(f, zapisz));
 		Assert.Equal(blad, Ui.Field<ErrorProvider>(f, "errorProv").GetError(Ui.Field<Control>(f, pole)));
 		Assert.Equal(count, Scalar(wiersze));
-		Klik(Ui.Field<Control>(f, zakoncz));
+		Ui.MouseClick(Ui.Field<Control>(f, zakoncz));
 		bool zamknieta = f.IsDisposed || f.DialogResult == DialogResult.Cancel;
 		if (!zamknieta) f.Close();
 		Assert.True(zamknieta, "Zakończ left the form open");
@@ -209,27 +199,12 @@ public class AdminTests
 			Ui.Reply(DialogResult.OK),
 			Ui.Do<F_Wojewodztwa>(w => { w.LoadData("12", false); Ui.Click(w, "ChooseIt"); })))
 			Ui.Click(f, "btnAdd_Click");
+		// A new unit with its name empty: Zapisz is refused, Zakończ closes it.
+		using (new Ui(Ui.Do<F_JK_Add>(a => ZapiszOdmawiaZakonczZamyka(a, "tbNazwa", "Nazwa jednostki jest wymagana", "btnSave", "btnExit", "SELECT COUNT(*) FROM fksJednKalk"))))
+			Ui.Click(f, "btnAdd_Click");
 		Assert.Equal("NIP wydaje się nieprawidłowy", nipError);
 		Assert.Equal("1234563218", Scalar("SELECT NIP FROM fksJednKalk WHERE Nazwa='Nowa'"));
 		Assert.Equal(("12", "XQ"), (Scalar("SELECT IDWojewodztwa FROM fksJednKalk WHERE Nazwa='Nowa'"), Scalar("SELECT IDKraju FROM fksJednKalk WHERE Nazwa='Nowa'")));
-		f.Close();
-	}
-
-	// A new unit with its name empty: a click on Zapisz saves nothing, a click on Zakończ (in a panel) closes it.
-	[Fact]
-	public void JK_a_new_unit_with_its_name_empty_closes_by_a_click_on_Zakoncz()
-	{
-		TestDatabase.Open();
-		var f = Ui.OpenMdi(new F_JK());
-		var jednostki = Scalar("SELECT COUNT(*) FROM fksJednKalk");
-		using (new Ui(Ui.Do<F_JK_Add>(a =>
-			{
-				Assert.True(Ui.Field<Control>(a, "tbNazwa").Focus());
-				Ui.MouseClick(Ui.Field<Button>(a, "btnSave"));
-				Ui.MouseClick(Ui.Field<Button>(a, "btnExit"));
-			})))
-			Ui.Click(f, "btnAdd_Click");
-		Assert.Equal(jednostki, Scalar("SELECT COUNT(*) FROM fksJednKalk"));
 		f.Close();
 	}
 
