@@ -647,8 +647,8 @@ public class SprawozdaniaXMLTests : IDisposable
 		}
 	}
 
-	// A sign picked from its list in a line-sum or other-statement term's editor is stored: the list dropped, "-" chosen and the
-	// list closed reach the combo under Mono as a mouse pick does (a new selection, no TextChanged), then Zapisz.
+	// A sign picked from its list in a line-sum or other-statement term's editor is stored: "-" picked as Mono takes a mouse's
+	// pick (a new selection, no TextChanged), then Zapisz.
 	[Fact]
 	public void A_line_sum_or_other_statement_terms_sign_picked_in_its_editor_is_stored_and_computed()
 	{
@@ -656,13 +656,6 @@ public class SprawozdaniaXMLTests : IDisposable
 		Zasiej();
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
 		var k = Konstrukcja(f);
-		static void Minus(Form d)
-		{
-			var znak = Pole<norneVia.gnComboBoxCtrl>(d, "tbZnak");
-			znak.DroppedDown = true;
-			znak.SelectedIndex = 1;
-			znak.DroppedDown = false;
-		}
 		string Znaki(string tabela, int lp) => string.Join("", CommonInfo.OpenSQLDataTable(
 			$"SELECT Znak FROM {tabela} WHERE UID_fkrZest='{Uid(lp)}' ORDER BY Wiersz", false, null).Rows.Cast<DataRow>().Select(r => (string)r[0]));
 
@@ -676,13 +669,13 @@ public class SprawozdaniaXMLTests : IDisposable
 
 		// Line 1 (+w(2)) gets a new term -w(3); line 4's +w(3) of +w(1)+w(3) is edited to -w(3).
 		Linia(1, "SW");
-		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddW>(d => { Minus(d); Pole<Control>(d, "tbWiersz").Text = "3"; Pole<Button>(d, "btnSave").PerformClick(); })))
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddW>(d => { Wybierz(d, "tbZnak", "-"); Pole<Control>(d, "tbWiersz").Text = "3"; Pole<Button>(d, "btnSave").PerformClick(); })))
 			Wywolaj(k, "btnAdd3_Click", null, EventArgs.Empty);
 		Assert.Equal("+-", Znaki("fkrZest_w", 1));
 		Linia(4, "SW");
 		var bsS3 = Pole<BindingSource>(k, "bsS3");
 		bsS3.Position = bsS3.Find("Wiersz", 3);
-		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddW>(d => { Minus(d); Pole<Button>(d, "btnSave").PerformClick(); })))
+		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddW>(d => { Wybierz(d, "tbZnak", "-"); Pole<Button>(d, "btnSave").PerformClick(); })))
 			Wywolaj(k, "btnEdit3_Click", null, EventArgs.Empty);
 		Assert.Equal("+-", Znaki("fkrZest_w", 4));
 
@@ -690,7 +683,7 @@ public class SprawozdaniaXMLTests : IDisposable
 		Linia(4, "SZ");
 		using (new Ui(Ui.Do<F_SprawozdaniaXML_Konstr_AddZ>(d =>
 			{
-				Minus(d);
+				Wybierz(d, "tbZnak", "-");
 				Pole<ComboBox>(d, "cbZest").SelectedValue = 1;
 				Pole<Control>(d, "tbWiersz").Text = "3";
 				Pole<Control>(d, "tbKolumna").Text = "2";
