@@ -75,9 +75,9 @@ namespace DefTypSprFin
         [XmlElement(Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeTypySprawozdaniaFinansowe/", ElementName = "RP")]
         public string RPAsString
         {
-            // A null RP gives an empty string rather than "0.00", which keeps a missing
+            // A null RP gives null rather than "0.00", so no RP element is written, which keeps a missing
             // prior-period amount distinct from a zero one.
-            get { decimal P3 = this.RP ?? 0; return this.RP == null ? "" : P3.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); }
+            get { decimal P3 = this.RP ?? 0; return this.RP == null ? null : P3.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); }
             // Null or empty text clears RP. Unparseable text leaves it unchanged.
             set { if (string.IsNullOrEmpty(value)) { this.RP = null; return; } decimal P3; if (decimal.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, out P3)) { this.RP = P3; } }
         }
