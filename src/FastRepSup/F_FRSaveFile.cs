@@ -63,9 +63,9 @@ namespace FastRepSup
                     {
                         _separator = "_";
                     }
-                    // Everything after the last dot of the combined name is dropped before the
-                    // extension is added. "Rep" + "_" + "v1.2" with ".pdf" gives "Rep_v1.pdf".
-                    return System.IO.Path.GetFileNameWithoutExtension(_baseFileName + _separator + tbVersion.Text) + _extension;
+                    // The combined name is kept whole and the extension is added after it.
+                    // "Rep" + "_" + "v1.2" with ".pdf" gives "Rep_v1.2.pdf".
+                    return _baseFileName + _separator + tbVersion.Text + _extension;
                 }
                 else
                 {
