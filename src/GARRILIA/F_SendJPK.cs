@@ -205,6 +205,10 @@ namespace GARRILIA
         private bool SaveData()
         {
             bool Res = false;
+            if (drv == null)
+            {
+                return Res;
+            }
             try
             {
                 drv["Uzytkownik"] = CommonInfo.LoginName;
