@@ -52,7 +52,7 @@ namespace GARRILIA
             // Creates the schema folder up front so downloads have a target. If the folder already
             // exists, this does nothing.
             try { Directory.CreateDirectory(_xsdLocalFolder); }
-            catch (Exception ex) { MessageBox.Show("Błąd: " + ex.Message, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+            catch (Exception ex) { MessageBox.Show("Błąd: " + ex.Message, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Error); }
 
             table = new DataTable();
             table.Columns.Add("Krok", typeof(int));
@@ -319,7 +319,7 @@ namespace GARRILIA
 
             // The file is loaded again as an XDocument because validation with a callback runs
             // through the LINQ to XML Validate extension.
-            XDocument readxDoc = XDocument.Load(_fileToValidate);
+            XDocument readxDoc = XDocument.Load(_fileToValidate, LoadOptions.SetLineInfo);
             readxDoc.Validate(schemas, (o, errInfo) =>
             {
                 switch (errInfo.Severity)
