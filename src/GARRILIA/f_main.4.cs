@@ -462,7 +462,7 @@ namespace GARRILIA
 
             string currentVersionSql = (CommonInfo.ReturnSingleValueFromSQL("select TOP 1 CAST(NrGlowny AS VARCHAR)+'.'+CAST(NrPodrzedny_1 AS VARCHAR)+'.'+CAST(NrPodrzedny_2 AS VARCHAR) AS VersionNumber from toolSysVersion WHERE DEL=0") as string) ?? "0.0.0";
             string currentVersionIni = formSettings.GetSettingValue("CurrentVersion", string.Empty);
-            DateTime lastCheck = (formSettings.GetSettingValue("CheckVersionDate", DateTime.Now.ToString("d"))).ParseOrDefault(new DateTime().Date);
+            DateTime lastCheck = (formSettings.GetSettingValue("CheckVersionDate", string.Empty)).ParseOrDefault(new DateTime().Date);
 
             string[] parts = currentVersionSql.Split('.');
             long versionMajor1 = 0, versionMinor1 = 0, versionPatch1 = 0, versionMajor2 = 0, versionMinor2 = 0, versionPatch2 = 0;
@@ -488,8 +488,8 @@ namespace GARRILIA
             if (currentVersionIni == currentVersionSql && !showAlways)
             {
                 // The check runs at most every five days: a last check on the 1st allows the next
-                // one on the 7th. With no stored date the default is today, so the first download
-                // waits five days. An unparsable date becomes the minimum date, which forces a
+                // one on the 7th. With no stored date the default is empty, so the first start
+                // checks. An unparsable date becomes the minimum date, which forces a
                 // check.
                 if (lastCheck.Date.AddDays(5) < DateTime.Now.Date)
                 {
