@@ -118,7 +118,7 @@ namespace JPKGate
 
             var doc = new XmlDocument { PreserveWhitespace = true };
 
-            var signedXml = new SignedXml(doc)
+            var signedXml = new XadesSignedXml(doc)
             {
                 Signature = { Id = "Signature_" + docid } // ID sygnatury
             };
@@ -150,6 +150,13 @@ namespace JPKGate
 
 
             signedXml.AddReference(reference);
+
+            var signedPropertiesReference = new Reference("#SignedProperties_" + docid)
+            {
+                Type = "http://uri.etsi.org/01903#SignedProperties"
+            };
+            signedPropertiesReference.AddTransform(new XmlDsigExcC14NTransform());
+            signedXml.AddReference(signedPropertiesReference);
 
             var keyInfo = new KeyInfo();
             keyInfo.AddClause(new KeyInfoX509Data(cert));
@@ -206,6 +213,7 @@ namespace JPKGate
             signedXml.AddObject(dataObject);
 
             // Digests are taken here, so the reference and the object must already be added.
+            signedXml.Properties = qpDoc;
             signedXml.ComputeSignature();
 
             var signatureElement = signedXml.GetXml();
@@ -218,6 +226,14 @@ namespace JPKGate
             // any earlier one. The zip itself is left unchanged.
             doc.Save(zipFilePath+".XADES");
             return true;
+        }
+        // SignedXml looks an Id up only in its document, which is still empty while digesting, so
+        // the SignedProperties Id is looked up in the properties' own document.
+        private class XadesSignedXml : SignedXml
+        {
+            public XmlDocument Properties;
+            public XadesSignedXml(XmlDocument document) : base(document) { }
+            public override XmlElement GetIdElement(XmlDocument document, string idValue) => base.GetIdElement(document ?? Properties, idValue);
         }
     }
     
