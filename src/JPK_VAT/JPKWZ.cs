@@ -75,6 +75,7 @@ namespace JPK_VAT
                     out parsed))
                 {
                     K_43 = parsed;
+                    K_43Specified = true;
                 }
             }
         }
@@ -108,6 +109,7 @@ namespace JPK_VAT
                     out parsed))
                 {
                     K_44 = parsed;
+                    K_44Specified = true;
                 }
             }
         }
@@ -137,6 +139,7 @@ namespace JPK_VAT
                     out parsed))
                 {
                     K_45 = parsed;
+                    K_45Specified = true;
                 }
             }
         }
@@ -166,6 +169,7 @@ namespace JPK_VAT
                     out parsed))
                 {
                     K_46 = parsed;
+                    K_46Specified = true;
                 }
             }
         }
@@ -195,6 +199,7 @@ namespace JPK_VAT
                     out parsed))
                 {
                     K_47 = parsed;
+                    K_47Specified = true;
                 }
             }
         }
@@ -224,6 +229,7 @@ namespace JPK_VAT
                     out parsed))
                 {
                     K_48 = parsed;
+                    K_48Specified = true;
                 }
             }
         }
@@ -253,6 +259,7 @@ namespace JPK_VAT
                     out parsed))
                 {
                     K_49 = parsed;
+                    K_49Specified = true;
                 }
             }
         }
@@ -282,6 +289,7 @@ namespace JPK_VAT
                     out parsed))
                 {
                     K_50 = parsed;
+                    K_50Specified = true;
                 }
             }
         }
