@@ -484,6 +484,29 @@ namespace KESEF
             // and the element is written again.
             return this.OkresFa != null;
         }
+        public bool ShouldSerializeP_13_1AsString() { return this.P_13_1.HasValue; }
+        public bool ShouldSerializeP_14_1AsString() { return this.P_14_1.HasValue; }
+        public bool ShouldSerializeP_14_1WAsString() { return this.P_14_1W.HasValue; }
+        public bool ShouldSerializeP_13_2AsString() { return this.P_13_2.HasValue; }
+        public bool ShouldSerializeP_14_2AsString() { return this.P_14_2.HasValue; }
+        public bool ShouldSerializeP_14_2WAsString() { return this.P_14_2W.HasValue; }
+        public bool ShouldSerializeP_13_3AsString() { return this.P_13_3.HasValue; }
+        public bool ShouldSerializeP_14_3AsString() { return this.P_14_3.HasValue; }
+        public bool ShouldSerializeP_14_3WAsString() { return this.P_14_3W.HasValue; }
+        public bool ShouldSerializeP_13_4AsString() { return this.P_13_4.HasValue; }
+        public bool ShouldSerializeP_14_4AsString() { return this.P_14_4.HasValue; }
+        public bool ShouldSerializeP_14_4WAsString() { return this.P_14_4W.HasValue; }
+        public bool ShouldSerializeP_13_5AsString() { return this.P_13_5.HasValue; }
+        public bool ShouldSerializeP_14_5AsString() { return this.P_14_5.HasValue; }
+        public bool ShouldSerializeP_13_6_1AsString() { return this.P_13_6_1.HasValue; }
+        public bool ShouldSerializeP_13_6_2AsString() { return this.P_13_6_2.HasValue; }
+        public bool ShouldSerializeP_13_6_3AsString() { return this.P_13_6_3.HasValue; }
+        public bool ShouldSerializeP_13_7AsString() { return this.P_13_7.HasValue; }
+        public bool ShouldSerializeP_13_8AsString() { return this.P_13_8.HasValue; }
+        public bool ShouldSerializeP_13_9AsString() { return this.P_13_9.HasValue; }
+        public bool ShouldSerializeP_13_10AsString() { return this.P_13_10.HasValue; }
+        public bool ShouldSerializeP_13_11AsString() { return this.P_13_11.HasValue; }
+        public bool ShouldSerializeKursWalutyZAsString() { return this.KursWalutyZ.HasValue; }
         public bool ShouldSerializeP_2()
         {
             return !string.IsNullOrEmpty(this.P_2);
@@ -538,7 +561,7 @@ namespace KESEF
         // Nowe środki transportu
         public TNoweSrodkiTransportu NoweSrodkiTransportu { get; set; } = null;
         // Transakcja trójstronna: P_23 = 1
-        public byte P_23 { get; set; }
+        public byte P_23 { get; set; } = 2;
         // Procedura marży
         public TPMarzy PMarzy { get; set; } = null; 
     }
