@@ -245,8 +245,8 @@ public partial class F_JPK_V7_Add : Form
             var P_48 = 0;
             var P_53 = 0;
             var MPP = 0;
-            // Unparseable text, such as "12.5" or "1 000", is ignored and leaves P_39 at 0 without
-            // any message.
+            // Unparseable text, such as "12.5" or "1 000", shows a message and returns before
+            // anything is saved.
             if (tbKwota.Text.Length > 0)
             {
                 try
@@ -255,7 +255,8 @@ public partial class F_JPK_V7_Add : Form
                 }
                 catch
                 {
-                    // ignored
+                    MessageBox.Show(@"Nieprawidłowa kwota P_39 !!!");
+                    return;
                 }
             }
 
