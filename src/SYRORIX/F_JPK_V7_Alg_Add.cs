@@ -170,7 +170,7 @@ namespace SYRORIX
 			var t = OpenFktVat7Table(sql, Lp);
 			// Another row in the same JK, TypD and Wersja with this Lp counts as a clash. The only
 			// exception is the row being edited.
-			if ((t.Rows.Count > 0) && ((int)drv["ID"] != this._ID))
+			if ((t.Rows.Count > 0) && ((int)t.Rows[0]["ID"] != this._ID))
             {
 				return false;
             }
@@ -881,11 +881,11 @@ namespace SYRORIX
 			}
 			if (tbGrupyRej.Text.Length > 0)
 			{
-				tbGrupyRej.Text = tbGrupyRej.Text + "," + (string)cbGrupyRej.SelectedValue;
+				tbGrupyRej.Text = tbGrupyRej.Text + "," + Convert.ToString(cbGrupyRej.SelectedValue);
 			}
 			else
 			{
-				tbGrupyRej.Text = (string)cbGrupyRej.SelectedValue;
+				tbGrupyRej.Text = Convert.ToString(cbGrupyRej.SelectedValue);
 			}
 			drv["GrupyRej"] = tbGrupyRej.Text.Trim();
 		}
