@@ -83,8 +83,12 @@ namespace SYRORIX
                 // The using block has closed the writer, so the file is complete and unlocked when
                 // ZapiszV7 reads it back.
                 ZapiszV7(tmpXmlPath);
-                // ZapiszV7 shows its own SQL errors and returns normally, so this line is reached
-                // after those too.
+                // ZapiszV7 shows its own SQL errors and returns normally, leaving the file on disk,
+                // so the form stays open while the file is still there.
+                if (File.Exists(tmpXmlPath))
+                {
+                    return;
+                }
                 DialogResult = DialogResult.OK;
                 Close();
             }
