@@ -153,7 +153,7 @@ namespace SYRORIX
 
                     XmlSerializer s = new XmlSerializer<JPK_V7M_1.JPK_V7M>();
 
-                    XmlReader xmlReader = XmlReader.Create(new FileStream(tbPlik.Text, FileMode.Open));
+                    using XmlReader xmlReader = XmlReader.Create(new FileStream(tbPlik.Text, FileMode.Open), new XmlReaderSettings { CloseInput = true });
 
                     DeklaracjaV7d = (JPK_V7M_1.JPK_V7M)s.Deserialize(xmlReader);
 
@@ -233,8 +233,10 @@ namespace SYRORIX
                         return;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Błąd: " + ex.Message);
+                    return;
                 }
             }
             else
@@ -245,7 +247,7 @@ namespace SYRORIX
 
                     XmlSerializer s = new XmlSerializer<JPK_V7M_1.JPK_V7K>();
 
-                    XmlReader xmlReader = XmlReader.Create(new FileStream(tbPlik.Text, FileMode.Open));
+                    using XmlReader xmlReader = XmlReader.Create(new FileStream(tbPlik.Text, FileMode.Open), new XmlReaderSettings { CloseInput = true });
 
                     DeklaracjaV7Kd = (JPK_V7M_1.JPK_V7K)s.Deserialize(xmlReader);
 
@@ -317,8 +319,10 @@ namespace SYRORIX
                         return;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Błąd: " + ex.Message);
+                    return;
                 }
             }
 
@@ -1234,7 +1238,7 @@ namespace SYRORIX
 
                     XmlSerializer s = new XmlSerializer<JPK_V7M_2.JPK_V7M>();
 
-                    XmlReader xmlReader = XmlReader.Create(new FileStream(tbPlik.Text, FileMode.Open));
+                    using XmlReader xmlReader = XmlReader.Create(new FileStream(tbPlik.Text, FileMode.Open), new XmlReaderSettings { CloseInput = true });
 
                     DeklaracjaV7d = (JPK_V7M_2.JPK_V7M)s.Deserialize(xmlReader);
 
@@ -1309,8 +1313,10 @@ namespace SYRORIX
                         return;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Błąd: " + ex.Message);
+                    return;
                 }
             }
             else
@@ -1321,7 +1327,7 @@ namespace SYRORIX
 
                     XmlSerializer s = new XmlSerializer<JPK_V7M_2.JPK_V7K>();
 
-                    XmlReader xmlReader = XmlReader.Create(new FileStream(tbPlik.Text, FileMode.Open));
+                    using XmlReader xmlReader = XmlReader.Create(new FileStream(tbPlik.Text, FileMode.Open), new XmlReaderSettings { CloseInput = true });
 
                     DeklaracjaV7Kd = (JPK_V7M_2.JPK_V7K)s.Deserialize(xmlReader);
 
@@ -1391,8 +1397,10 @@ namespace SYRORIX
                         return;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Błąd: " + ex.Message);
+                    return;
                 }
             }
 
@@ -2180,7 +2188,7 @@ namespace SYRORIX
 
                     XmlSerializer s = new XmlSerializer<JPK_V7M_3.JPK_V7M>();
 
-                    XmlReader xmlReader = XmlReader.Create(new FileStream(tbPlik.Text, FileMode.Open));
+                    using XmlReader xmlReader = XmlReader.Create(new FileStream(tbPlik.Text, FileMode.Open), new XmlReaderSettings { CloseInput = true });
 
                     DeklaracjaV7d = (JPK_V7M_3.JPK_V7M)s.Deserialize(xmlReader);
 
@@ -2255,8 +2263,10 @@ namespace SYRORIX
                         return;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Błąd: " + ex.Message);
+                    return;
                 }
             }
             else
@@ -2267,7 +2277,7 @@ namespace SYRORIX
 
                     XmlSerializer s = new XmlSerializer<JPK_V7M_3.JPK_V7K>();
 
-                    XmlReader xmlReader = XmlReader.Create(new FileStream(tbPlik.Text, FileMode.Open));
+                    using XmlReader xmlReader = XmlReader.Create(new FileStream(tbPlik.Text, FileMode.Open), new XmlReaderSettings { CloseInput = true });
 
                     DeklaracjaV7Kd = (JPK_V7M_3.JPK_V7K)s.Deserialize(xmlReader);
 
@@ -2337,8 +2347,10 @@ namespace SYRORIX
                         return;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Błąd: " + ex.Message);
+                    return;
                 }
             }
 
@@ -2838,6 +2850,9 @@ namespace SYRORIX
                 if (p_34 != 0) pozSzDk.P_34 = p_34;
                 if (p_35 != 0) pozSzDk.P_35 = p_35;
                 if (p_36 != 0) pozSzDk.P_36 = p_36;
+
+                if (pozSzD.P_360 != null) p_360 = (int)pozSzD.P_360;
+                if (pozSzDp.P_360 != null) p_360 += (int)pozSzDp.P_360;
 
                 // P_360 is written only when non-zero, like the other single fields.
                 if (p_360 != 0) pozSzDk.P_360 = p_360;
