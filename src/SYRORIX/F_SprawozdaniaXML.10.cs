@@ -129,7 +129,8 @@ namespace SYRORIX
             wprowadzenieDoSprawozdaniaFinansowegoP1.P_1A = p1A;
             wprowadzenieDoSprawozdaniaFinansowegoP1.P_1B = (string)drvJ["PrzedmiotDzi"];
             wprowadzenieDoSprawozdaniaFinansowegoP1.P_1C = (string)drvJ["NIP"];
-            wprowadzenieDoSprawozdaniaFinansowegoP1.P_1D = (string)drvJ["KRS"];
+            if (drvJ["KRS"] != DBNull.Value)
+                wprowadzenieDoSprawozdaniaFinansowegoP1.P_1D = (string)drvJ["KRS"];
             wprowadzenieDoSprawozdaniaFinansowego.P_1 = wprowadzenieDoSprawozdaniaFinansowegoP1;
 
             List<WprowadzenieDoSprawozdaniaFinansowegoP_2>
