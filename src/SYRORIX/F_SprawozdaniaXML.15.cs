@@ -424,9 +424,9 @@ public partial class F_SprawozdaniaXML : Form
                     uidZmian = (Guid)dt.Rows[0]["UID"];
             }
 
-            // Same call and parameter order as in the function-of-expense branch; only the columns
-            // read from the result differ.
-            sqls = "exec fkr_SprPodst 2,{0},'{1}','{2:yyyyMMdd}','{3}',{4},2,1,{5},0,{6}";
+            // Same call and parameter order as in the function-of-expense branch, except that the
+            // first argument is 3 for this variant; the columns read from the result also differ.
+            sqls = "exec fkr_SprPodst 3,{0},'{1}','{2:yyyyMMdd}','{3}',{4},2,1,{5},0,{6}";
             var par = new object[] { _JK, _RokObr, dtpDataDo.Value, _OkrSprP, zatwierdzone, (uidZmian != Guid.Empty ? "'" + uidZmian.ToString() + "'" : "Null"), bilansowanieZyskow };
             sqls = string.Format(sqls, par);
             dt = lanroVio.CommonInfo.OpenSQLDataTable(sqls);
