@@ -337,7 +337,7 @@ namespace SYRORIX
                 }
 
                 s = string.Format(
-                    "exec fkr_SprPodst 2,{0},'{1}','{2:yyyyMMdd}','{3}',{4},2,1,{5},0,{6}",
+                    "exec fkr_SprPodst 3,{0},'{1}','{2:yyyyMMdd}','{3}',{4},2,1,{5},0,{6}",
                     _JK, SqlTekst(_RokObr), dtpDataDo.Value, SqlTekst(_OkrSprP), zatw, uid == Guid.Empty ? "Null" : "'" + uid.ToString() + "'", bZ);
                 dt = CommonInfo.OpenSQLDataTable(s, false);
 
