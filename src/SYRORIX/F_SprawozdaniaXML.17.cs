@@ -269,9 +269,9 @@ namespace SYRORIX
                         RZiSGUID = (Guid)dt.Rows[0]["UID"];
                     }
                 }
-                // The call text is the same as for the cost-of-sales layout. Only the UID, found
-                // under Zestawienie 3, can differ.
-                cmd = string.Format("exec fkr_SprPodst 2,{0},'{1}','{2:yyyyMMdd}','{3}',{4},2,1,{5},0,{6}",
+                // The call text follows the cost-of-sales layout, but asks for Zestawienie 3 and
+                // passes the UID found under Zestawienie 3.
+                cmd = string.Format("exec fkr_SprPodst 3,{0},'{1}','{2:yyyyMMdd}','{3}',{4},2,1,{5},0,{6}",
                                                                           _JK, SqlTekst(_RokObr), dtpDataDo.Value, SqlTekst(_OkrSprP), TZ, RZiSGUID == Guid.Empty ? "Null" : "'" + RZiSGUID.ToString() + "'", BZ);
 
                 dt = lanroVio.CommonInfo.OpenSQLDataTable(cmd);
