@@ -122,7 +122,7 @@ namespace SYRORIX
             {
                 bsJ.DataSource = dtJ;
                 drvJ = (DataRowView)bsJ.Current;
-                drvJ.BeginEdit();
+                drvJ?.BeginEdit();
                 bsJ.ResetCurrentItem();
                 // A null Sprawozdania column is treated as the basic statement type.
                 TypSpraw newTypSpr = TypSpraw.Inna;
@@ -201,9 +201,19 @@ namespace SYRORIX
                             SF.TabPages.Add(tabRPPosr);
                             SF.TabPages.Add(tabZWK);
                         }
+                        chbBilans.Visible = true;
+                        chbRZISKalk.Visible = true;
+                        chbRZISPor.Visible = true;
+                        chbRPBezp.Visible = true;
+                        chbRPPos.Visible = true;
+                        chbZWK.Visible = true;
                     }
                     if (_TypSpr == TypSpraw.Skonsolidowane)
                     {
+                        if (SF.TabPages.Contains(tabRZISPor) == false) { SF.TabPages.Add(tabRZISPor); }
+                        if (SF.TabPages.Contains(tabRPPosr) == false) { SF.TabPages.Add(tabRPPosr); }
+                        if (SF.TabPages.Contains(tabRPBezp) == false) { SF.TabPages.Add(tabRPBezp); }
+                        if (SF.TabPages.Contains(tabZWK) == false) { SF.TabPages.Add(tabZWK); }
                         if (Zmiana)
                         {
                             // tabPozUszczeg is removed and added again after the consolidated tabs
