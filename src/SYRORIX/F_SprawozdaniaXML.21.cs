@@ -331,7 +331,7 @@ public partial class F_SprawozdaniaXML : Form
                 IA41.KwotaA = (decimal)dt.Rows[0]["K28"];
             if (dt.Rows[0]["B28"] != DBNull.Value)
                 IA41.KwotaB = (decimal)dt.Rows[0]["B28"];
-            poz = 29;
+            poz = 28;
             IA41.PozycjaUszczegolawiajaca_1 = PozycjaUszczegolawiajaca(poz, uID);
             D = new DefTypSprFin.KwotyPozycji();
             if (dt.Rows[0]["K29"] != DBNull.Value)
@@ -339,7 +339,7 @@ public partial class F_SprawozdaniaXML : Form
             if (dt.Rows[0]["B29"] != DBNull.Value)
                 D.KwotaB = (decimal)dt.Rows[0]["B29"];
             IA41.ZestZmianWKapitaleJednostkaInna_IA_4_1_A = D;
-            poz = 30;
+            poz = 29;
             IA41.PozycjaUszczegolawiajaca_2 = PozycjaUszczegolawiajaca(poz, uID);
             D = new DefTypSprFin.KwotyPozycji();
             if (dt.Rows[0]["K30"] != DBNull.Value)
@@ -347,6 +347,8 @@ public partial class F_SprawozdaniaXML : Form
             if (dt.Rows[0]["B30"] != DBNull.Value)
                 D.KwotaB = (decimal)dt.Rows[0]["B30"];
             IA41.ZestZmianWKapitaleJednostkaInna_IA_4_1_B = D;
+            poz = 30;
+            IA41.PozycjaUszczegolawiajaca_3 = PozycjaUszczegolawiajaca(poz, uID);
             IA4.ZestZmianWKapitaleJednostkaInna_IA_4_1 = IA41;
             D = new DefTypSprFin.KwotyPozycji();
             if (dt.Rows[0]["K31"] != DBNull.Value)
