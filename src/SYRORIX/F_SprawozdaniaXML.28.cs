@@ -839,7 +839,10 @@ namespace SYRORIX
                         lanroVio.CommonInfo.ExecuteNonQuerySQL(s);
                     }
 
-                    RefreshIt1();
+                    if (Spr == 4) RefreshIt4();
+                    else if (Spr == 5) RefreshIt5();
+                    else if (Spr == 6) RefreshIt6();
+                    else RefreshIt1();
                 }
             }
         }
