@@ -732,6 +732,7 @@ namespace SYRORIX
             this.toolStripButton46.Size = new System.Drawing.Size(23, 22);
             this.toolStripButton46.Text = "Odśwież";
             this.toolStripButton46.ToolTipText = "F6 - Odśwież";
+            this.toolStripButton46.Click += new System.EventHandler(this.btnRefresh0_Click);
             // 
             // toolStripSeparator48
             // 
