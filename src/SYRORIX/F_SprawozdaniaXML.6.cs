@@ -360,10 +360,11 @@ namespace SYRORIX
                 catch (Exception ex)
                 {
                     MessageBox.Show("Błąd aktualizacji plików: " + ex.Message);
+                    return;
                 }
 
-                // An empty s means serialization failed, so Objasnienia is cleared rather than
-                // given partial text. SaveSW below still runs.
+                // A failed serialization returns above without saving, so the stored list is
+                // kept. An empty s clears Objasnienia rather than giving it partial text.
                 if (s != string.Empty)
                     drvW["Objasnienia"] = s;
                 else
@@ -373,7 +374,7 @@ namespace SYRORIX
                 drvW["Objasnienia"] = DBNull.Value;
 
             // The statement is saved after every add, edit or delete, including when the list is
-            // empty or serialization failed.
+            // empty. It is not saved when serialization failed.
             SaveSW();
         }
 
