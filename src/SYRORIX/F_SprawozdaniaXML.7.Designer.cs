@@ -557,7 +557,7 @@ namespace SYRORIX
             }
 
             dt = lanroVio.CommonInfo.OpenSQLDataTable("SELECT kwota=IsNull(Kwota1,0)+IsNull(Kwota2,0),kwotap=IsNull(Kwota1p,0)+IsNull(Kwota2p,0),* \r\n            FROM fksSprFinU \r\n            WHERE (Typ=6) AND (P=1) AND (ID_fksSprFin=" + (int)drvW["ID"] +
-                ") \r\n            AND ((IsNull(Kwota1,0)<>0) OR (IsNull(Kwota2,0)<>0))");
+                ") \r\n            AND ((IsNull(Kwota1,0)<>0) OR (IsNull(Kwota2,0)<>0) OR (IsNull(Kwota1p,0)<>0) OR (IsNull(Kwota2p,0)<>0))");
             if (dt.Rows.Count > 0)
             {
                 XMLSprFinWspolne.KwotaOkresInformacjiDodatkowej KODP;
