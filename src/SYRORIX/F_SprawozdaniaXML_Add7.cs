@@ -316,8 +316,11 @@ namespace SYRORIX
 			// OpenData must run before the labels below, because they read from drv.
 			OpenData();
 			//info
-			lJedn.Text=(string)drv["NazwaSiedziba"];
-			lRok.Text=(string)drv["RokObr"];
+			if (drv != null)
+			{
+				lJedn.Text=(string)drv["NazwaSiedziba"];
+				lRok.Text=(string)drv["RokObr"];
+			}
 		}
 
 		private void btnSave_Click(object sender, EventArgs e)
