@@ -97,7 +97,7 @@ public partial class F_SprawozdaniaXML_Konstr : Form
         {
             // -1 means "nothing to reselect"; real Lp values are compared against it.
             Lp = -1;
-            if (bsS1.Current != null)
+            if ((bsS1.Current != null) && (((DataRowView)bsS1.Current)["Lp"] != DBNull.Value))
             {
                 Lp = (short)((DataRowView)bsS1.Current)["Lp"];
             }
