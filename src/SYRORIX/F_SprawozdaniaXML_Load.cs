@@ -293,9 +293,9 @@ namespace SYRORIX
         }
         private void SF_Selecting(object sender, TabControlCancelEventArgs e)
         {
-            // Selecting fires before SelectedTab changes, so this tests the tab being left, not
-            // e.TabPage. Leaving SX, SJ or tabWprowadzenie is never checked or cancelled here.
-            if(SF.SelectedTab!=SX && SF.SelectedTab!=SJ && SF.SelectedTab!=tabWprowadzenie)
+            // Selecting fires before SelectedTab changes, so this tests the tab being entered,
+            // e.TabPage. Entering SX, SJ or tabWprowadzenie is never checked or cancelled here.
+            if(e.TabPage!=SX && e.TabPage!=SJ && e.TabPage!=tabWprowadzenie)
             {
                 // Only an empty string, not null, counts as an unset year or period. Cancelling
                 // also stops SF_SelectedIndexChanged from firing for this attempt.
