@@ -558,8 +558,7 @@ namespace SYRORIX
                 }
                 infDod.P_ID_5 = poz_dod;
 
-                // P_ID_6 follows the P_ID_2 pattern with the KF columns and Typ=6; its remainder
-                // query differs, as noted there.
+                // P_ID_6 follows the P_ID_2 pattern with the KF columns and Typ=6.
                 poz_dod = new XMLStrukturyDanychSprFin.PozycjaInformacjiDodatkowej();
                 poz_kwota_okres = new XMLStrukturyDanychSprFin.TKwotaOkresInformacjiDodatkowej();
                 kwota = new XMLStrukturyDanychSprFin.TKwotaInformacjiDodatkowej();
@@ -628,10 +627,8 @@ namespace SYRORIX
                     }
                     poz_dod.PozycjaUzytkownika = pozUzDod;
                 }
-                // Unlike the other P=1 queries, this filter tests only Kwota1 and Kwota2. A Typ=6
-                // remainder row that holds only previous-year amounts is therefore not returned,
-                // and P_ID_6 gets no Pozostale.
-                dt = lanroVio.CommonInfo.OpenSQLDataTable(String.Format("SELECT kwota=IsNull(Kwota1,0)+IsNull(Kwota2,0),kwotap=IsNull(Kwota1p,0)+IsNull(Kwota2p,0),* \r\n            FROM fksSprFinU \r\n            WHERE (Typ=6) AND (P=1) AND (ID_fksSprFin={0}) \r\n            AND ((IsNull(Kwota1,0)<>0) OR (IsNull(Kwota2,0)<>0))", (int)drvW["ID"]));
+                // The filter matches the other P=1 queries, and only the first row is read.
+                dt = lanroVio.CommonInfo.OpenSQLDataTable(String.Format("SELECT kwota=IsNull(Kwota1,0)+IsNull(Kwota2,0),kwotap=IsNull(Kwota1p,0)+IsNull(Kwota2p,0),* \r\n            FROM fksSprFinU \r\n            WHERE (Typ=6) AND (P=1) AND (ID_fksSprFin={0}) \r\n            AND ((IsNull(Kwota1,0)<>0) OR (IsNull(Kwota2,0)<>0) OR (IsNull(Kwota1p,0)<>0) OR (IsNull(Kwota2p,0)<>0))", (int)drvW["ID"]));
                 if (dt.Rows.Count > 0)
                 {
                     poz_kwota_okres = new XMLStrukturyDanychSprFin.TKwotaOkresInformacjiDodatkowej();
