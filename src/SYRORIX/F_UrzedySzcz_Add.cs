@@ -85,7 +85,9 @@ namespace SYRORIX
                 // TypU is passed as a fixed value from the constructor, not from a row column. The
                 // update command never sets it, so editing cannot change the type.
                 SqlCommand cmdInsert = new SqlCommand(@"insert into fksUrzedyWykaz (TypU,Nazwa,Ulica,NrDomu,KodPocztowy,Miasto,IDKraju,IDWojewodztwa,KodU,Aktualizacja,Uzytkownik)
-                                                        Values (@TypU,@Nazwa,@Ulica,@NrDomu,@KodPocztowy,@Miasto,@IDKraju,@IDWojewodztwa,@KodU,@Aktualizacja, @Uzytkownik)", da.SelectCommand.Connection);
+                                                        Values (@TypU,@Nazwa,@Ulica,@NrDomu,@KodPocztowy,@Miasto,@IDKraju,@IDWojewodztwa,@KodU,@Aktualizacja, @Uzytkownik);
+                                                        SELECT CAST(SCOPE_IDENTITY() AS int) AS ID", da.SelectCommand.Connection);
+                cmdInsert.UpdatedRowSource = UpdateRowSource.FirstReturnedRecord;
 
                 // The row is matched by ID alone, so saving overwrites whatever is stored for that
                 // ID.
@@ -362,6 +364,11 @@ namespace SYRORIX
         {
 
             OpenData(_TypU);
+            if (drv == null)
+            {
+                Close();
+                return;
+            }
 
             try
             {
