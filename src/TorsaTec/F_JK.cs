@@ -113,6 +113,8 @@ public class F_JK : Form
 
     private void DeleteIt()
     {
+        if (_bs.Current == null)
+            return;
         if (!MsgBox.YesNo("Czy na pewno chcesz usunąć tą pozycję?", "Uwaga!!!"))
             return;
         // The row is only marked deleted here. SaveData sends the delete to the database.
