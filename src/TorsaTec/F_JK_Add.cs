@@ -778,7 +778,7 @@ WHERE JK=@JKOryg", selCmd.Connection);
                 return;
             }
             e.Cancel = Convert.ToInt32(lanroVio.CommonInfo.ReturnSingleValueFromSQL(
-                                               string.Format("SELECT COUNT(JK) FROM fksJednKalk WHERE JK={0}", tbJK.TextAsInt()))) > 1;
+                                               string.Format("SELECT COUNT(JK) FROM fksJednKalk WHERE JK={0}", tbJK.TextAsInt()))) > 0;
             if (e.Cancel)
             { errorProv.SetError(tbJK, "Powtórzony symbol jednostki"); }
         }
