@@ -515,7 +515,7 @@ public partial class F_Magazyn_Add : System.Windows.Forms.Form
 		chbJST.Text = "jednostka nadrzędna JST";
 		chbJST.UseVisualStyleBackColor = true;
 		chbJST.CheckedChanged += chbJST_CheckedChanged;
-		tbNrEORI.AllowInputCharacters = norneVia.gnTextBoxCtrl.CharactersAllowed.DigitsOnly;
+		tbNrEORI.AllowInputCharacters = norneVia.gnTextBoxCtrl.CharactersAllowed.AllChars;
 		tbNrEORI.AutoSelectText = false;
 		tbNrEORI.FocusedBackColor = System.Drawing.Color.LemonChiffon;
 		tbNrEORI.FocusedForeColor = System.Drawing.Color.Black;
