@@ -165,9 +165,9 @@ namespace TorsaTec
                 tbUzytkownik.DataBindings.Add("Text", bs, "Uzytkownik");
 
 
-                // Only an empty string selects add mode. Any other symbol opens the row with that
-                // symbol for editing.
-                if (_symbol == string.Empty)
+                // An empty string, or a symbol with no stored row, selects add mode. Otherwise the
+                // row with that symbol is opened for editing.
+                if (_symbol == string.Empty || bs.Current == null)
                 {
                     bs.AddNew();
                     object maxDataDo = CommonInfo.ReturnSingleValueFromSQL("SELECT MAX(DataDo) FROM fksOkresySpraw");
@@ -185,7 +185,7 @@ namespace TorsaTec
                         // clamps to the month's length, so a latest end of 2019-01-31 gives
                         // 2019-02-01 to 2019-02-28.
                         drv["DataOd"] = ((DateTime)maxDataDo).AddDays(1);
-                        drv["DataDo"] = ((DateTime)maxDataDo).AddMonths(1);
+                        drv["DataDo"] = ((DateTime)maxDataDo).AddDays(1).AddMonths(1).AddDays(-1);
                     }
                     drv["Uzytkownik"] = CommonInfo.LoginName;
                     drv["Aktualizacja"] = DateTime.Now;
