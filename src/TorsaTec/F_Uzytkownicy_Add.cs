@@ -1020,6 +1020,7 @@ namespace TorsaTec
                 case "RENRONEX-EXP2EXCEL":
                 case "GN-PRODUKCJA":
                 case "GenLic":
+                case "GENLIC":
                 case "RENRONEX-RH":
                 case "RENRONEX-CRM":
                 case "GN-RPRO":
