@@ -154,8 +154,10 @@ public class P88KSeFClient
     public void Initialize(string login, string nip)
     {
         // Cleared before the lookups, so a failing Initialize never leaves the previous user's
-        // certificates or NIP behind. Tokens are not cleared here.
+        // certificates or NIP behind. Tokens are cleared here too.
         _nip = null;
+        _accessToken = null;
+        _refreshToken = null;
         _internalId = null;
         _loginCertificate = null;
         _offlineCertificate = null;
