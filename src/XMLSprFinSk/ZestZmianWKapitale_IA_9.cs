@@ -211,6 +211,8 @@ namespace XMLSprFinSk
 			}
 		}
 		
+		public bool ShouldSerializeRPAsString() { return RP.HasValue; }
+		
 	}
 	 
 
