@@ -371,6 +371,7 @@ namespace XMLSprFinWspolne
             // value in place, the same as for the non-nullable amounts.
             set { if (string.IsNullOrEmpty(value)) { RP = null; return; } Decimal result; if (Decimal.TryParse(value, CultureInfo.InvariantCulture, out result)) RP = result; }
         }
+        public bool ShouldSerializeRPAsString() { return RP.HasValue; }
     }
 
     /// <summary>
