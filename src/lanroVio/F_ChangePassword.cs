@@ -134,7 +134,7 @@ namespace lanroVio
                                 _typ = dr[1] == DBNull.Value ? "" : (string)dr[1];
                                 _checksum = dr[2] == DBNull.Value ? (byte)0 : (byte)(dr[2]);
 
-                                if (tbOldPwd.Text.Length > 0)
+                                if (tbOldPwd.Text.Length > 0 || _pwd.Length > 0)
                                 {
                                     e.Cancel = (GetHash(tbOldPwd.Text) != _pwd);
                                     errorProv.SetError(tbOldPwd, "Błędne stare hasło");
