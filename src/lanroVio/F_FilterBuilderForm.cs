@@ -146,6 +146,7 @@ namespace lanroVio
 					if (_defaultFieldOperand.HasValue)
 					{
 						dgMain[1, i].Value = Operand2String(_defaultFieldOperand.Value);
+						UstawWyswietlanie(dgMain[1, i].Value.ToString(), i);
 					}
 					// Puts the caret in the value column of the default field so the user can type
 					// at once.
@@ -212,6 +213,7 @@ namespace lanroVio
 					case FilterType.Number:
 						try
 						{
+							text = "";
 							if (decimal.TryParse(Convert.ToString(dgMain[2, i].Value), out var _))
 							{
 								// A decimal comma becomes a point, e.g. "12,5" becomes 12.5,
@@ -221,6 +223,10 @@ namespace lanroVio
 							if (filterOperand == FilterOperand.Between && decimal.TryParse(Convert.ToString(dgMain[4, i].Value), out var _))
 							{
 								op = Convert.ToString(dgMain[4, i].Value).Replace(',', '.');
+							}
+							else if (filterOperand == FilterOperand.Between)
+							{
+								text = "";
 							}
 						}
 						catch
@@ -282,6 +288,10 @@ namespace lanroVio
 								case "N":
 									op = "0";
 									break;
+								}
+								if (op == "")
+								{
+									text = "";
 								}
 							}
 						}
@@ -347,21 +357,21 @@ namespace lanroVio
 				case FilterOperand.IsEmpty:
 					if (_filterDefinitions[i].Type == FilterType.String)
 					{
-						stringBuilder.Append("(" + _filterDefinitions[i].FieldName + " IS NULL OR " + _filterDefinitions[i].FieldName + "='') AND");
+						stringBuilder.Append("(" + _filterDefinitions[i].FieldName + " IS NULL OR " + _filterDefinitions[i].FieldName + "='') AND ");
 					}
 					else
 					{
-						stringBuilder.Append(_filterDefinitions[i].FieldName + " IS NULL AND");
+						stringBuilder.Append(_filterDefinitions[i].FieldName + " IS NULL AND ");
 					}
 					break;
 				case FilterOperand.IsNotEmpty:
 					if (_filterDefinitions[i].Type == FilterType.String)
 					{
-						stringBuilder.Append("(" + _filterDefinitions[i].FieldName + " IS NOT NULL OR " + _filterDefinitions[i].FieldName + "<>'') AND");
+						stringBuilder.Append("(" + _filterDefinitions[i].FieldName + " IS NOT NULL AND " + _filterDefinitions[i].FieldName + "<>'') AND ");
 					}
 					else
 					{
-						stringBuilder.Append(_filterDefinitions[i].FieldName + " IS NOT NULL AND");
+						stringBuilder.Append(_filterDefinitions[i].FieldName + " IS NOT NULL AND ");
 					}
 					break;
 				}
