@@ -29,6 +29,7 @@ namespace lanroVio
         private int LastdgMainRow;
         private bool DataAreFilled;
         private DataRowView drv;
+        private string _searchQueryText;
 
         public class myDataGrid : DataGridView
         {
@@ -131,6 +132,7 @@ namespace lanroVio
         {
             get
             {
+                if (_operands == null || _operands.Length < dgMain.RowCount) _operands = new Operands?[dgMain.RowCount];
                 for (int i = 0; i < dgMain.RowCount; i++)
                 {
                     _operands[i] = (Operands?)Enum.ToObject(typeof(Operands), Operand.Items.IndexOf(dgMain[1, i].Value));
@@ -288,12 +290,12 @@ namespace lanroVio
                             case Operands.Like:
                                 o = "Like";
                                 w = "%" + w + "%";
-                                if (Fields4FilterType[i] != "S") w = "'" + w + "'";
+                                if (Fields4FilterType[i] != "S" && Fields4FilterType[i] != "D") w = "'" + w + "'";
                                 break;
                             case Operands.StartsWith:
                                 o = "Like ";
                                 w = w + "%";
-                                if (Fields4FilterType[i] != "S") w = "'" + w + "'";
+                                if (Fields4FilterType[i] != "S" && Fields4FilterType[i] != "D") w = "'" + w + "'";
                                 break;
                             default:
                                 o = "=";
@@ -400,6 +402,7 @@ namespace lanroVio
             try
             {
                 KeyValue = null;
+                _searchQueryText = SearchQuery.Replace("<SearchFields>", BuildFilter()).Replace("<DisplayFields>", AddAlternativeNames(BuildFieldList()));
                 btnSearch.Enabled = false;
                 Application.DoEvents();
                 bgw.RunWorkerAsync();
@@ -574,22 +577,24 @@ namespace lanroVio
                 using (SqlDataAdapter a = new SqlDataAdapter())
                 {
                     a.MissingSchemaAction = MissingSchemaAction.AddWithKey;
-                    string query = SearchQuery.Replace("<SearchFields>", BuildFilter()).Replace("<DisplayFields>", AddAlternativeNames(BuildFieldList()));
+                    string query = _searchQueryText;
                     a.SelectCommand = new SqlCommand(query, conn);
                     try
                     {
                         a.Fill(dt);
                     }
-                    catch { }
+                    catch { throw; }
                 }
             }
-            catch { }
+            catch { throw; }
             bgw.ReportProgress(100);
             return dt;
         }
         private void bgw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             DataAreFilled = true;
+            if (e.Result is Exception)
+                MessageBox.Show(((Exception)e.Result).Message);
             if (e.Result is DataTable)
             {
                 string[] tmpS, tmpA;
