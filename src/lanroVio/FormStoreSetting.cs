@@ -315,7 +315,7 @@ namespace lanroVio
             {
                 string sql = "if exists(select VAR_ValueI from toolSysVars WHERE (NazwaMod = @NazwaMod OR NazwaMod='') AND (VAR_Group=@Grupa) AND (VAR_Name = @NazwaPar)" +
                              $"  AND (JK= @JK )) \r\nUPDATE toolSysVars SET VAR_ValueI = @Wartosc, Updated=GETDATE(), NazwaMod=@NazwaMod{(JK > 0 ? ", JK=@JK" : "")}" +
-                             " WHERE (NazwaMod = @NazwaMod OR NazwaMod='') AND VAR_Group=@Grupa AND VAR_Name = @NazwaPar " +
+                             " WHERE (NazwaMod = @NazwaMod OR NazwaMod='') AND VAR_Group=@Grupa AND VAR_Name = @NazwaPar AND JK = @JK " +
                              "\r\nELSE INSERT INTO toolSysVars (NazwaMod, VAR_Group, VAR_Name, VAR_ValueI, VAR_Description, JK, Updated) " +
                              "\r\nVALUES (@NazwaMod, @Grupa, @NazwaPar, @Wartosc, @Opis, @JK, GETDATE())";
 
@@ -352,7 +352,7 @@ namespace lanroVio
                 string sql = "if exists(select VAR_ValueT from toolSysVars WHERE (NazwaMod = @NazwaMod OR NazwaMod='') AND (VAR_Group=@Grupa) AND (VAR_Name = @NazwaPar)" +
                              "  AND (JK= @JK ))" +
                              $" \r\nUPDATE toolSysVars SET VAR_ValueT = @Wartosc, Updated=GETDATE(), NazwaMod=@NazwaMod {(JK > 0 ? ", JK=@JK" : "")}" +
-                             " WHERE (NazwaMod = @NazwaMod OR NazwaMod='') AND VAR_Group=@Grupa AND VAR_Name = @NazwaPar " +
+                             " WHERE (NazwaMod = @NazwaMod OR NazwaMod='') AND VAR_Group=@Grupa AND VAR_Name = @NazwaPar AND JK = @JK " +
                              "\r\nELSE INSERT INTO toolSysVars (NazwaMod, VAR_Group, VAR_Name, VAR_ValueT, VAR_Description, JK, Updated) " +
                              "\r\nVALUES (@NazwaMod, @Grupa, @NazwaPar, @Wartosc, @Opis, @JK, GETDATE())";
 
@@ -411,6 +411,7 @@ namespace lanroVio
             try
             {
                 // zapytanie do bazy danych
+                nazwaGrupy = nazwaGrupy.Left(16);
                 string sql = $"select VAR_Value \r\nfrom toolSysUsersVars \r\nWHERE NazwaMod = @NazwaMod AND LoginUzytk=@Login AND VAR_Group=@Grupa AND VAR_Name = @NazwaPar{(JK != -1 ? " AND JK=@JK" : "")}";
 
                 using (var conn = CommonInfo.NewConnection(sqlConnStr))
