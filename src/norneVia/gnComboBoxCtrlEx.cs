@@ -54,6 +54,7 @@ namespace norneVia
             // Columns are rebuilt only here. DisplayMemberColList and DisplayMember must therefore
             // be set before DataSource to take effect.
             InitializeColumns();
+            InitializeDisplayMemberColumn();
         }
 
         protected override void OnDisplayMemberChanged(EventArgs e)
