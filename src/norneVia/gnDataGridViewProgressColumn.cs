@@ -180,9 +180,9 @@ namespace norneVia
             {
                 try
                 {
-                    // DBNull counts as 0. Any other value must be a boxed int, or the cast throws
-                    // into the catch below.
-                    int Val = (value == System.DBNull.Value) ? 0 : (int)value;
+                    // Null and DBNull count as 0. Any other value must be a boxed int, or the cast
+                    // throws into the catch below.
+                    int Val = (value == null || value == System.DBNull.Value) ? 0 : (int)value;
                     // Float division, for example 50 / 100 gives 0.5. With MaxValue 0 it yields
                     // infinity or NaN instead of throwing.
                     float Percentage = ((float)Val / (float)_maxValue); // obliczanie procent
@@ -239,7 +239,7 @@ namespace norneVia
                         if (this.Tag != null)
                             g.DrawString(Convert.ToString(this.Tag), cellStyle.Font, textBrush, cellBounds, f);
                         else
-                            g.DrawString(Val.ToString() + "%", cellStyle.Font, textBrush, cellBounds, f); // tekstowa wartośc procentowa
+                            g.DrawString(((int)(Percentage * 100f)).ToString() + "%", cellStyle.Font, textBrush, cellBounds, f); // tekstowa wartośc procentowa
                     }
                 }
                 catch (Exception ex)
