@@ -186,8 +186,8 @@ namespace norneVia
 
         /// <summary>
         /// Setting Handled to true drops the typed character. The culture's decimal separator and
-        /// negative sign are taken as single chars, and Convert.ToChar throws if either is longer
-        /// than one character.
+        /// negative sign are taken as single chars; if either is longer than one character, its
+        /// last character is used.
         /// </summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
@@ -206,9 +206,9 @@ namespace norneVia
             System.Globalization.NumberFormatInfo nfi = CultureInfo.CurrentCulture.NumberFormat;
             //NumberFormatInfo — Defines how numeric values are formatted and displayed, depending on the culture.
 
-            char ds = Convert.ToChar(nfi.NumberDecimalSeparator);
+            char ds = nfi.NumberDecimalSeparator[nfi.NumberDecimalSeparator.Length - 1];
             //NumberDecimalSeparator — Gets or sets the string that separates the integral and decimal digits in numeric values.
-            char ns = Convert.ToChar(nfi.NegativeSign);
+            char ns = nfi.NegativeSign[nfi.NegativeSign.Length - 1];
             //NegativeSign — Gets or sets the string that denotes that the associated number is negative.
 
             e.Handled = false;
