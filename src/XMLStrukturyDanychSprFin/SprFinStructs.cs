@@ -176,6 +176,8 @@ namespace XMLStrukturyDanychSprFin
                     RP = v;
             }
         }
+
+        public bool ShouldSerializeRPAsString() => RP.HasValue;
     }
 
     /// <summary>
