@@ -104,4 +104,25 @@ public class SprFinModelsTests
         Assert.Contains("KwotaB1", xml.Substring(xml.IndexOf("Pasywa")));
         Assert.DoesNotContain("KwotaB1", xml.Substring(0, xml.IndexOf("Pasywa")));
     }
+
+    [Fact]
+    public void Income_tax_note_writes_RP_only_with_a_prior_year_amount()
+    {
+        // P_ID_1 has no prior-year amount, P_ID_10 a prior-year 0: every model of the note writes one RP, "0.00".
+        object[] noty =
+        {
+            new DefTypSprFin.InformacjaDodatkowaDotyczacaPodatkuDochodowego { P_ID_1 = new() { RB = 5m }, P_ID_10 = new() { RB = 1m, RP = 0m } },
+            new XMLSprFinWspolne.InformacjaDodatkowaDotyczacaPodatkuDochodowego { P_ID_1 = new() { RB = 5m }, P_ID_10 = new() { RB = 1m, RP = 0m } },
+            new XMLSprFinSk.InformacjaDodatkowaDotyczacaPodatkuDochodowego { P_ID_1 = new() { RB = 5m }, P_ID_10 = new() { RB = 1m, RP = 0m } },
+            new XMLStrukturyDanychSprFin.InformacjaDodatkowaDotyczacaPodatkuDochodowego { P_ID_1 = new() { RB = 5m }, P_ID_10 = new() { RB = 1m, RP = 0m } },
+        };
+        foreach (var nota in noty)
+        {
+            var writer = new StringWriter();
+            new System.Xml.Serialization.XmlSerializer(nota.GetType()).Serialize(writer, nota);
+            var xml = new System.Xml.XmlDocument();
+            xml.LoadXml(writer.ToString());
+            Assert.Equal(new[] { "0.00" }, xml.SelectNodes("//*[local-name()='RP']").Cast<System.Xml.XmlNode>().Select(n => n.InnerText));
+        }
+    }
 }
