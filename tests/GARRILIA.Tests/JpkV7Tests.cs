@@ -112,6 +112,13 @@ public class JpkV7Tests : IDisposable
 		var f = new F_JPK_V7_Scal(id);
 		f.Show();
 		Application.DoEvents();
+		// A file that is not a declaration is refused with a message and leaves the stored one as it was.
+		var zly = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+		File.WriteAllText(zly, "<JPK/>");
+		var przed = (string)Wiersz(id)["Zawartosc"];
+		Pole<TextBox>(f, "tbPlik").Text = zly;
+		Assert.Contains(Komunikaty(() => Klik(f, "btnSave")), k => k.StartsWith("Błąd: "));
+		Assert.Equal(przed, (string)Wiersz(id)["Zawartosc"]);
 		Pole<TextBox>(f, "tbPlik").Text = drugi;
 		Klik(f, "btnSave");
 
@@ -119,6 +126,24 @@ public class JpkV7Tests : IDisposable
 		Assert.Equal(new[] { "FS/1/2025", "OS/1/2025" }, d.Ewidencja.SprzedazWiersz.Select(x => x.DowodSprzedazy));
 		Assert.Equal((2, 338m), (d.Ewidencja.SprzedazCtrl.LiczbaWierszySprzedazy, d.Ewidencja.SprzedazCtrl.PodatekNalezny));
 		Assert.Equal((1400, 322, 338), (d.Deklaracja.PozycjeSzczegolowe.P_19, d.Deklaracja.PozycjeSzczegolowe.P_20, d.Deklaracja.PozycjeSzczegolowe.P_38));
+	}
+
+	[Fact]
+	public void Merged_V7_of_version_23_keeps_P_360_and_takes_it_off_P_38()
+	{
+		var id = Generuj(1, "2026/03", "2026", "3", kwartal: false);
+		var drugi = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+		// The file is the stored declaration with P_360 of 10.
+		File.WriteAllText(drugi, System.Text.RegularExpressions.Regex.Replace((string)Wiersz(id)["Zawartosc"], "<P_360 [^>]*/>", "<P_360>10</P_360>"));
+
+		var f = new F_JPK_V7_Scal(id);
+		f.Show();
+		Application.DoEvents();
+		Pole<TextBox>(f, "tbPlik").Text = drugi;
+		Klik(f, "btnSave");
+
+		var p = Czytaj<JPK_V7M_3.JPK_V7M>(id).Deklaracja.PozycjeSzczegolowe;
+		Assert.Equal((10, 990), (p.P_360, p.P_38));
 	}
 
 	[Fact]
@@ -143,6 +168,15 @@ public class JpkV7Tests : IDisposable
 		Klik(e, "btnSave");
 
 		Assert.Equal("Świadczenie usług poza krajem", CommonInfo.ReturnSingleValueFromSQL($"SELECT Nazwa FROM fktVat7 WHERE ID={id}"));
+
+		// An Lp another row of the algorithm has (1, P_10 in 04_v7.sql) is refused.
+		var z = new F_JPK_V7_Alg_Add(id, 1, "M", 21);
+		z.Show();
+		Application.DoEvents();
+		Pole<TextBox>(z, "tbLp").Text = "1";
+		Pole<TextBox>(z, "tbK").Text = "P_10";
+		Assert.Contains("Pozycja niezgodna ze strukturą pliku XNL", Komunikaty(() => Klik(z, "btnSave")));
+		Assert.Equal(2, Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL($"SELECT Lp FROM fktVat7 WHERE ID={id}")));
 	}
 
 	// A new row with its name empty, as the export browser opens it: a click on Zapisz saves nothing, a click on Zakończ
@@ -171,6 +205,16 @@ public class JpkV7Tests : IDisposable
 
 		Assert.Contains(komunikat, Komunikaty(() => Klik(f, "btnSave")));
 		Assert.Equal(-1, f.ID);
+		Assert.Equal(0, Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL("SELECT COUNT(*) FROM tblDeklaracje")));
+	}
+
+	[Fact]
+	public void P_39_that_is_not_a_whole_number_is_refused()
+	{
+		var f = Otworz(1, "2025/01", "2025", "1", false);
+		Pole<TextBox>(f, "tbKwota").Text = "12,5";
+
+		Assert.Contains("Nieprawidłowa kwota P_39 !!!", Komunikaty(() => Klik(f, "btnSave")));
 		Assert.Equal(0, Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL("SELECT COUNT(*) FROM tblDeklaracje")));
 	}
 
