@@ -341,7 +341,7 @@ namespace TorsaTec
                         // if the latest period ends on 31 Dec, the new one runs from 1 Jan to 31
                         // Dec of the following year.
                         drv["DataOd"] = ((DateTime)maxDatadO).AddDays(1);
-                        drv["DataDo"] = ((DateTime)maxDatadO).AddYears(1);
+                        drv["DataDo"] = ((DateTime)maxDatadO).AddDays(1).AddYears(1).AddDays(-1);
                     }
 
                     drv["NumeracjaCiagla"] = true;
