@@ -178,6 +178,7 @@ namespace TorsaTec
         /// </summary>
         public void DeleteIt()
         {
+            if (this.bs.Current == null) return;
             bool todel = MsgBox.YesNo("Czy na pewno chcesz usunąć tą pozycję?", "Uwaga!!!");
 
             if (todel)
