@@ -170,6 +170,10 @@ public class AdminTests
 			pokaz.DroppedDown = false;
 			Assert.Equal(new object[] { listed }, Ui.Field<DataGridView>(f, "dgMain").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgcLogin"].Value));
 		}
+		// Usuń on a list filtered to nothing asks nothing.
+		Ui.Field<BindingSource>(f, "bs").Filter = "Login = ''";
+		using (new Ui())
+			f.DeleteIt();
 		f.Close();
 	}
 
@@ -178,10 +182,10 @@ public class AdminTests
 	{
 		TestDatabase.Open();
 		var f = Ui.OpenMdi(new F_JK());
-		string nipError = null;
+		string nipError = null, jkError = null;
 		using (new Ui(Ui.Do<F_JK_Add>(a =>
 			{
-				// A unit without a name is refused.
+				// A unit without a name is refused, then one with the symbol of the seed's unit 1 typed.
 				Ui.Field<Control>(a, "tbNazwaFirmy").Text = "Nowa Firma Sp. z o.o.";
 				Ui.Field<Control>(a, "tbMiasto").Text = "Kraków";
 				Ui.Click(a, "btnKraj_Click");
@@ -193,18 +197,30 @@ public class AdminTests
 				Ui.Field<Control>(a, "tbNazwa").Text = "Nowa";
 				Ui.Field<Control>(a, "tbNIP").Text = "1234563218";
 				Ui.Click(a, "btnWoj_Add_Click");
+				var jk = Ui.Field<Control>(a, "tbJK");
+				string proposed = jk.Text;
+				jk.Text = "1";
+				Ui.Click(a, "btnSave_Click");
+				jkError = Ui.Field<ErrorProvider>(a, "errorProv").GetError(jk);
+				jk.Text = proposed;
 				Ui.Click(a, "btnSave_Click");
 			}),
 			Ui.Do<F_Kraje_Add>(k => { k.tbSymbol.Text = "XQ"; k.tbNazwa.Text = "Kraj testowy"; k.SaveIt(); }),
 			Ui.Reply(DialogResult.OK),
-			Ui.Do<F_Wojewodztwa>(w => { w.LoadData("12", false); Ui.Click(w, "ChooseIt"); })))
+			Ui.Do<F_Wojewodztwa>(w => { w.LoadData("12", false); Ui.Click(w, "ChooseIt"); }),
+			Ui.Reply(DialogResult.OK)))
 			Ui.Click(f, "btnAdd_Click");
 		// A new unit with its name empty: Zapisz is refused, Zakończ closes it.
 		using (new Ui(Ui.Do<F_JK_Add>(a => ZapiszOdmawiaZakonczZamyka(a, "tbNazwa", "Nazwa jednostki jest wymagana", "btnSave", "btnExit", "SELECT COUNT(*) FROM fksJednKalk"))))
 			Ui.Click(f, "btnAdd_Click");
 		Assert.Equal("NIP wydaje się nieprawidłowy", nipError);
+		Assert.Equal("Powtórzony symbol jednostki", jkError);
 		Assert.Equal("1234563218", Scalar("SELECT NIP FROM fksJednKalk WHERE Nazwa='Nowa'"));
 		Assert.Equal(("12", "XQ"), (Scalar("SELECT IDWojewodztwa FROM fksJednKalk WHERE Nazwa='Nowa'"), Scalar("SELECT IDKraju FROM fksJednKalk WHERE Nazwa='Nowa'")));
+		// Usuń on a list filtered to nothing asks nothing.
+		Ui.Field<BindingSource>(f, "_bs").Filter = "JK = 0";
+		using (new Ui())
+			Ui.Click(f, "btnDelete_Click");
 		f.Close();
 	}
 
@@ -216,7 +232,8 @@ public class AdminTests
 
 	static (DateTime?, DateTime?) Shown(Form a) => (Ui.Field<norneVia.gnDateTimePicker>(a, "dtpDataOd").Value, Ui.Field<norneVia.gnDateTimePicker>(a, "dtpDataDo").Value);
 
-	// A new year or period is proposed from the day after the latest one ends (2026 and 2026/12 in the seed).
+	// A new year or period is proposed from the day after the latest one ends (2026 and 2026/12 in the seed); after a
+	// period ending on the last day of February, to the end of March.
 	[Fact]
 	public void Okresy_add_a_fiscal_year_and_a_period_an_overlapping_one_is_refused()
 	{
@@ -245,13 +262,15 @@ public class AdminTests
 		using (new Ui(Ui.Do<F_OkrSpraw_Add>(a =>
 			{
 				Assert.Equal((new DateTime(2027, 1, 1), new DateTime(2027, 1, 31)), Shown(a));
-				Ui.Field<Control>(a, "tbSymbol").Text = "2099/01";
-				Dates(a, new DateTime(2099, 1, 1), new DateTime(2099, 1, 31));
+				Ui.Field<Control>(a, "tbSymbol").Text = "2099/02";
+				Dates(a, new DateTime(2099, 2, 1), new DateTime(2099, 2, 28));
 				Ui.Click(a, "btnSave_Click");
 			})))
 			Ui.Click(okresy, "AddEdit", true);
-		Assert.Equal("2099/01", okresy.CurSymbol);
-		Assert.Equal(1, Scalar("SELECT COUNT(*) FROM fksOkresySpraw WHERE Symbol='2099/01'"));
+		Assert.Equal("2099/02", okresy.CurSymbol);
+		Assert.Equal(1, Scalar("SELECT COUNT(*) FROM fksOkresySpraw WHERE Symbol='2099/02'"));
+		using (new Ui(Ui.Do<F_OkrSpraw_Add>(a => { Assert.Equal((new DateTime(2099, 3, 1), new DateTime(2099, 3, 31)), Shown(a)); a.Close(); })))
+			Ui.Click(okresy, "AddEdit", true);
 		lata.Close();
 		okresy.Close();
 	}
@@ -285,6 +304,10 @@ public class AdminTests
 				Ui.Click(a, "btnSave_Click");
 			})))
 			Ui.Click(szcz, "btnAdd_Click");
+		// The entries are listed by name; the list returns to the one just added.
+		using (new Ui(Ui.Do<SYRORIX.F_UrzedySzcz_Add>(a => { Ui.Field<Control>(a, "tbNazwa").Text = "Sąd Wojewódzki"; Ui.Click(a, "btnSave_Click"); })))
+			Ui.Click(szcz, "btnAdd_Click");
+		Assert.Equal("Sąd Wojewódzki", ((DataRowView)Ui.Field<BindingSource>(szcz, "bsDetail").Current)["Nazwa"]);
 		Ui.Click(szcz, "btnExitForm_Click");
 		Assert.Equal("SK", f.CurSymbol);
 		Assert.Equal("Sąd Rejonowy", Scalar("SELECT Nazwa FROM fksUrzedyWykaz WHERE TypU='SK'"));
