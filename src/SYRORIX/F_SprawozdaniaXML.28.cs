@@ -839,7 +839,9 @@ namespace SYRORIX
                         lanroVio.CommonInfo.ExecuteNonQuerySQL(s);
                     }
 
-                    if (Spr == 4) RefreshIt4();
+                    if (Spr == 2) RefreshIt2();
+                    else if (Spr == 3) RefreshIt3();
+                    else if (Spr == 4) RefreshIt4();
                     else if (Spr == 5) RefreshIt5();
                     else if (Spr == 6) RefreshIt6();
                     else RefreshIt1();
