@@ -698,4 +698,76 @@ public class SprawozdaniaXMLTests : IDisposable
 		var kwoty = Pole<DataTable>(f, "dtS1").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Kwota2"])).ToArray();
 		Assert.Equal((-100m, 1400m, -2900m), (kwoty[0], kwoty[2], kwoty[3]));
 	}
+
+	// The nature-of-expense profit and loss (wersja 1) is statement 3, the only one the seed defines: its line 1 (A) is the
+	// sales of 700, its line 51 (L) the net result. Each layout computes it (no saved instance) as statement 3.
+	[Fact]
+	public void Nature_of_expense_profit_and_loss_is_computed_from_statement_3_in_each_layout()
+	{
+		TestDatabase.Open();
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		T Nalicz<T>(DefTypSprFin.WersjaSpr wersja, string pole, T jednostka, string metoda) where T : class
+		{
+			CommonInfo.ExecuteNonQuerySQL("DELETE FROM fkrZest_ns; DELETE FROM fkrZest_n");
+			UstawPole(f, "_wersjaSpr", wersja);
+			UstawPole(f, pole, jednostka);
+			Wywolaj(f, metoda, (short)1);
+			return PrzezXml(Pole<T>(f, pole));
+		}
+		var inna = Nalicz(DefTypSprFin.WersjaSpr.v1_3, "jednostkaInna", new XMLSprFin_1_3.JednostkaInna(), "ZapiszRZiS").RZiS.RZiSPor;
+		var l = Convert.ToDecimal(CommonInfo.ReturnSingleValueFromSQL("SELECT s.Kwota2 FROM fkrZest_ns s INNER JOIN fkrZest_n n ON n.UID=s.UID_fkrZest_n WHERE n.Zestawienie=3 AND s.Lp=51"));
+		var mala = Nalicz(DefTypSprFin.WersjaSpr.v1_3, "jednostkaMala", new XMLSprFinMala.JednostkaMala_1_3(), "ZapiszRZiS2").RZiSJednostkaMala.RZiSPor;
+		var mala20 = Nalicz(DefTypSprFin.WersjaSpr.v2_0, "jednostkaMala", new XMLSprFinJM.TJednostkaMala(), "ZapiszRZiSJM_V20").RZiSJednostkaMala.RZiSPor;
+
+		var a = (inna.RZiSPor_A.KwotaA, inna.RZiSPor_A.KwotaB);
+		Assert.Equal(30000m, a.KwotaA);
+		Assert.Equal(l, inna.RZiSPor_L.KwotaA);
+		Assert.Equal(a, (mala.A.KwotaA, mala.A.KwotaB));
+		Assert.Equal(a, (mala20.A.KwotaA, mala20.A.KwotaB));
+	}
+
+	// The equity statement's position IA.4.1 (line 28) and its two items (lines 29 and 30) each carry the detail lines
+	// defined under them (Lp1), in the order the model declares them.
+	[Fact]
+	public void Equity_statement_detail_lines_of_lines_28_to_30_go_under_their_own_positions()
+	{
+		TestDatabase.Open();
+		var linie = Enumerable.Range(1, 55).Select(lp => $"('{Uid(lp, "2026")}',1,6,'2026',{lp},0,N'Pozycja {lp}',0)")
+			.Concat(new[] { 28, 29, 30 }.Select(lp1 => $"(NEWID(),1,6,'2026',{lp1 + 32},{lp1},N'Szczegół {lp1}',0)"));
+		CommonInfo.ExecuteNonQuerySQL("INSERT INTO fkrZest (UID,JK,Zestawienie,RokObr,Lp,Lp1,Nazwa,Warunek) VALUES " + string.Join(",", linie));
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v1_3);
+		UstawPole(f, "jednostkaInna", new XMLSprFin_1_3.JednostkaInna());
+		Wywolaj(f, "ZapiszZWK");
+
+		var ia41 = PrzezXml(Pole<XMLSprFin_1_3.JednostkaInna>(f, "jednostkaInna")).ZWK
+			.ZestZmianWKapitaleJednostkaInna_IA.ZestZmianWKapitaleJednostkaInna_IA_4.ZestZmianWKapitaleJednostkaInna_IA_4_1;
+		Assert.Equal("Szczegół 28", Assert.Single(ia41.PozycjaUszczegolawiajaca_1).NazwaPozycji);
+		Assert.Equal("Szczegół 29", Assert.Single(ia41.PozycjaUszczegolawiajaca_2).NazwaPozycji);
+		Assert.Equal("Szczegół 30", Assert.Single(ia41.PozycjaUszczegolawiajaca_3).NazwaPozycji);
+	}
+
+	// A remainder of the tax note's position 6 (Typ 6, P=1) with amounts of the previous year only is written in both
+	// schema versions of the basic entity, as the other positions' remainders are.
+	[Fact]
+	public void Tax_note_remainder_of_position_6_with_only_previous_year_amounts_is_written()
+	{
+		TestDatabase.Open();
+		CommonInfo.ExecuteNonQuerySQL("INSERT INTO fksSprFin (JK,RokObr,PodlegaBadaniu,DaneL,KontynuacjaD,ZagrKontynuacji,PolSp) VALUES (1,'2026',0,0,1,0,0)");
+		int id = Ile("SELECT MAX(ID) FROM fksSprFin");
+		CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fksSprFinU (ID_fksSprFin,Typ,P,Lp,NazwaPozycji,Kwota1p,Kwota2p) VALUES ({id},6,1,1,N'pozostałe',700,50)");
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v1_3);
+		UstawPole(f, "jednostkaInna", new XMLSprFin_1_3.JednostkaInna());
+		Wywolaj(f, "ZapiszInformacjeiObjasnienia", true);
+		var rp = PrzezXml(Pole<XMLSprFin_1_3.JednostkaInna>(f, "jednostkaInna")).DodatkoweInformacjeIObjasnieniaJednostkaInna
+			.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_6.Pozostale.RP;
+		Assert.Equal((750m, 700m, 50m), (rp.KwotaA, rp.KwotaB, rp.KwotaC));
+
+		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v2_0);
+		UstawPole(f, "jednostkaInna", new XMLSprFinJIN.TJednostkaInna());
+		Wywolaj(f, "ZapiszInformacjeiObjasnieniaInna_V20", true);
+		var rp20 = Pole<XMLSprFinJIN.TJednostkaInna>(f, "jednostkaInna").DodInfIObjJIN.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_6.Pozostale.RP;
+		Assert.Equal((750m, 700m, 50m), (rp20.KwotaA, rp20.KwotaB, rp20.KwotaC));
+	}
 }
