@@ -770,4 +770,33 @@ public class SprawozdaniaXMLTests : IDisposable
 		var rp20 = Pole<XMLSprFinJIN.TJednostkaInna>(f, "jednostkaInna").DodInfIObjJIN.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_6.Pozostale.RP;
 		Assert.Equal((750m, 700m, 50m), (rp20.KwotaA, rp20.KwotaB, rp20.KwotaC));
 	}
+
+	// An account amount saved in the account list of a line (double click on a line with account terms) shows in that line's
+	// own grid: the nature-of-expense profit and loss (statement 3, seeded) and the indirect cash flow (statement 4).
+	[Fact]
+	public void An_account_amount_saved_in_a_lines_account_list_shows_in_its_own_grid()
+	{
+		TestDatabase.Open();
+		CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fkrZest (UID,JK,Zestawienie,RokObr,Lp,Nazwa,Warunek) VALUES ('{Uid(1)}',1,4,'2026',1,N'A. Zysk (strata) netto',0)");
+		CommonInfo.ExecuteNonQuerySQL($"INSERT INTO fkrZest_k (UID,UID_fkrZest,Znak,Konto,Typ,Dotyczy) VALUES (NEWID(),'{Uid(1)}','+','700','ObrotyMa',0)");
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		foreach (var n in new[] { 3, 4 })
+		{
+			Pole<TabControl>(f, "SF").SelectedTab = Pole<TabPage>(f, n == 3 ? "tabRZISPor" : "tabRPPosr");
+			var bs = Pole<BindingSource>(f, "bsS" + n);
+			bs.Position = bs.Find("kk", "K");
+			Assert.Equal(30000m, Convert.ToDecimal(((DataRowView)bs.Current)["Kwota2"]));
+			using (new Ui(Ui.Do<F_SprawozdaniaXML_Konta>(k => { Wywolaj(k, "AddEdit", true); k.Close(); }),
+				Ui.Do<F_SprawozdaniaXML_Konta_Add>(d =>
+				{
+					Wywolaj(d, "btnKonto_Click", null, EventArgs.Empty);
+					Pole<Control>(d, "tbKwota2").Text = "123";
+					Wywolaj(d, "tbKwota2_Leave", null, EventArgs.Empty);
+					Wywolaj(d, "btnSave_Click", null, EventArgs.Empty);
+				}), Ui.Do<F_SearchForm>(s => { s.KeyValue = "700"; s.DialogResult = DialogResult.OK; })))
+				Wywolaj(f, "Konta" + n);
+			// The grid is read again into a new binding source, on the same line.
+			Assert.Equal(123m, Convert.ToDecimal(((DataRowView)Pole<BindingSource>(f, "bsS" + n).Current)["Kwota2"]));
+		}
+	}
 }
