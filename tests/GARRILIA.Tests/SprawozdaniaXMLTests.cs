@@ -799,4 +799,29 @@ public class SprawozdaniaXMLTests : IDisposable
 			Assert.Equal(123m, Convert.ToDecimal(((DataRowView)Pole<BindingSource>(f, "bsS" + n).Current)["Kwota2"]));
 		}
 	}
+
+	// Choosing units of other statement types: the issuer's layout hides the statement check boxes and tabs, the next
+	// basic unit shows them again; the micro layout drops the comparative tabs, the next consolidated unit has them again.
+	[Fact]
+	public void Units_of_other_statement_types_show_their_own_statement_boxes_and_tabs()
+	{
+		TestDatabase.Open();
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fksJednKalk (JK,Nazwa,NazwaFirmy,Sprawozdania) VALUES
+			(2,N'Emitent',N'Emitent S.A.',7), (3,N'Mikro',N'Mikro Sp. z o.o.',4), (4,N'Grupa',N'Grupa S.A.',5)");
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		var SF = Pole<TabControl>(f, "SF");
+		bool Widoczne(short jk)
+		{
+			Pole<norneVia.gnComboBoxCtrlEx>(f, "cbJedn").SelectedValue = jk;
+			SF.SelectedTab = Pole<TabPage>(f, "SX");
+			return Pole<CheckBox>(f, "chbBilans").Visible && SF.TabPages.Contains(Pole<TabPage>(f, "tabBilans"));
+		}
+		Assert.False(Widoczne(2));
+		Assert.True(Widoczne(1));
+		Widoczne(3);
+		Assert.False(SF.TabPages.Contains(Pole<TabPage>(f, "tabRZISPor")));
+		Assert.True(Widoczne(4));
+		Assert.True(new[] { "tabRZISPor", "tabRPPosr", "tabRPBezp", "tabZWK", "tabJednSkons" }.All(t => SF.TabPages.Contains(Pole<TabPage>(f, t))));
+		Widoczne(1);
+	}
 }
