@@ -328,6 +328,10 @@ public class SprawozdaniaXMLTests : IDisposable
 			Wywolaj(f, "AddEdit0", true);
 		var poz = Assert.Single(Pole<DataTable>(f, "dtS0").Rows.Cast<DataRow>());
 		Assert.Equal(("Zdarzenia po dniu bilansowym", "Brak", "2026"), ((string)poz["NazwaPozycji"], (string)poz["Opis"], (string)poz["RokObr"]));
+		// An item written meanwhile (another user) shows after the tab's refresh button.
+		CommonInfo.ExecuteNonQuerySQL("INSERT INTO fksSprFinO (JK,RokObr,NazwaPozycji,Opis) VALUES (1,'2026',N'Druga pozycja',N'Opis')");
+		Pole<ToolStripButton>(f, "toolStripButton46").PerformClick();
+		Assert.Equal(2, Pole<DataTable>(f, "dtS0").Rows.Count);
 
 		// The share typed with the Polish decimal comma.
 		PoPolsku(() =>
