@@ -244,18 +244,28 @@ public class SprawozdaniaXMLTests : IDisposable
 	{
 		TestDatabase.Open();
 		Zasiej();
-		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fksSprFinS (JK,RokObr,TypJK,Wyl,NazwaSiedziba,KA0,KB1,KB2,KJ0,KK0)
-			VALUES (1,'2026',1,0,N'Córka Sp. z o.o., Kraków',5000,300,200,100,950)");
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fksSprFinS (JK,RokObr,TypJK,Wyl,NazwaSiedziba,PrzedmiotDzi,Powiazania,Udzial,KA0,KB1,KB2,KJ0,KK0)
+			VALUES (1,'2026',1,0,N'Córka Sp. z o.o., Kraków',N'Handel',N'Zależna',100,5000,300,200,100,950)");
+		// The introduction's accounting policy texts; the unit is identified by its NIP (xNIP), with no register number.
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fksSprFin (JK,RokObr,PodlegaBadaniu,DaneL,KontynuacjaD,ZagrKontynuacji,PolSp,
+			WynFin,ZasadyRach,MetodyWyc,Grupowanie,Amortyzacja,ZmianyPolityki,KryteriaWyl,Sposob)
+			VALUES (1,'2026',0,0,1,0,0,N'w',N'z',N'm',N'g',N'a',N'p',N'k',N's')");
+		CommonInfo.ExecuteNonQuerySQL("UPDATE fksJednKalk SET KRS=NULL WHERE JK=1");
 		int id = Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL("SELECT MAX(ID) FROM fksSprFinS"));
 		CommonInfo.ExecuteNonQuerySQL($@"INSERT INTO fksSprFinU (ID_fksSprFinS,Typ,P,Lp,NazwaPozycji,Artykul,Ustep,Kwota1,Kwota2)
 			VALUES ({id},2,0,1,N'dywidendy',N'22',N'4',300,200)");
 		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
 		UstawPole(f, "_wersjaSpr", DefTypSprFin.WersjaSpr.v1_3);
 		UstawPole(f, "skonsolidowanaJednostkaInna", new XMLSprFinSk.SkonsolidowanaJednostkaInna_1_3());
+		Pole<RadioButton>(f, "xNIP").Checked = true;
+		Assert.True((bool)Wywolaj(f, "ZapiszWprowadzenie5"));
 		Wywolaj(f, "ZapiszBilans5");
 		Wywolaj(f, "ZapiszInformacjeiObjasnienia5", true);
 
 		var sk = PrzezXml(Pole<XMLSprFinSk.SkonsolidowanaJednostkaInna_1_3>(f, "skonsolidowanaJednostkaInna"));
+		var p1 = sk.WprowadzenieDoSprawozdaniaFinansowego.P_1;
+		Assert.Equal(("5259876542", null), (p1.P_1C, p1.P_1D));
+		Assert.Equal("Córka Sp. z o.o., Kraków", Assert.Single(sk.WprowadzenieDoSprawozdaniaFinansowego.P_2).P_2A);
 		Assert.Equal((1300m, 1000m), (sk.Bilans.Aktywa.Aktywa_A.KwotaA, sk.Bilans.Aktywa.Aktywa_A.KwotaB));
 		Assert.Equal((1300m, 1000m), (sk.Bilans.Aktywa.Aktywa_A.Aktywa_A_I.KwotaA, sk.Bilans.Aktywa.Aktywa_A.Aktywa_A_I.KwotaB));
 		var jedn = Assert.Single(sk.DodatkoweInformacjeIObjasnieniaJednostkaInna);
