@@ -115,9 +115,27 @@ public class AdminTests
 			f.AddEdit(true);
 		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a => ZapiszOdmawiaZakonczZamyka(a, "tbLogin", "Nazwa użytkownika nie może być pusta!!", "btnSave", "btnExit", "SELECT COUNT(*) FROM toolSysUzytkownicy"))))
 			f.AddEdit(true);
-		using (new Ui(Ui.Do<F_ChangePassword>(p => { Ui.Field<Control>(p, "tbOldPwd").Text = "zle"; p.Close(); })))
-		using (var p = new F_ChangePassword("jan", CommonInfo.ConnectionString))
-			p.ShowDialog();
+		// The wrong old password is typed key by key under a culture whose negative sign is two characters (a mark and "-",
+		// as Windows gives he-IL): the box takes every key.
+		var kultura = Thread.CurrentThread.CurrentCulture;
+		var zDwuZnakow = (System.Globalization.CultureInfo)kultura.Clone();
+		zDwuZnakow.NumberFormat.NegativeSign = "\u200E-";
+		Thread.CurrentThread.CurrentCulture = zDwuZnakow;
+		try
+		{
+			using (new Ui(Ui.Do<F_ChangePassword>(p =>
+			{
+				var stare = Ui.Field<Control>(p, "tbOldPwd");
+				foreach (char c in "zle")
+					typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+						.Invoke(stare, new object[] { Message.Create(stare.Handle, 0x102, (IntPtr)c, IntPtr.Zero) }); // WM_CHAR
+				Assert.Equal("zle", stare.Text);
+				p.Close();
+			})))
+			using (var p = new F_ChangePassword("jan", CommonInfo.ConnectionString))
+				p.ShowDialog();
+		}
+		finally { Thread.CurrentThread.CurrentCulture = kultura; }
 
 		// Program → "Zmień hasło", logged in as jan: a mismatching repeat is refused, then the change is made.
 		using (new Ui(Ui.Do<F_ChangePassword>(p =>
