@@ -223,6 +223,27 @@ public class PrzegladanieEksportuTests : BrowserTests
 		Assert.Equal(2, Wiersze(mag).Rows.Count);
 	}
 
+	// The filter with "nie jest puste" on the file, the date and the reference number keeps only the file that has all
+	// three: an empty (not null) reference does not count, and the date's clause after a text one reads as its own.
+	[Fact]
+	public void Filter_not_empty_keeps_the_files_with_a_file_name_a_date_and_a_reference()
+	{
+		for (int i = 0; i < 3; i++)
+			Dodaj("RENRONEX-OBROT", "J", "JPK_MAG", "<JPK/>");
+		new SqlCommand("UPDATE tblDeklaracje SET RefID = CASE ID WHEN 1 THEN 'R1' WHEN 2 THEN '' ELSE 'R3' END, DataW = CASE WHEN ID < 3 THEN '2026-02-01' END", CommonInfo.Conn).ExecuteNonQuery();
+		var browser = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG);
+		Polecenie(() => Klik(browser, "btnFilter"), f =>
+		{
+			foreach (var wiersz in new[] { 2, 3, 4 }) // Plik, Data wytworzenia, Nr referencyjny
+			{
+				Pole<DataGridView>(f, "dgMain")[1, wiersz].Value = "nie jest puste";
+				Ui.Click(f, "UstawWyswietlanie", "nie jest puste", wiersz);
+			}
+			Ui.Click(f, "btnSearch_Click");
+		});
+		Assert.Equal(new object[] { 1 }, Pole<BindingSource>(browser, "bs").Cast<DataRowView>().Select(r => r["ID"]));
+	}
+
 	[Fact]
 	public void Read_only_right_lists_the_files_without_the_commands_that_change_them()
 	{
