@@ -235,6 +235,17 @@ public class AdminTests
 		Assert.Equal("Powtórzony symbol jednostki", jkError);
 		Assert.Equal("1234563218", Scalar("SELECT NIP FROM fksJednKalk WHERE Nazwa='Nowa'"));
 		Assert.Equal(("12", "XQ"), (Scalar("SELECT IDWojewodztwa FROM fksJednKalk WHERE Nazwa='Nowa'"), Scalar("SELECT IDKraju FROM fksJednKalk WHERE Nazwa='Nowa'")));
+		// The filter: "pomiędzy" on the unit number with no upper bound makes no broken expression; the name's clause applies.
+		using (new Ui(Ui.Do<F_FilterBuilderForm>(fb =>
+		{
+			var dg = Ui.Field<DataGridView>(fb, "dgMain");
+			dg[1, 0].Value = "pomiędzy";
+			Ui.Click(fb, "UstawWyswietlanie", "pomiędzy", 0);
+			(dg[2, 0].Value, dg[2, 1].Value) = ("1", "Nowa");
+			Ui.Click(fb, "btnSearch_Click");
+		})))
+			Ui.Click(f, "btnFilter_Click");
+		Assert.Equal(new object[] { "Nowa" }, Ui.Field<BindingSource>(f, "_bs").Cast<DataRowView>().Select(r => r["Nazwa"]));
 		// Usuń on a list filtered to nothing asks nothing.
 		Ui.Field<BindingSource>(f, "_bs").Filter = "JK = 0";
 		using (new Ui())
