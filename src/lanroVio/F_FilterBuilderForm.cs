@@ -394,8 +394,8 @@ namespace lanroVio
 		{
 			get
 			{
-				// Reads back the current combo choices. _operands must already hold at least
-				// RowCount entries.
+				// Reads back the current combo choices.
+				if (_operands == null || _operands.Length < dgMain.RowCount) _operands = new FilterOperand?[dgMain.RowCount];
 				for (int i = 0; i < dgMain.RowCount; i++)
 				{
 					_operands[i] = (FilterOperand)Enum.ToObject(typeof(FilterOperand), ((DataGridViewComboBoxCell)dgMain[1, i]).Items.IndexOf(dgMain[1, i].Value));
