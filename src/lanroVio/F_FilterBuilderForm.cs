@@ -245,6 +245,7 @@ namespace lanroVio
 					case FilterType.Boolean:
 						try
 						{
+							text = "";
 							// Each accepted spelling maps to 1 or 0. ToUpper uses the current
 							// culture.
 							switch (Convert.ToString(dgMain[2, i].Value).ToUpper())
