@@ -348,6 +348,8 @@ public class AdminTests
 	{
 		TestDatabase.Open();
 		CommonInfo.ModuleName = "GARRILIA";
+		// The setting is stored already, and unit 1 has its own row of it, which the save leaves as it is.
+		CommonInfo.ExecuteNonQuerySQL("INSERT INTO toolSysVars (NazwaMod, VAR_Group, VAR_Name, VAR_ValueI, JK) VALUES ('GARRILIA', 'Globalne', 'DziedziczUprawn', 0, 0), ('GARRILIA', 'Globalne', 'DziedziczUprawn', 0, 1)");
 		using (new Ui(Ui.Do<F_Parametry>(p =>
 			{
 				Ui.Field<CheckBox>(p, "chbUprawnienia").Checked = true;
@@ -356,5 +358,6 @@ public class AdminTests
 		using (var p = new F_Parametry())
 			p.ShowDialog();
 		Assert.Equal(1, FormSettingStore.GetSysVarsInt("GARRILIA", "Globalne", "DziedziczUprawn", CommonInfo.ConnectionString, 0));
+		Assert.Equal(0, Convert.ToInt32(Scalar("SELECT VAR_ValueI FROM toolSysVars WHERE JK=1")));
 	}
 }
