@@ -137,17 +137,21 @@ public class AdminTests
 		}
 		finally { Thread.CurrentThread.CurrentCulture = kultura; }
 
-		// Program → "Zmień hasło", logged in as jan: a mismatching repeat is refused, then the change is made.
+		// Program → "Zmień hasło", logged in as jan: an empty old password and a mismatching repeat are refused, then the
+		// change is made.
 		using (new Ui(Ui.Do<F_ChangePassword>(p =>
 		{
-			Ui.Field<Control>(p, "tbOldPwd").Text = "tajne";
 			Ui.Field<Control>(p, "tbNewPwd").Text = "nowe";
+			Ui.Field<Control>(p, "tbRepeatNewPwd").Text = "nowe";
+			Ui.Click(p, "btnChangePwd_Click");
+			Assert.Equal("OK U", Login("jan", "tajne"));
+			Ui.Field<Control>(p, "tbOldPwd").Text = "tajne";
 			Ui.Field<Control>(p, "tbRepeatNewPwd").Text = "inne";
 			Ui.Click(p, "btnChangePwd_Click");
 			Assert.Equal("OK U", Login("jan", "tajne"));
 			Ui.Field<Control>(p, "tbRepeatNewPwd").Text = "nowe";
 			Ui.Click(p, "btnChangePwd_Click");
-		}), Ui.Reply(DialogResult.OK)))
+		}), Ui.Reply(DialogResult.OK), Ui.Reply(DialogResult.OK)))
 		using (var p = new F_ChangePassword("jan", CommonInfo.ConnectionString))
 			Assert.Equal(DialogResult.OK, p.ShowDialog());
 		Assert.Equal("OK U", Login("jan", "nowe"));
