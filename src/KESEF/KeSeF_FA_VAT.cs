@@ -173,6 +173,14 @@ namespace KESEF
         {
             return !string.IsNullOrEmpty(P_12);
         }
+        public bool ShouldSerializeP_8BAsString() { return P_8B.HasValue; }
+        public bool ShouldSerializeP_9AAsString() { return P_9A.HasValue; }
+        public bool ShouldSerializeP_9BAsString() { return P_9B.HasValue; }
+        public bool ShouldSerializeP_10AsString() { return P_10.HasValue; }
+        public bool ShouldSerializeP_11AsString() { return P_11.HasValue; }
+        public bool ShouldSerializeP_11AAsString() { return P_11A.HasValue; }
+        public bool ShouldSerializeP_11VatAsString() { return P_11Vat.HasValue; }
+        public bool ShouldSerializeP_12_XIIAsString() { return P_12_XII.HasValue; }
     }
     #endregion
 
