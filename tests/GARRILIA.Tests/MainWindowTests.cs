@@ -80,6 +80,29 @@ public class MainWindowTests
 		Assert.NotEmpty(CommonInfo.CompanyName);
 	}
 
+	// A returning user (the changes of the database's version seen) with no date of a last check: the start reads
+	// update.ini from the update server and offers the changes of the newer version it names.
+	[Fact]
+	public void Start_of_a_returning_user_offers_the_changes_of_a_newer_version_on_the_update_server()
+	{
+		TestDatabase.Create();
+		var ini = Path.GetTempFileName();
+		File.WriteAllText(ini, "[DBInfo]\r\nDBVersion=1.0.1\r\nCreate date=13-12-2026\r\n");
+		var settings = Properties.Settings.Default;
+		var url = settings["UpdateIniUrl"];
+		Microsoft.Win32.Registry.CurrentUser.OpenSubKey(new FormSettingStore("F_Main").RegistryPath + "\\F_Main", true).DeleteValue("CheckVersionDate", false);	// none stored
+		try
+		{
+			Run(m =>
+			{
+				settings["UpdateIniUrl"] = new Uri(ini).AbsoluteUri;
+				using (new Ui(Says("Jest nowsza wersja numer 1.0.1 z dnia 13-12-2026", DialogResult.No)))
+					Ui.Click(m, "ZmianyInfo", false, false);	// the check of the start (F_Main_Shown), its question answered here
+			}, Splash, Login("admin"));
+		}
+		finally { settings["UpdateIniUrl"] = url; File.Delete(ini); }
+	}
+
 	[Fact]
 	public void Wrong_password_stays_at_the_login()
 	{
