@@ -257,23 +257,23 @@ public class PrintTests
 	}
 
 	/// <summary>
-	/// "Projektuj" on the UPO print: the designer's Save asks F_FRSaveFile for the name (base "UPO" + version "2"), the
-	/// template lands in the templates folder and the window's list of templates then offers it.
+	/// "Projektuj" on the UPO print: the designer's Save asks F_FRSaveFile for the name (base "UPO" + version "2.1"), the
+	/// template lands in the templates folder under its whole name and the window's list of templates then offers it.
 	/// </summary>
 	[Fact]
 	public void Projekt_ZapisJakoWersja()
 	{
 		var f = new F_PrintFR(F_PrintFR.zest.UPO) { CurrXMLstring = Upo };
 		f.Show();
-		string nowy = Path.Combine(CommonInfo.GetFilesPath("Wydruki", "Wspolne"), "UPO_2.frx");
+		string nowy = Path.Combine(CommonInfo.GetFilesPath("Wydruki", "Wspolne"), "UPO_2.1.frx");
 		try
 		{
 			Odpowiadaj(() => f.LoadReport(F_PrintFR.TypWydruku.Design),
 				projekt => { Przycisk(projekt, "Zapisz").PerformClick(); projekt.Close(); },
-				nazwa => { Controls(nazwa).First(c => c.Name == "tbVersion").Text = "2"; Przycisk(nazwa, "Zapisz").PerformClick(); });
+				nazwa => { Controls(nazwa).First(c => c.Name == "tbVersion").Text = "2.1"; Przycisk(nazwa, "Zapisz").PerformClick(); });
 			Assert.Contains("ReportInfo.Name=\"UPO\"", File.ReadAllText(nowy));
 			var szablony = Controls(f).OfType<ComboBox>().First(c => c.Name == "cbSzablon");
-			Assert.Contains("UPO_2", szablony.Items.Cast<string>());
+			Assert.Contains("UPO_2.1", szablony.Items.Cast<string>());
 		}
 		finally
 		{
