@@ -54,6 +54,10 @@ namespace GARRILIA
         private bool SaveData()
         {
             bool result =false;
+            if (drv == null)
+            {
+                return result;
+            }
             try
             {
                 // Called from FormClosed, so this is the single point where status, refID and
