@@ -1,5 +1,5 @@
 // Stand-in for the remote-help host programs that Pomoc -> "Pomoc zdalna" and "Szybka pomoc RustDESK" start
-// (GARRILIA/f_main.4.cs: CommonInfo.GetFilesPath("Pomoc", "PomocRENRONEX.exe") and ("Pomoc", "RustDesk.exe")).
+// (GARRILIA/F_Main.Start.cs: CommonInfo.GetFilesPath("Pomoc", "PomocRENRONEX.exe") and ("Pomoc", "RustDesk.exe")).
 // The same exe is copied under both names into the Pomoc folder beside GARRILIA.exe. It connects nowhere:
 // it says which host it stands for and ends.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the update server that ZmianyInfo (GARRILIA/f_main.4.cs) downloads Pliki/update.ini from
+// Stand-in for the update server that ZmianyInfo (GARRILIA/F_Main.Start.cs) downloads Pliki/update.ini from
 // ([DBInfo] DBVersion = newest database version, Create date). It serves the files of its Pliki folder on
 // this machine:  mono UpdateServer.exe [port]   (port 8088 unless given)
 // The program reads the address from the UpdateIniUrl setting (GARRILIA.Properties.Settings; default the

@@ -5,7 +5,7 @@ using Microsoft.Data.SqlClient;
 namespace GARRILIA.Tests;
 
 /// <summary>
-/// The Pomoc menu and licence screens, opened the way F_Main's handlers open them (f_main.4.cs:636-666, 738),
+/// The Pomoc menu and licence screens, opened the way F_Main's handlers open them (F_Main.Start.cs:636-666, 738),
 /// on a new database of the SQL Server stand-in.
 /// </summary>
 [Collection("database")]

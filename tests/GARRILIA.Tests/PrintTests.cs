@@ -66,7 +66,7 @@ public class PrintTests
 	}
 
 	/// <summary>
-	/// "Wydrukuj sprawozdanie z pliku XML" → "RP" on a consolidated 1-3 statement file, as F_Main.3.cs reads the file
+	/// "Wydrukuj sprawozdanie z pliku XML" → "RP" on a consolidated 1-3 statement file, as F_Main.WydrukSprFin.cs reads the file
 	/// and fills the print window: the cash flow (indirect method) and the header reach the export.
 	/// </summary>
 	[Fact]
@@ -93,7 +93,7 @@ public class PrintTests
 		File.WriteAllText(plik, Xml(sk));
 		try
 		{
-			// F_Main.3.cs: the root's LocalName picks the consolidated branch, the 1-3 version its model.
+			// F_Main.WydrukSprFin.cs: the root's LocalName picks the consolidated branch, the 1-3 version its model.
 			var xmlDoc = new XmlDocument();
 			xmlDoc.Load(plik);
 			Assert.Equal("SkonsolidowanaJednostkaInna", xmlDoc.DocumentElement.LocalName);

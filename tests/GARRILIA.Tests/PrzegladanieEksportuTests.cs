@@ -22,7 +22,7 @@ public abstract class BrowserTests : IDisposable
 
 	public void Dispose() => main.Close();
 
-	/// <summary>The code of F_Main.LoadPrzegladanieXML (F_Main.2.cs:59-83).</summary>
+	/// <summary>The code of F_Main.LoadPrzegladanieXML (F_Main.MenuModuly.cs:59-83).</summary>
 	protected F_PrzegladanieEksportu Otworz(P88Modules mod, P88TypDok typD, P88TypJPK typJPK)
 	{
 		if (!CommonInfo.LoginHasAppsRights(typD.ToString().Substring(0, 1), false, true)) return null;
@@ -203,7 +203,7 @@ public class PrzegladanieEksportuTests : BrowserTests
 		Assert.Equal(new[] { true, false, false }, new[] { P88Modules.FK, P88Modules.OBROT, P88Modules.CZYNSZE }
 			.Select(m => Pole<ToolStripItem>(Otworz(m, P88TypDok.JPK, P88TypJPK.V7), "btnNowy").Visible));
 
-		// Every JPK, e-Deklaracje and KSeF menu item of F_Main.2.cs opens its own browser.
+		// Every JPK, e-Deklaracje and KSeF menu item of F_Main.MenuModuly.cs opens its own browser.
 		var menu = new (P88Modules, P88TypDok, P88TypJPK)[]
 		{
 			(P88Modules.OBROT, P88TypDok.KSeF, P88TypJPK.NONE), (P88Modules.CZYNSZE, P88TypDok.KSeF, P88TypJPK.NONE), (P88Modules.FK, P88TypDok.KSeF, P88TypJPK.NONE),

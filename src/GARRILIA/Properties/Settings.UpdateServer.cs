@@ -1,6 +1,6 @@
 namespace GARRILIA.Properties {
 
-    // The address of update.ini read by ZmianyInfo (f_main.4.cs). The default is the real update server;
+    // The address of update.ini read by ZmianyInfo (F_Main.Start.cs). The default is the real update server;
     // GARRILIA.exe.config may point it elsewhere (applicationSettings/GARRILIA.Properties.Settings/UpdateIniUrl),
     // e.g. at the stand-in in stubs/UpdateServer.
     internal sealed partial class Settings {

@@ -1,5 +1,5 @@
 // Stand-in for the host ERP's procedure jpk_V7 (JK, period symbol, version, quarterly 0/1, all units 0/1), called by
-// SYRORIX/F_JPK_V7_Add.2.cs: it fills the caller's #jpkV7 with one row per VAT register entry (fktRejestr) and returns
+// SYRORIX/F_JPK_V7_Add.Nalicz.cs: it fills the caller's #jpkV7 with one row per VAT register entry (fktRejestr) and returns
 // the entries of the given period with counterparty, dates, JPK marks and amounts (columns: shared schema notes §2).
 // Amounts come from the entry's VAT lines (fktRejestrVAT) through the unit's JPK_V7 algorithm (fktVat7 rows of the form
 // 'M'/'K' and version): a line feeds every algorithm row of its register's type (1 sales, 2 purchases) whose lists
