@@ -509,7 +509,7 @@ namespace GARRILIA
                 try
                 {
                     // Write Content in .csv file.
-                    using (StreamWriter sw = new StreamWriter(sfd.FileName, false, Encoding.SystemDefault))
+                    using (StreamWriter sw = new StreamWriter(sfd.FileName, false, Encoding.Default))
                     {
                         sw.WriteLine(sb.ToString());
                     }

@@ -77,14 +77,6 @@ public static class EnumParseExtensions
     }
 }
 
-public static class EncodingExtensions
-{
-    extension(Encoding)
-    {
-        public static Encoding SystemDefault => Encoding.GetEncoding(0);
-    }
-}
-
 public class XmlSerializer<T> : XmlSerializer where T : class
 {
     public XmlSerializer() : base(typeof(T))
