@@ -45,7 +45,7 @@ namespace SYRORIX
             string napis = "";
             // Default length limit for every case that doesn't set its own. Case 7 caps the name
             // at 250.
-            var MX = (int)3500;
+            var MX = 3500;
             // Co 9 has no case here. It would open an empty editor with no caption, and the later
             // switch stores nothing for it.
             switch (Co)

@@ -304,7 +304,7 @@ namespace TorsaTec
                 // it unchecked. Parse writes 2 when checked and 1 when not, so a stored 1 displays
                 // "od końcowej wartości".
                 fakBinding.Format += (_, args) => { args.Value = (args.Value == DBNull.Value) ? true : (Convert.ToInt16(args.Value) == 2) ? true : false; };
-                fakBinding.Parse += (_, args) => { args.Value = ((bool)args.Value) ? (int)2 : (int)1; };
+                fakBinding.Parse += (_, args) => { args.Value = ((bool)args.Value) ? 2 : 1; };
                 rbFaZSumyKolumn.DataBindings.Add(fakBinding);
                 // Only rbFaZSumyKolumn is data-bound. This keeps its partner showing the opposite
                 // state whenever the bound value flips it.
@@ -313,7 +313,7 @@ namespace TorsaTec
                 // Same mapping as for invoices: DBNull or 2 means checked, and saving writes 2 or
                 // 1.
                 parBinding.Format += (_, args) => { args.Value = (args.Value == DBNull.Value) ? true : (Convert.ToInt16(args.Value) == 2) ? true : false; };
-                parBinding.Parse += (_, args) => { args.Value = ((bool)args.Value) ? (int)2 : (int)1; };
+                parBinding.Parse += (_, args) => { args.Value = ((bool)args.Value) ? 2 : 1; };
                 rbParZSumyKolumn.DataBindings.Add(parBinding);
                 // Only rbParZSumyKolumn is bound. Its partner is kept opposite here.
                 rbParZSumyKolumn.CheckedChanged += (_, _) => { rbParOdKoncowejWartosci.Checked = !rbParZSumyKolumn.Checked; };

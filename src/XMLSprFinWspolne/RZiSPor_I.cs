@@ -137,7 +137,7 @@ namespace XMLSprFinWspolne {
         /// method and are always written, even when the output is "0.00".
         /// </summary>
         public bool ShouldSerializeKwotaB1AsString() {
-            return KwotaB1 != (decimal)0;
+            return KwotaB1 != 0m;
         }
     }
     
@@ -571,7 +571,7 @@ namespace XMLSprFinWspolne {
         public bool ShouldSerializeKwotaB1AsString() {
             // The same zero rule as in RZiSPor_G_I_B applies: 0 and 0.00 are omitted, while 0.004
             // is written as "0.00".
-            return KwotaB1 != (decimal)0;
+            return KwotaB1 != 0m;
         }
     }
     
@@ -682,7 +682,7 @@ namespace XMLSprFinWspolne {
         public bool ShouldSerializeKwotaB1AsString() {
             // KwotaB1 is omitted only when it compares equal to zero. Any other value is written
             // with two decimals.
-            return KwotaB1 != (decimal)0;
+            return KwotaB1 != 0m;
         }
     }
     
@@ -800,7 +800,7 @@ namespace XMLSprFinWspolne {
         
         public bool ShouldSerializeKwotaB1AsString() {
             // The same zero rule applies: a KwotaB1 of exactly zero is left out of A_I.
-            return KwotaB1 != (decimal)0;
+            return KwotaB1 != 0m;
         }
     }
     
@@ -955,7 +955,7 @@ namespace XMLSprFinWspolne {
         public bool ShouldSerializeKwotaB1AsString() {
             // A zero KwotaB1 is omitted here too. KwotaA and KwotaB of this group are written
             // regardless.
-            return KwotaB1 != (decimal)0;
+            return KwotaB1 != 0m;
         }
     }
     
@@ -1101,7 +1101,7 @@ namespace XMLSprFinWspolne {
         
         public bool ShouldSerializeKwotaB1AsString() {
             // KwotaB1 of B_I is omitted only at zero, and 0.004 is still written as "0.00".
-            return KwotaB1 != (decimal)0;
+            return KwotaB1 != 0m;
         }
     }
     
@@ -1251,7 +1251,7 @@ namespace XMLSprFinWspolne {
         public bool ShouldSerializeKwotaB1AsString() {
             // A zero KwotaB1 in B_II is left out. Every other amount of the group is always
             // written.
-            return KwotaB1 != (decimal)0;
+            return KwotaB1 != 0m;
         }
     }
 }
