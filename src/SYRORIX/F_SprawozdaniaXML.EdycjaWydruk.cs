@@ -59,12 +59,12 @@ namespace SYRORIX
 					TKwotyPozycjiSprawozdania tKwotyPozycjiSprawozdania = new TKwotyPozycjiSprawozdania();
 					tKwotyPozycjiSprawozdania.NazwaPozycji = (rows[i]["Nazwa"] as string ?? string.Empty);
 					TKwotyPozycji tKwotyPozycji = new TKwotyPozycji();
-					if (rows[i]["Kwota2"] != (object)DBNull.Value)
+					if (rows[i]["Kwota2"] != DBNull.Value)
 					{
 						tKwotyPozycji.KwotaA = (decimal)rows[i]["Kwota2"];
 					}
 
-					if (rows[i]["Kwota1"] != (object)DBNull.Value)
+					if (rows[i]["Kwota1"] != DBNull.Value)
 					{
 						tKwotyPozycji.KwotaB = (decimal)rows[i]["Kwota1"];
 					}
@@ -89,12 +89,12 @@ namespace SYRORIX
 				tKwotyPozycjiSprawozdania = new TKwotyPozycjiSprawozdania();
 				tKwotyPozycjiSprawozdania.NazwaPozycji = (rows[0]["Nazwa"] as string ?? string.Empty);
 				TKwotyPozycji tKwotyPozycji = new TKwotyPozycji();
-				if (rows[0]["Kwota2"] != (object)DBNull.Value)
+				if (rows[0]["Kwota2"] != DBNull.Value)
 				{
 					tKwotyPozycji.KwotaA = (decimal)rows[0]["Kwota2"];
 				}
 
-				if (rows[0]["Kwota1"] != (object)DBNull.Value)
+				if (rows[0]["Kwota1"] != DBNull.Value)
 				{
 					tKwotyPozycji.KwotaB = (decimal)rows[0]["Kwota1"];
 				}
@@ -110,61 +110,61 @@ namespace SYRORIX
 		/// </summary>
 		private void Edit()
 		{
-			if ((object)SF.SelectedTab == SX)
+			if (SF.SelectedTab == SX)
 			{
 				AddEditInfUzup(addNew: false);
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabBilans)
+			if (SF.SelectedTab == tabBilans)
 			{
 				Edit1();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabRZISKalk)
+			if (SF.SelectedTab == tabRZISKalk)
 			{
 				Edit2();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabRZISPor)
+			if (SF.SelectedTab == tabRZISPor)
 			{
 				Edit3();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabRPPosr)
+			if (SF.SelectedTab == tabRPPosr)
 			{
 				Edit4();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabRPBezp)
+			if (SF.SelectedTab == tabRPBezp)
 			{
 				Edit5();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabZWK)
+			if (SF.SelectedTab == tabZWK)
 			{
 				Edit6();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabJednSkons)
+			if (SF.SelectedTab == tabJednSkons)
 			{
 				AddEdit8(addNew: false);
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabPozUszczeg)
+			if (SF.SelectedTab == tabPozUszczeg)
 			{
 				AddEdit0(addNew: false);
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabPodDochSk)
+			if (SF.SelectedTab == tabPodDochSk)
 			{
 				Edit7();
 			}
@@ -176,36 +176,36 @@ namespace SYRORIX
 		/// </summary>
 		private void PrintIt()
 		{
-			if ((object)SF.SelectedTab == tabWprowadzenie)
+			if (SF.SelectedTab == tabWprowadzenie)
 			{
 				PrintIt_Wprowadzenie();
 			}
 
-			if ((object)SF.SelectedTab == tabBilans)
+			if (SF.SelectedTab == tabBilans)
 			{
 				PrintIt1_1();
 			}
-			else if ((object)SF.SelectedTab == tabRZISKalk)
+			else if (SF.SelectedTab == tabRZISKalk)
 			{
 				PrintIt2_1();
 			}
-			else if ((object)SF.SelectedTab == tabRZISPor)
+			else if (SF.SelectedTab == tabRZISPor)
 			{
 				PrintIt3_1();
 			}
-			else if ((object)SF.SelectedTab == tabRPPosr)
+			else if (SF.SelectedTab == tabRPPosr)
 			{
 				PrintIt4_1();
 			}
-			else if ((object)SF.SelectedTab == tabRPBezp)
+			else if (SF.SelectedTab == tabRPBezp)
 			{
 				PrintIt5_1();
 			}
-			else if ((object)SF.SelectedTab == tabZWK)
+			else if (SF.SelectedTab == tabZWK)
 			{
 				PrintIt6_1();
 			}
-			else if ((object)SF.SelectedTab == tabPodatek || (object)SF.SelectedTab == tabPodDochSk)
+			else if (SF.SelectedTab == tabPodatek || SF.SelectedTab == tabPodDochSk)
 			{
 				PrintIt_PodDoch();
 			}
@@ -226,49 +226,49 @@ namespace SYRORIX
 
 		private void RefreshIt()
 		{
-			if ((object)SF.SelectedTab == tabBilans)
+			if (SF.SelectedTab == tabBilans)
 			{
 				RefreshIt1();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabRZISKalk)
+			if (SF.SelectedTab == tabRZISKalk)
 			{
 				RefreshIt2();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabRZISPor)
+			if (SF.SelectedTab == tabRZISPor)
 			{
 				RefreshIt3();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabRPPosr)
+			if (SF.SelectedTab == tabRPPosr)
 			{
 				RefreshIt4();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabRPBezp)
+			if (SF.SelectedTab == tabRPBezp)
 			{
 				RefreshIt5();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabZWK)
+			if (SF.SelectedTab == tabZWK)
 			{
 				RefreshIt6();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabJednSkons)
+			if (SF.SelectedTab == tabJednSkons)
 			{
 				RefreshIt8();
 				return;
 			}
 
-			if ((object)SF.SelectedTab == tabPodDochSk)
+			if (SF.SelectedTab == tabPodDochSk)
 			{
 				RefreshIt7();
 			}
