@@ -13,8 +13,8 @@ public partial class F_JPK_V7_Edit : Form
         AcceleratorKey c = new AcceleratorKey(e.KeyData);
         if (Parametry.accelHash.ContainsKey(c))
         {
-            Accelerators num = (Accelerators)Parametry.accelHash[e.KeyData];
-            if (num == Accelerators.Exit)
+            Accelerators acc = (Accelerators)Parametry.accelHash[e.KeyData];
+            if (acc == Accelerators.Exit)
             {
                 Close();
             }
@@ -33,28 +33,28 @@ public partial class F_JPK_V7_Edit : Form
 
     private void P39_Leave(object sender, System.EventArgs e)
     {
-        int num = 0;
+        int wartosc = 0;
         if (P_39.Text.Length > 0)
         {
-            num = Convert.ToInt32(P_39.Text);
+            wartosc = Convert.ToInt32(P_39.Text);
         }
-        if (num != p39)
+        if (wartosc != p39)
         {
-            p48 = p48 - p39 + num;
+            p48 = p48 - p39 + wartosc;
             P_48.Text = p48.ToString();
-            p39 = num;
-            Dalej(49, tak1: true);
+            p39 = wartosc;
+            Dalej(49, wszystkieDalsze: true);
         }
     }
 
     private void P49_Leave(object sender, System.EventArgs e)
     {
-        int num = 0;
+        int wartosc = 0;
         if (P_49.Text.Length > 0)
         {
-            num = Convert.ToInt32(P_49.Text);
+            wartosc = Convert.ToInt32(P_49.Text);
         }
-        if (num == p49)
+        if (wartosc == p49)
         {
             return;
         }
@@ -63,178 +63,177 @@ public partial class F_JPK_V7_Edit : Form
         {
             KP = 0;
         }
-        if (num > KP)
+        if (wartosc > KP)
         {
-            p52 = num - KP;
-            num = KP;
+            p52 = wartosc - KP;
+            wartosc = KP;
             P_52.Text = p52.ToString();
         }
         else
         {
-            p51 = KP - num;
+            p51 = KP - wartosc;
             P_51.Text = p51.ToString();
         }
-        p49 = num;
-        Dalej(49, tak1: false);
+        p49 = wartosc;
+        Dalej(49, wszystkieDalsze: false);
     }
 
     private void P50_Leave(object sender, System.EventArgs e)
     {
-        int num = 0;
+        int wartosc = 0;
         if (P_50.Text.Length > 0)
         {
-            num = Convert.ToInt32(P_50.Text);
+            wartosc = Convert.ToInt32(P_50.Text);
         }
-        if (num != p50)
+        if (wartosc != p50)
         {
             KP = p38 - p48 - p49;
             if (KP < 0)
             {
                 KP = 0;
             }
-            if (num > KP)
+            if (wartosc > KP)
             {
-                num = KP;
+                wartosc = KP;
             }
-            p50 = num;
-            Dalej(50, tak1: false);
+            p50 = wartosc;
+            Dalej(50, wszystkieDalsze: false);
         }
     }
 
     private void P52_Leave(object sender, System.EventArgs e)
     {
-        int num = 0;
+        int wartosc = 0;
         if (P_52.Text.Length > 0)
         {
-            num = Convert.ToInt32(P_52.Text);
+            wartosc = Convert.ToInt32(P_52.Text);
         }
-        if (num != p52)
+        if (wartosc != p52)
         {
-            p52 = num;
-            Dalej(53, tak1: false);
+            p52 = wartosc;
+            Dalej(53, wszystkieDalsze: false);
         }
     }
 
     private void P54_Leave(object sender, System.EventArgs e)
     {
-        int num = 0;
+        int wartosc = 0;
         if (P_54.Text.Length > 0)
         {
-            num = Convert.ToInt32(P_54.Text);
+            wartosc = Convert.ToInt32(P_54.Text);
         }
-        if (num > p53)
+        if (wartosc > p53)
         {
-            num = p53;
+            wartosc = p53;
         }
-        if (num != p54)
+        if (wartosc != p54)
         {
-            p54 = num;
-            Dalej(54, tak1: true);
+            p54 = wartosc;
+            Dalej(54, wszystkieDalsze: true);
         }
     }
 
     private void P_60_Leave(object sender, System.EventArgs e)
     {
-        int num = 0;
+        int wartosc = 0;
         if (P_60.Text.Length > 0)
         {
-            num = Convert.ToInt32(P_60.Text);
+            wartosc = Convert.ToInt32(P_60.Text);
             ch59.Checked = true;
         }
         else
         {
             ch59.Checked = false;
         }
-        if (num != p60)
+        if (wartosc != p60)
         {
-            p60 = num;
-            Dalej(60, tak1: true);
+            p60 = wartosc;
+            Dalej(60, wszystkieDalsze: true);
         }
     }
 
-    private void Dalej(int poz, bool tak1)
+    private void Dalej(int poz, bool wszystkieDalsze)
     {
-        int num = p38 - p48;
-        int num2 = poz;
-        bool flag = false;
-        if (num < 0)
+        int kwota = p38 - p48;
+        bool zmiana = false;
+        if (kwota < 0)
         {
-            num = 0;
+            kwota = 0;
         }
-        if (num2 == 49 && p49 > 0 && p49 > num)
+        if (poz == 49 && p49 > 0 && p49 > kwota)
         {
-            p49 = num;
+            p49 = kwota;
             P_49.Text = p49.ToString();
-            num2 = 50;
-            flag = true;
+            poz = 50;
+            zmiana = true;
         }
-        if (num2 == 50)
+        if (poz == 50)
         {
-            num -= p49;
-            if (p50 > 0 && p50 > num)
+            kwota -= p49;
+            if (p50 > 0 && p50 > kwota)
             {
-                p50 = num;
+                p50 = kwota;
                 P_50.Text = p50.ToString();
-                num2 = 51;
+                poz = 51;
             }
-            else if (flag)
+            else if (zmiana)
             {
-                num2 = 51;
+                poz = 51;
             }
         }
-        if (tak1)
+        if (wszystkieDalsze)
         {
-            num2 = 51;
+            poz = 51;
         }
-        if (num2 == 51)
+        if (poz == 51)
         {
-            num = p38 - p48 - p49 - p50;
-            if (num < 0)
+            kwota = p38 - p48 - p49 - p50;
+            if (kwota < 0)
             {
-                num = 0;
+                kwota = 0;
             }
-            if (p51 != num)
+            if (p51 != kwota)
             {
-                p51 = num;
-                P_51.Text = num.ToString();
-                num2 = 53;
+                p51 = kwota;
+                P_51.Text = kwota.ToString();
+                poz = 53;
             }
         }
-        if (tak1)
+        if (wszystkieDalsze)
         {
-            num2 = 53;
+            poz = 53;
         }
-        flag = false;
-        if (num2 == 53)
+        zmiana = false;
+        if (poz == 53)
         {
-            num = p48 - p38 + p52;
-            if (num < 0)
+            kwota = p48 - p38 + p52;
+            if (kwota < 0)
             {
-                num = 0;
+                kwota = 0;
             }
-            if (p53 != num)
+            if (p53 != kwota)
             {
-                p53 = num;
-                P_53.Text = num.ToString();
-                num2 = 54;
-                flag = true;
+                p53 = kwota;
+                P_53.Text = kwota.ToString();
+                poz = 54;
+                zmiana = true;
             }
         }
-        if (tak1)
+        if (wszystkieDalsze)
         {
-            num2 = 54;
+            poz = 54;
         }
-        if (num2 == 54)
+        if (poz == 54)
         {
             if (p54 > p53)
             {
                 p54 = p53;
                 P_54.Text = p54.ToString();
-                num2 = 60;
+                poz = 60;
             }
-            else if (flag)
+            else if (zmiana)
             {
-                num2 = 60;
+                poz = 60;
             }
             if (p54 == 0)
             {
@@ -247,50 +246,50 @@ public partial class F_JPK_V7_Edit : Form
                 ch59.Checked = false;
                 p60 = 0;
                 P_61.Text = "";
-                num2 = 62;
+                poz = 62;
             }
             else if (!(ch540.Checked || ch55.Checked || ch560.Checked || ch56.Checked || ch57.Checked) && !ch58.Checked)
             {
                 ch55.Checked = true;
             }
         }
-        if (tak1)
+        if (wszystkieDalsze)
         {
-            num2 = 60;
+            poz = 60;
         }
-        if (num2 == 60)
+        if (poz == 60)
         {
             if (p60 > p54)
             {
                 p60 = p54;
                 P_60.Text = p60.ToString();
-                num2 = 62;
+                poz = 62;
             }
-            else if (flag)
+            else if (zmiana)
             {
-                num2 = 62;
+                poz = 62;
             }
             if (p60 == 0)
             {
                 ch59.Checked = false;
             }
         }
-        if (tak1)
+        if (wszystkieDalsze)
         {
-            num2 = 62;
+            poz = 62;
         }
-        if (num2 == 62)
+        if (poz == 62)
         {
-            num = p53 - p54;
-            if (num < 0)
+            kwota = p53 - p54;
+            if (kwota < 0)
             {
-                num = 0;
+                kwota = 0;
             }
-            if (p62 != num)
+            if (p62 != kwota)
             {
-                p62 = num;
+                p62 = kwota;
                 P_62.Text = p62.ToString();
-                num2 = 62;
+                poz = 62;
             }
         }
     }
