@@ -367,8 +367,8 @@ namespace SYRORIX
                 _InnyOkres = InnyOkres();
             }
 
-            string s1 = "";
-            string s2 = "";
+            string opis = "";
+            string opisA = "";
             // If still no header row, U stays Guid.Empty, and labels, lock box and column headers
             // keep their previous values.
             if (dt.Rows.Count > 0)
@@ -377,57 +377,57 @@ namespace SYRORIX
                 // DataN is cast without a null check, so it must be set whenever DataK is.
                 if (dt.Rows[0]["DataK"] != DBNull.Value)
                 {
-                    s1 = "naliczono: " + ((DateTime)dt.Rows[0]["DataN"]).ToString("dd-MM-yyyy") + ", stan na dzień: " + ((DateTime)dt.Rows[0]["DataK"]).ToString("dd-MM-yyyy");
+                    opis = "naliczono: " + ((DateTime)dt.Rows[0]["DataN"]).ToString("dd-MM-yyyy") + ", stan na dzień: " + ((DateTime)dt.Rows[0]["DataK"]).ToString("dd-MM-yyyy");
                 }
                 if (dt.Rows[0]["Zaokr"] != DBNull.Value)
                 {
-                    // Values other than 0–2 leave s2 empty. Example: Zaokr=1, TylkoZatw=0, BezBZ=1
+                    // Values other than 0–2 leave opisA empty. Example: Zaokr=1, TylkoZatw=0, BezBZ=1
                     // gives "w pełnych zł, uwzględniono dokumenty niezatwierdzone, bez dokumentów
                     // BZ".
                     switch ((byte)dt.Rows[0]["Zaokr"])
                     {
                         case 0:
-                            s2 = "w tys. zł";
+                            opisA = "w tys. zł";
                             break;
                         case 1:
-                            s2 = "w pełnych zł";
+                            opisA = "w pełnych zł";
                             break;
                         case 2:
-                            s2 = "bez zaokrągleń";
+                            opisA = "bez zaokrągleń";
                             break;
                     }
                 }
                 if (dt.Rows[0]["TylkoZatw"] != DBNull.Value)
                 {
-                    if (s2.Length > 0)
+                    if (opisA.Length > 0)
                     {
-                        s2 += ", ";
+                        opisA += ", ";
                     }
                     // Any non-null value other than 1 counts as including unapproved documents.
                     if ((byte)dt.Rows[0]["TylkoZatw"] == 1)
                     {
-                        s2 += "tylko dokumenty zatwierdzone";
+                        opisA += "tylko dokumenty zatwierdzone";
                     }
                     else
                     {
-                        s2 += "uwzględniono dokumenty niezatwierdzone";
+                        opisA += "uwzględniono dokumenty niezatwierdzone";
                     }
                 }
                 if (dt.Rows[0]["BezBZ"] != DBNull.Value && (byte)dt.Rows[0]["BezBZ"] == 1)
                 {
-                    if (s2.Length > 0)
+                    if (opisA.Length > 0)
                     {
-                        s2 += ", ";
+                        opisA += ", ";
                     }
-                    s2 += "bez dokumentów BZ";
+                    opisA += "bez dokumentów BZ";
                 }
 
                 switch (Numer)
                 {
                     case 1:
                         UID1 = U;
-                        lblOpis1.Text = s1;
-                        lblOpis1a.Text = s2;
+                        lblOpis1.Text = opis;
+                        lblOpis1a.Text = opisA;
                         chBlokada1.Checked = false;
                         if (dt.Rows[0]["Blokada"] != DBNull.Value && (bool)dt.Rows[0]["Blokada"])
                         {
@@ -451,8 +451,8 @@ namespace SYRORIX
                         break;
                     case 2:
                         UID2 = U;
-                        lblOpis2.Text = s1;
-                        lblOpis2a.Text = s2;
+                        lblOpis2.Text = opis;
+                        lblOpis2a.Text = opisA;
                         chBlokada2.Checked = false;
                         if (dt.Rows[0]["Blokada"] != DBNull.Value && (bool)dt.Rows[0]["Blokada"])
                         {
@@ -472,8 +472,8 @@ namespace SYRORIX
                         break;
                     case 3:
                         UID3 = U;
-                        lblOpis3.Text = s1;
-                        lblOpis3a.Text = s2;
+                        lblOpis3.Text = opis;
+                        lblOpis3a.Text = opisA;
                         chBlokada3.Checked = false;
                         if (dt.Rows[0]["Blokada"] != DBNull.Value && (bool)dt.Rows[0]["Blokada"])
                         {
@@ -494,8 +494,8 @@ namespace SYRORIX
                         break;
                     case 4:
                         UID4 = U;
-                        lblOpis4.Text = s1;
-                        lblOpis4a.Text = s2;
+                        lblOpis4.Text = opis;
+                        lblOpis4a.Text = opisA;
                         chBlokada4.Checked = false;
                         if (dt.Rows[0]["Blokada"] != DBNull.Value && (bool)dt.Rows[0]["Blokada"])
                         {
@@ -516,8 +516,8 @@ namespace SYRORIX
                         break;
                     case 5:
                         UID5 = U;
-                        lblOpis5.Text = s1;
-                        lblOpis5a.Text = s2;
+                        lblOpis5.Text = opis;
+                        lblOpis5a.Text = opisA;
                         chBlokada5.Checked = false;
                         if (dt.Rows[0]["Blokada"] != DBNull.Value && (bool)dt.Rows[0]["Blokada"])
                         {
@@ -538,8 +538,8 @@ namespace SYRORIX
                         break;
                     case 6:
                         UID6 = U;
-                        lblOpis6.Text = s1;
-                        lblOpis6a.Text = s2;
+                        lblOpis6.Text = opis;
+                        lblOpis6a.Text = opisA;
                         chBlokada6.Checked = false;
                         if (dt.Rows[0]["Blokada"] != DBNull.Value && (bool)dt.Rows[0]["Blokada"])
                         {
