@@ -285,9 +285,9 @@ namespace FRPrintingForm
             // default value.
             text = this.frmSettings.GetSettingValue(this, text, text);
             this.cbSzablon.Items.Clear();
-            foreach (string str2 in Directory.GetFiles(this.reportPath, this.rptFileName + "*.frx"))
+            foreach (string szablon in Directory.GetFiles(this.reportPath, this.rptFileName + "*.frx"))
             {
-                this.cbSzablon.Items.Add(Path.GetFileNameWithoutExtension(str2));
+                this.cbSzablon.Items.Add(Path.GetFileNameWithoutExtension(szablon));
             }
             if (this.cbSzablon.Items.Count == 0)
             {
@@ -453,12 +453,12 @@ namespace FRPrintingForm
             {
                 path = this.cbSzablon.Text;
             }
-            string str3 = Path.Combine(this.reportPath, path + ".frx");
+            string plikFrx = Path.Combine(this.reportPath, path + ".frx");
             // A missing file ends the call with a warning in every mode except Design. In Design a
             // new empty Report gets the expected path as its FileName, so the designer starts a
             // fresh template under that name. This replaces frReport and drops whatever an earlier
             // call had registered.
-            if (!File.Exists(str3))
+            if (!File.Exists(plikFrx))
             {
                 if (typWydruku != TypWydruku.Design)
                 {
@@ -466,11 +466,11 @@ namespace FRPrintingForm
                     return;
                 }
                 this.frReport = new Report();
-                this.frReport.FileName = str3;
+                this.frReport.FileName = plikFrx;
             }
             else
             {
-                this.frReport.Load(str3);
+                this.frReport.Load(plikFrx);
             }
             // Every referenced assembly whose name starts with "RENRONEX-" is dropped, and exactly
             // one "RENRONEX-JPK.dll" is appended at the end. Example: { "System.dll",
@@ -544,7 +544,7 @@ namespace FRPrintingForm
                                 try
                                 {
                                     document2.LoadXml(this.xmlstring);
-                                    string str4 = "";
+                                    string dataPodpisu = "";
                                     // flag is set as soon as the receipt parses. A receipt without
                                     // a Potwierdzenie element still reaches output, with only the
                                     // common parameters filled.
@@ -556,14 +556,14 @@ namespace FRPrintingForm
                                     XmlNodeList elementsByTagName = document2.GetElementsByTagName("xades:SigningTime");
                                     if (elementsByTagName.Count > 0)
                                     {
-                                        str4 = elementsByTagName[0].InnerText;
+                                        dataPodpisu = elementsByTagName[0].InnerText;
                                     }
                                     // Only the direct children of the first Potwierdzenie element
                                     // are read. Names not listed below are ignored.
                                     elementsByTagName = document2.GetElementsByTagName("Potwierdzenie");
                                     if (elementsByTagName.Count > 0)
                                     {
-                                        this.frReport.SetParameterValue("parDataPodpisu", str4);
+                                        this.frReport.SetParameterValue("parDataPodpisu", dataPodpisu);
                                         foreach (XmlNode node in elementsByTagName[0])
                                         {
                                             switch (node.Name)
@@ -656,64 +656,64 @@ namespace FRPrintingForm
                             }
                             else if (this.ObjectType == typeof(List<JPK_V7M_1.JPK_V7M>))
                             {
-                                string str17 = USNameFromXSD(((List<JPK_V7M_1.JPK_V7M>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
-                                if (str17 != string.Empty)
+                                string refName = USNameFromXSD(((List<JPK_V7M_1.JPK_V7M>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
+                                if (refName != string.Empty)
                                 {
-                                    ((List<JPK_V7M_1.JPK_V7M>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = str17;
+                                    ((List<JPK_V7M_1.JPK_V7M>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = refName;
                                 }
                                 this.frReport.RegisterData((System.Collections.IEnumerable) this.ObjectToPrint, "JPKV7", 5);
                             }
                             else if (this.ObjectType == typeof(List<JPK_V7M_1.JPK_V7K>))
                             {
-                                string str18 = USNameFromXSD(((List<JPK_V7M_1.JPK_V7K>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
-                                if (str18 != string.Empty)
+                                string refName = USNameFromXSD(((List<JPK_V7M_1.JPK_V7K>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
+                                if (refName != string.Empty)
                                 {
-                                    ((List<JPK_V7M_1.JPK_V7K>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = str18;
+                                    ((List<JPK_V7M_1.JPK_V7K>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = refName;
                                 }
                                 this.frReport.RegisterData((System.Collections.IEnumerable) this.ObjectToPrint, "JPKV7", 5);
                             }
                             else if (this.ObjectType == typeof(List<JPK_V7M_2.JPK_V7M>))
                             {
-                                string str19 = USNameFromXSD(((List<JPK_V7M_2.JPK_V7M>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
-                                if (str19 != string.Empty)
+                                string refName = USNameFromXSD(((List<JPK_V7M_2.JPK_V7M>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
+                                if (refName != string.Empty)
                                 {
-                                    ((List<JPK_V7M_2.JPK_V7M>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = str19;
+                                    ((List<JPK_V7M_2.JPK_V7M>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = refName;
                                 }
                                 this.frReport.RegisterData((System.Collections.IEnumerable) this.ObjectToPrint, "JPKV7", 5);
                             }
                             else if (this.ObjectType == typeof(List<JPK_V7M_2.JPK_V7K>))
                             {
-                                string str20 = USNameFromXSD(((List<JPK_V7M_2.JPK_V7K>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
-                                if (str20 != string.Empty)
+                                string refName = USNameFromXSD(((List<JPK_V7M_2.JPK_V7K>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
+                                if (refName != string.Empty)
                                 {
-                                    ((List<JPK_V7M_2.JPK_V7K>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = str20;
+                                    ((List<JPK_V7M_2.JPK_V7K>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = refName;
                                 }
                                 this.frReport.RegisterData((System.Collections.IEnumerable) this.ObjectToPrint, "JPKV7", 5);
                             }
                             else if (this.ObjectType == typeof(List<JPK_V7M_3.JPK_V7M>))
                             {
-                                string str21 = USNameFromXSD(((List<JPK_V7M_3.JPK_V7M>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
-                                if (str21 != string.Empty)
+                                string refName = USNameFromXSD(((List<JPK_V7M_3.JPK_V7M>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
+                                if (refName != string.Empty)
                                 {
-                                    ((List<JPK_V7M_3.JPK_V7M>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = str21;
+                                    ((List<JPK_V7M_3.JPK_V7M>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = refName;
                                 }
                                 this.frReport.RegisterData((System.Collections.IEnumerable) this.ObjectToPrint, "JPKV7", 5);
                             }
                             else if (this.ObjectType == typeof(List<JPK_V7M_3.JPK_V7K>))
                             {
-                                string str22 = USNameFromXSD(((List<JPK_V7M_3.JPK_V7K>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
-                                if (str22 != string.Empty)
+                                string refName = USNameFromXSD(((List<JPK_V7M_3.JPK_V7K>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
+                                if (refName != string.Empty)
                                 {
-                                    ((List<JPK_V7M_3.JPK_V7K>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = str22;
+                                    ((List<JPK_V7M_3.JPK_V7K>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = refName;
                                 }
                                 this.frReport.RegisterData((System.Collections.IEnumerable) this.ObjectToPrint, "JPKV7", 5);
                             }
                             else if (this.ObjectType == typeof(List<JPK_ST.JPK_ST1>))
                             {
-                                string str23 = USNameFromXSD(((List<JPK_ST.JPK_ST1>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
-                                if (str23 != string.Empty)
+                                string refName = USNameFromXSD(((List<JPK_ST.JPK_ST1>) this.ObjectToPrint)[0].Naglowek.KodUrzedu);
+                                if (refName != string.Empty)
                                 {
-                                    ((List<JPK_ST.JPK_ST1>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = str23;
+                                    ((List<JPK_ST.JPK_ST1>) this.ObjectToPrint)[0].Naglowek.KodUrzedu = refName;
                                 }
                                 this.frReport.RegisterData((System.Collections.IEnumerable) this.ObjectToPrint, "JPK_ST", 5);
                             }
@@ -1119,16 +1119,16 @@ namespace FRPrintingForm
                     }
                     case TypWydruku.Mail:
                     {
-                        string text2 = "";
+                        string adresMail = "";
                         if (this.mailToAddress == "")
                         {
-                            text2 = " - brak adresu - ";
+                            adresMail = " - brak adresu - ";
                         }
                         else
                         {
-                            text2 = this.mailToAddress;
+                            adresMail = this.mailToAddress;
                         }
-                        MessageBox.Show("Czy chcesz wysłać raport PDF na adres e-mail klienta: " + text2, "Uwaga", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                        MessageBox.Show("Czy chcesz wysłać raport PDF na adres e-mail klienta: " + adresMail, "Uwaga", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         this.Close();
                         break;
                     }
