@@ -101,15 +101,14 @@ namespace lanroVio
 
 		private void AddFieldsToGrid()
 		{
-			int num = 0;
+			int wiersz = 0;
 			dgMain.RowCount = _filterDefinitions.Length;
-			FilterDefinition[] filterDefinitions = _filterDefinitions;
-			foreach (FilterDefinition filterDefinition in filterDefinitions)
+			foreach (FilterDefinition filterDefinition in _filterDefinitions)
 			{
-				dgMain[0, num].Value = filterDefinition.Display;
+				dgMain[0, wiersz].Value = filterDefinition.Display;
 				if (filterDefinition.Type == FilterType.String)
 				{
-					((DataGridViewComboBoxCell)dgMain[1, num]).Items.AddRange(operands);
+					((DataGridViewComboBoxCell)dgMain[1, wiersz]).Items.AddRange(operands);
 				}
 				else
 				{
@@ -117,22 +116,22 @@ namespace lanroVio
 					// have to stay after the seventh FilterOperand member.
 					for (int j = 0; j < operands.Length && j < 7; j++)
 					{
-						((DataGridViewComboBoxCell)dgMain[1, num]).Items.Add(operands[j]);
+						((DataGridViewComboBoxCell)dgMain[1, wiersz]).Items.Add(operands[j]);
 					}
 				}
 				// A saved operand is reused only when the array has one entry per field. Otherwise
 				// strings start on Like and other types on Eqal.
-				if (_operands == null || _operands.Length != _filterDefinitions.Length || !_operands[num].HasValue)
+				if (_operands == null || _operands.Length != _filterDefinitions.Length || !_operands[wiersz].HasValue)
 				{
-					dgMain[1, num].Value = Operand2String(filterDefinition.Type == FilterType.String ? FilterOperand.Like : FilterOperand.Eqal);
+					dgMain[1, wiersz].Value = Operand2String(filterDefinition.Type == FilterType.String ? FilterOperand.Like : FilterOperand.Eqal);
 				}
 				else
 				{
-					dgMain[1, num].Value = Operand2String(_operands[num]);
+					dgMain[1, wiersz].Value = Operand2String(_operands[wiersz]);
 				}
 				// Locks or unlocks the value columns to match the starting operand.
-				UstawWyswietlanie(dgMain[1, num].Value.ToString(), num);
-				num++;
+				UstawWyswietlanie(dgMain[1, wiersz].Value.ToString(), wiersz);
+				wiersz++;
 			}
 		}
 
@@ -161,7 +160,7 @@ namespace lanroVio
 		{
 			StringBuilder stringBuilder = new StringBuilder();
 			string arg = "";
-			string text = "";
+			string wartosc = "";
 			// Stores the field of the current row so the next opening can start on it.
 			if (dgMain.CurrentCell?.RowIndex >= 0)
 			{
@@ -179,7 +178,7 @@ namespace lanroVio
 					{
 					case FilterType.String:
 						// Doubling single quotes keeps the value inside the quoted literal.
-						text = Convert.ToString(dgMain[2, i].Value).Replace("'", "''");
+						wartosc = Convert.ToString(dgMain[2, i].Value).Replace("'", "''");
 						if (filterOperand == FilterOperand.Between)
 						{
 							op = Convert.ToString(dgMain[4, i].Value).Replace("'", "''");
@@ -197,7 +196,7 @@ namespace lanroVio
 							DateTime dateTime = Convert.ToDateTime(dgMain[2, i].Value);
 							// Date literals in the expression are written as #MM/dd/yyyy# with the
 							// invariant culture, whatever the user's locale.
-							text = string.Format(CultureInfo.InvariantCulture, "{0:MM/dd/yyyy}", dateTime);
+							wartosc = string.Format(CultureInfo.InvariantCulture, "{0:MM/dd/yyyy}", dateTime);
 							if (filterOperand == FilterOperand.Between)
 							{
 								dateTime = Convert.ToDateTime(dgMain[4, i].Value);
@@ -206,19 +205,19 @@ namespace lanroVio
 						}
 						catch
 						{
-							text = "";
+							wartosc = "";
 						}
 						arg = ((filterOperand == FilterOperand.Between) ? "({0} {1} #{2}# AND {0}<=#{3}#) AND " : "({0} {1} #{2}# {3}) AND ");
 						break;
 					case FilterType.Number:
 						try
 						{
-							text = "";
+							wartosc = "";
 							if (decimal.TryParse(Convert.ToString(dgMain[2, i].Value), out var _))
 							{
 								// A decimal comma becomes a point, e.g. "12,5" becomes 12.5,
 								// because expression numbers use the point.
-								text = Convert.ToString(dgMain[2, i].Value).Replace(',', '.');
+								wartosc = Convert.ToString(dgMain[2, i].Value).Replace(',', '.');
 							}
 							if (filterOperand == FilterOperand.Between && decimal.TryParse(Convert.ToString(dgMain[4, i].Value), out var _))
 							{
@@ -226,12 +225,12 @@ namespace lanroVio
 							}
 							else if (filterOperand == FilterOperand.Between)
 							{
-								text = "";
+								wartosc = "";
 							}
 						}
 						catch
 						{
-							text = "";
+							wartosc = "";
 						}
 						if (filterOperand == FilterOperand.Between)
 						{
@@ -245,7 +244,7 @@ namespace lanroVio
 					case FilterType.Boolean:
 						try
 						{
-							text = "";
+							wartosc = "";
 							// Each accepted spelling maps to 1 or 0. ToUpper uses the current
 							// culture.
 							switch (Convert.ToString(dgMain[2, i].Value).ToUpper())
@@ -257,7 +256,7 @@ namespace lanroVio
 							case "1":
 							case "T":
 							case "Y":
-								text = "1";
+								wartosc = "1";
 								break;
 							case "NIE":
 							case "NO":
@@ -265,7 +264,7 @@ namespace lanroVio
 							case "FALSE":
 							case "0":
 							case "N":
-								text = "0";
+								wartosc = "0";
 								break;
 							}
 							if (filterOperand == FilterOperand.Between)
@@ -292,18 +291,18 @@ namespace lanroVio
 								}
 								if (op == "")
 								{
-									text = "";
+									wartosc = "";
 								}
 							}
 						}
 						catch
 						{
-							text = "";
+							wartosc = "";
 						}
 						arg = ((filterOperand == FilterOperand.Between) ? "({0} {1} {2} AND {0}<={3}) AND " : "({0} {1} {2} {3}) AND ");
 						break;
 					}
-					if (!(text != ""))
+					if (wartosc == "")
 					{
 						continue;
 					}
@@ -312,28 +311,28 @@ namespace lanroVio
 					{
 					case FilterOperand.Like:
 						arg2 = "Like";
-						text = "%" + text + "%";
+						wartosc = "%" + wartosc + "%";
 						// The String templates already quote {2} and the other templates do not,
 						// so here the Like pattern gets its own quotes.
 						if (_filterDefinitions[i].Type != FilterType.String)
 						{
-							text = "'" + text + "'";
+							wartosc = "'" + wartosc + "'";
 						}
 						break;
 					case FilterOperand.StartsWith:
 						arg2 = "Like";
-						text += "%";
+						wartosc += "%";
 						if (_filterDefinitions[i].Type != FilterType.String)
 						{
-							text = "'" + text + "'";
+							wartosc = "'" + wartosc + "'";
 						}
 						break;
 					case FilterOperand.NotLike:
 						arg2 = "NOT Like";
-						text = "%" + text + "%";
+						wartosc = "%" + wartosc + "%";
 						if (_filterDefinitions[i].Type != FilterType.String)
 						{
-							text = "'" + text + "'";
+							wartosc = "'" + wartosc + "'";
 						}
 						break;
 					case FilterOperand.Between:
@@ -344,7 +343,7 @@ namespace lanroVio
 						arg2 = dgMain[1, i].Value.ToString();
 						break;
 					}
-					stringBuilder.Append(string.Format(arg, _filterDefinitions[i].FieldName, arg2, text, op));
+					stringBuilder.Append(string.Format(arg, _filterDefinitions[i].FieldName, arg2, wartosc, op));
 					continue;
 				}
 				// An empty value cell adds a clause only when the cell is locked.
