@@ -22,7 +22,7 @@ namespace SYRORIX
             // are filled.
             if (listaDodInf.DodInf != null || printOnly)
             {
-                XMLSprFinJIN.TDodInfIObjJIN obj = new XMLSprFinJIN.TDodInfIObjJIN();
+                XMLSprFinJIN.TDodInfIObjJIN dodInf = new XMLSprFinJIN.TDodInfIObjJIN();
 
                 // This list may stay empty, either because there is no attachment list or because
                 // every file was missing or unreadable. It is assigned to the output in either
@@ -84,7 +84,7 @@ namespace SYRORIX
 
                 // This assignment is unconditional, so the output always carries a list, possibly
                 // an empty one, never null.
-                obj.DodatkoweInformacjeIObjasnienia = dodInfIObj;
+                dodInf.DodatkoweInformacjeIObjasnienia = dodInfIObj;
 
                 infDod = new XMLStrukturyDanychSprFin.InformacjaDodatkowaDotyczacaPodatkuDochodowego();
                 p_id_1 = new XMLStrukturyDanychSprFin.TKwotaOkres();
@@ -936,8 +936,8 @@ namespace SYRORIX
                 // The fixed amounts and all eight item positions are attached in one step, after
                 // every query has finished. If a query or a cast throws earlier, nothing from this
                 // section is stored.
-                obj.InformacjaDodatkowaDotyczacaPodatkuDochodowego = infDod;
-                ((XMLSprFinJIN.TJednostkaInna)jednostkaInna).DodInfIObjJIN = obj;
+                dodInf.InformacjaDodatkowaDotyczacaPodatkuDochodowego = infDod;
+                ((XMLSprFinJIN.TJednostkaInna)jednostkaInna).DodInfIObjJIN = dodInf;
             }
         }
     }

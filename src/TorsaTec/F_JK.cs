@@ -169,8 +169,8 @@ public class F_JK : Form
             var sc = new SqlCommand(s, CommonInfo.Conn);
             if (CommonInfo.LoginType == TypesOfLogin.User)
             {
-                sc.Parameters.AddWithValue("@Login", (object)CommonInfo.LoginName ?? string.Empty);
-                sc.Parameters.AddWithValue("@NazwaMod", (object)CommonInfo.ModuleName ?? string.Empty);
+                sc.Parameters.AddWithValue("@Login", CommonInfo.LoginName ?? string.Empty);
+                sc.Parameters.AddWithValue("@NazwaMod", CommonInfo.ModuleName ?? string.Empty);
             }
             // AddWithKey also loads the primary key into _dt. Only a delete command is set, so
             // Update can only write deletions.
