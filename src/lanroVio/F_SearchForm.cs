@@ -571,22 +571,13 @@ namespace lanroVio
         {
             bgw.ReportProgress(0);
             DataTable dt = new DataTable();
-            try
+            using (SqlConnection conn = CommonInfo.NewConnection(ConnectionString))
+            using (SqlDataAdapter a = new SqlDataAdapter())
             {
-                using (SqlConnection conn = CommonInfo.NewConnection(ConnectionString))
-                using (SqlDataAdapter a = new SqlDataAdapter())
-                {
-                    a.MissingSchemaAction = MissingSchemaAction.AddWithKey;
-                    string query = _searchQueryText;
-                    a.SelectCommand = new SqlCommand(query, conn);
-                    try
-                    {
-                        a.Fill(dt);
-                    }
-                    catch { throw; }
-                }
+                a.MissingSchemaAction = MissingSchemaAction.AddWithKey;
+                a.SelectCommand = new SqlCommand(_searchQueryText, conn);
+                a.Fill(dt);
             }
-            catch { throw; }
             bgw.ReportProgress(100);
             return dt;
         }
