@@ -160,7 +160,6 @@ namespace lanroVio
 		{
 			StringBuilder stringBuilder = new StringBuilder();
 			string arg = "";
-			string wartosc = "";
 			// Stores the field of the current row so the next opening can start on it.
 			if (dgMain.CurrentCell?.RowIndex >= 0)
 			{
@@ -174,6 +173,7 @@ namespace lanroVio
 				if (Convert.ToString(dgMain[2, i].Value) != "")
 				{
 					string op = string.Empty;
+					string wartosc = "";
 					switch (_filterDefinitions[i].Type)
 					{
 					case FilterType.String:
@@ -212,7 +212,6 @@ namespace lanroVio
 					case FilterType.Number:
 						try
 						{
-							wartosc = "";
 							if (decimal.TryParse(Convert.ToString(dgMain[2, i].Value), out var _))
 							{
 								// A decimal comma becomes a point, e.g. "12,5" becomes 12.5,
@@ -244,7 +243,6 @@ namespace lanroVio
 					case FilterType.Boolean:
 						try
 						{
-							wartosc = "";
 							// Each accepted spelling maps to 1 or 0. ToUpper uses the current
 							// culture.
 							switch (Convert.ToString(dgMain[2, i].Value).ToUpper())
