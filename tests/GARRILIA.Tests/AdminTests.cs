@@ -126,9 +126,7 @@ public class AdminTests
 			using (new Ui(Ui.Do<F_ChangePassword>(p =>
 			{
 				var stare = Ui.Field<Control>(p, "tbOldPwd");
-				foreach (char c in "zle")
-					typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-						.Invoke(stare, new object[] { Message.Create(stare.Handle, 0x102, (IntPtr)c, IntPtr.Zero) }); // WM_CHAR
+				Ui.Type(stare, "zle");
 				Assert.Equal("zle", stare.Text);
 				p.Close();
 			})))

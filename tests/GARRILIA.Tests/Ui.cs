@@ -80,10 +80,19 @@ public sealed class Ui : IDisposable
 	/// first, so the field left runs its check where the focus change validates, and a failed check drops the click.</summary>
 	public static void MouseClick(Control c)
 	{
-		var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
 		foreach (int msg in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP at (5, 5)
-			wndProc.Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)(5 << 16 | 5)) });
+			Send(c, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)(5 << 16 | 5));
 	}
+
+	/// <summary>Types the text key by key (WM_CHAR), through the control's own key handling.</summary>
+	public static void Type(Control c, string text)
+	{
+		foreach (char ch in text)
+			Send(c, 0x102, (IntPtr)ch, IntPtr.Zero); // WM_CHAR
+	}
+
+	static void Send(Control c, int msg, IntPtr wParam, IntPtr lParam) =>
+		typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { Message.Create(c.Handle, msg, wParam, lParam) });
 
 	public static T Field<T>(object o, string name) => (T)Member(o, t => t.GetField(name, Any)).GetValue(o);
 
