@@ -161,8 +161,8 @@ namespace JPK_V7M_1
             // Writes exactly two decimals with a point and no grouping, whatever the current
             // culture. For example, 1234.5 becomes "1234.50", -7 becomes "-7.00" and 0.126 becomes
             // "0.13", so extra decimals are lost on a write and read round trip. A null amount
-            // becomes an empty string, and the setter turns that back into null.
-            get { if (K_10 == null) return ""; { return K_10.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            // becomes null, so XmlSerializer leaves the element out.
+            get { if (K_10 == null) return null; { return K_10.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             // Null or empty text clears K_10. Other text is parsed with the invariant culture and
             // NumberStyles.Any, so "1,234.5", " 12 " and "(5)" give 1234.5, 12 and -5. If parsing
             // fails, as it does for whitespace-only text, K_10 keeps its previous value and does
@@ -181,7 +181,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_11", Type = typeof(string))]
         public string K_11AsString {
-            get { if (K_11 == null) return ""; { return K_11.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_11 == null) return null; { return K_11.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_11 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_11 = parsedValue; } }
         }
         
@@ -196,7 +196,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_12", Type = typeof(string))]
         public string K_12AsString {
-            get { if (K_12 == null) return ""; { return K_12.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_12 == null) return null; { return K_12.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_12 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_12 = parsedValue; } }
         }
         
@@ -211,7 +211,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_13", Type = typeof(string))]
         public string K_13AsString {
-            get { if (K_13 == null) return ""; { return K_13.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_13 == null) return null; { return K_13.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_13 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_13 = parsedValue; } }
         }
         
@@ -226,7 +226,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_14", Type = typeof(string))]
         public string K_14AsString {
-            get { if (K_14 == null) return ""; { return K_14.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_14 == null) return null; { return K_14.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_14 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_14 = parsedValue; } }
         }
         
@@ -241,7 +241,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_15", Type = typeof(string))]
         public string K_15AsString {
-            get { if (K_15 == null) return ""; { return K_15.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_15 == null) return null; { return K_15.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_15 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_15 = parsedValue; } }
         }
         
@@ -256,7 +256,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_16", Type = typeof(string))]
         public string K_16AsString {
-            get { if (K_16 == null) return ""; { return K_16.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_16 == null) return null; { return K_16.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_16 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_16 = parsedValue; } }
         }
         
@@ -271,7 +271,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_17", Type = typeof(string))]
         public string K_17AsString {
-            get { if (K_17 == null) return ""; { return K_17.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_17 == null) return null; { return K_17.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_17 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_17 = parsedValue; } }
         }
         
@@ -286,7 +286,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_18", Type = typeof(string))]
         public string K_18AsString {
-            get { if (K_18 == null) return ""; { return K_18.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_18 == null) return null; { return K_18.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_18 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_18 = parsedValue; } }
         }
         
@@ -301,7 +301,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_19", Type = typeof(string))]
         public string K_19AsString {
-            get { if (K_19 == null) return ""; { return K_19.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_19 == null) return null; { return K_19.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_19 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_19 = parsedValue; } }
         }
         
@@ -316,7 +316,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_20", Type = typeof(string))]
         public string K_20AsString {
-            get { if (K_20 == null) return ""; { return K_20.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_20 == null) return null; { return K_20.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_20 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_20 = parsedValue; } }
         }
         
@@ -331,7 +331,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_21", Type = typeof(string))]
         public string K_21AsString {
-            get { if (K_21 == null) return ""; { return K_21.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_21 == null) return null; { return K_21.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_21 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_21 = parsedValue; } }
         }
         
@@ -346,7 +346,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_22", Type = typeof(string))]
         public string K_22AsString {
-            get { if (K_22 == null) return ""; { return K_22.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_22 == null) return null; { return K_22.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_22 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_22 = parsedValue; } }
         }
         
@@ -361,7 +361,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_23", Type = typeof(string))]
         public string K_23AsString {
-            get { if (K_23 == null) return ""; { return K_23.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_23 == null) return null; { return K_23.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_23 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_23 = parsedValue; } }
         }
         
@@ -376,7 +376,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_24", Type = typeof(string))]
         public string K_24AsString {
-            get { if (K_24 == null) return ""; { return K_24.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_24 == null) return null; { return K_24.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_24 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_24 = parsedValue; } }
         }
         
@@ -391,7 +391,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_25", Type = typeof(string))]
         public string K_25AsString {
-            get { if (K_25 == null) return ""; { return K_25.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_25 == null) return null; { return K_25.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_25 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_25 = parsedValue; } }
         }
         
@@ -406,7 +406,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_26", Type = typeof(string))]
         public string K_26AsString {
-            get { if (K_26 == null) return ""; { return K_26.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_26 == null) return null; { return K_26.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_26 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_26 = parsedValue; } }
         }
         
@@ -421,7 +421,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_27", Type = typeof(string))]
         public string K_27AsString {
-            get { if (K_27 == null) return ""; { return K_27.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_27 == null) return null; { return K_27.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_27 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_27 = parsedValue; } }
         }
         
@@ -436,7 +436,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_28", Type = typeof(string))]
         public string K_28AsString {
-            get { if (K_28 == null) return ""; { return K_28.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_28 == null) return null; { return K_28.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_28 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_28 = parsedValue; } }
         }
         
@@ -451,7 +451,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_29", Type = typeof(string))]
         public string K_29AsString {
-            get { if (K_29 == null) return ""; { return K_29.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_29 == null) return null; { return K_29.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_29 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_29 = parsedValue; } }
         }
         
@@ -466,7 +466,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_30", Type = typeof(string))]
         public string K_30AsString {
-            get { if (K_30 == null) return ""; { return K_30.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_30 == null) return null; { return K_30.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_30 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_30 = parsedValue; } }
         }
         
@@ -481,7 +481,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_31", Type = typeof(string))]
         public string K_31AsString {
-            get { if (K_31 == null) return ""; { return K_31.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_31 == null) return null; { return K_31.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_31 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_31 = parsedValue; } }
         }
         
@@ -496,7 +496,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_32", Type = typeof(string))]
         public string K_32AsString {
-            get { if (K_32 == null) return ""; { return K_32.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_32 == null) return null; { return K_32.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_32 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_32 = parsedValue; } }
         }
         
@@ -511,7 +511,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_33", Type = typeof(string))]
         public string K_33AsString {
-            get { if (K_33 == null) return ""; { return K_33.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_33 == null) return null; { return K_33.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_33 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_33 = parsedValue; } }
         }
         
@@ -526,7 +526,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_34", Type = typeof(string))]
         public string K_34AsString {
-            get { if (K_34 == null) return ""; { return K_34.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_34 == null) return null; { return K_34.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_34 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_34 = parsedValue; } }
         }
         
@@ -541,7 +541,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_35", Type = typeof(string))]
         public string K_35AsString {
-            get { if (K_35 == null) return ""; { return K_35.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_35 == null) return null; { return K_35.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_35 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_35 = parsedValue; } }
         }
         
@@ -556,7 +556,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "K_36", Type = typeof(string))]
         public string K_36AsString {
-            get { if (K_36 == null) return ""; { return K_36.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (K_36 == null) return null; { return K_36.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) K_36 = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) K_36 = parsedValue; } }
         }
 
@@ -571,7 +571,7 @@ namespace JPK_V7M_1
         /// </summary>
         [XmlElement(ElementName = "SprzedazVAT_Marza", Type = typeof(string))]
         public string SprzedazVAT_MarzaAsString {
-            get { if (SprzedazVAT_Marza == null) return ""; { return SprzedazVAT_Marza.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
+            get { if (SprzedazVAT_Marza == null) return null; { return SprzedazVAT_Marza.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); } }
             set { if (string.IsNullOrEmpty(value)) SprzedazVAT_Marza = null; else { decimal parsedValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) SprzedazVAT_Marza = parsedValue; } }
         }
         

@@ -56,7 +56,7 @@ namespace JPK_V7M_1
         {
             // Invariant culture keeps the dot as the separator whatever the machine locale is.
             // "0.00" pads and rounds, e.g. 7 -> "7.00" and 12.346 -> "12.35".
-            get => K_40?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+            get => K_40?.ToString("0.00", CultureInfo.InvariantCulture);
             set
             {
                 // Empty text clears the amount. Text that fails to parse is ignored and the
@@ -75,7 +75,7 @@ namespace JPK_V7M_1
         [XmlElement("K_41")]
         public string K_41AsString
         {
-            get => K_41?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+            get => K_41?.ToString("0.00", CultureInfo.InvariantCulture);
             set
             {
                 if (string.IsNullOrEmpty(value)) { K_41 = null; return; }
@@ -90,7 +90,7 @@ namespace JPK_V7M_1
         [XmlElement("K_42")]
         public string K_42AsString
         {
-            get => K_42?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+            get => K_42?.ToString("0.00", CultureInfo.InvariantCulture);
             set
             {
                 if (string.IsNullOrEmpty(value)) { K_42 = null; return; }
@@ -105,7 +105,7 @@ namespace JPK_V7M_1
         [XmlElement("K_43")]
         public string K_43AsString
         {
-            get => K_43?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+            get => K_43?.ToString("0.00", CultureInfo.InvariantCulture);
             set
             {
                 if (string.IsNullOrEmpty(value)) { K_43 = null; return; }
@@ -120,7 +120,7 @@ namespace JPK_V7M_1
         [XmlElement("K_44")]
         public string K_44AsString
         {
-            get => K_44?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+            get => K_44?.ToString("0.00", CultureInfo.InvariantCulture);
             set
             {
                 if (string.IsNullOrEmpty(value)) { K_44 = null; return; }
@@ -135,7 +135,7 @@ namespace JPK_V7M_1
         [XmlElement("K_45")]
         public string K_45AsString
         {
-            get => K_45?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+            get => K_45?.ToString("0.00", CultureInfo.InvariantCulture);
             set
             {
                 if (string.IsNullOrEmpty(value)) { K_45 = null; return; }
@@ -150,7 +150,7 @@ namespace JPK_V7M_1
         [XmlElement("K_46")]
         public string K_46AsString
         {
-            get => K_46?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+            get => K_46?.ToString("0.00", CultureInfo.InvariantCulture);
             set
             {
                 if (string.IsNullOrEmpty(value)) { K_46 = null; return; }
@@ -165,7 +165,7 @@ namespace JPK_V7M_1
         [XmlElement("K_47")]
         public string K_47AsString
         {
-            get => K_47?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+            get => K_47?.ToString("0.00", CultureInfo.InvariantCulture);
             set
             {
                 if (string.IsNullOrEmpty(value)) { K_47 = null; return; }
@@ -180,7 +180,7 @@ namespace JPK_V7M_1
         [XmlElement("ZakupVAT_Marza")]
         public string ZakupVAT_MarzaAsString
         {
-            get => ZakupVAT_Marza?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+            get => ZakupVAT_Marza?.ToString("0.00", CultureInfo.InvariantCulture);
             set
             {
                 if (string.IsNullOrEmpty(value)) { ZakupVAT_Marza = null; return; }

@@ -88,9 +88,9 @@ namespace JPK_V7M_2
         [XmlSkipIfNull]
         public decimal? K_40 { get; set; }
         /// <summary>
-        /// Behaves exactly like PodatekNaleznyAsString in TSprzedazCtrl. It writes two decimals in
-        /// invariant format and returns an empty string for null. Empty text clears the value and
-        /// unparseable text is ignored. Keep all amount twins identical when changing one.
+        /// Behaves like PodatekNaleznyAsString in TSprzedazCtrl, except that it returns null for
+        /// null, so the element is left out. It writes two decimals in invariant format. Empty text
+        /// clears the value and unparseable text is ignored. Keep all row amount twins identical.
         /// </summary>
         [XmlElement(ElementName = "K_40")]
         public string K_40AsString
@@ -98,7 +98,7 @@ namespace JPK_V7M_2
             get
             {
                 if (!(K_40 is decimal val))
-                    return "";
+                    return null;
                 return val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             }
             set
@@ -121,7 +121,7 @@ namespace JPK_V7M_2
             get
             {
                 if (!(K_41 is decimal val))
-                    return "";
+                    return null;
                 return val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             }
             set
@@ -144,7 +144,7 @@ namespace JPK_V7M_2
             get
             {
                 if (!(K_42 is decimal val))
-                    return "";
+                    return null;
                 return val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             }
             set
@@ -167,7 +167,7 @@ namespace JPK_V7M_2
             get
             {
                 if (!(K_43 is decimal val))
-                    return "";
+                    return null;
                 return val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             }
             set
@@ -190,7 +190,7 @@ namespace JPK_V7M_2
             get
             {
                 if (!(K_44 is decimal val))
-                    return "";
+                    return null;
                 return val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             }
             set
@@ -213,7 +213,7 @@ namespace JPK_V7M_2
             get
             {
                 if (!(K_45 is decimal val))
-                    return "";
+                    return null;
                 return val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             }
             set
@@ -236,7 +236,7 @@ namespace JPK_V7M_2
             get
             {
                 if (!(K_46 is decimal val))
-                    return "";
+                    return null;
                 return val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             }
             set
@@ -260,7 +260,7 @@ namespace JPK_V7M_2
             get
             {
                 if (!(K_47 is decimal val))
-                    return "";
+                    return null;
                 return val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             }
             set
@@ -286,7 +286,7 @@ namespace JPK_V7M_2
             get
             {
                 if (!(ZakupVAT_Marza is decimal val))
-                    return "";
+                    return null;
                 return val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             }
             set

@@ -160,9 +160,9 @@ namespace JPK_V7M_2
                 // separator, whatever the machine's culture. "0.00" always gives exactly two
                 // decimals: 1234.5 is written "1234.50" and -7 is written "-7.00". Extra digits
                 // are rounded, so 10.567 is written "10.57" and reads back as 10.57, not as the
-                // stored value. A null amount gives an empty string, not "0.00", so an unset
-                // amount and a zero amount stay distinct in the text.
-                return K_10 != null ? K_10.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                // stored value. A null amount gives null, not "0.00", so XmlSerializer leaves
+                // an unset amount out and a zero amount stays distinct.
+                return K_10 != null ? K_10.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -203,7 +203,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_11 != null ? K_11.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_11 != null ? K_11.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -229,7 +229,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_12 != null ? K_12.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_12 != null ? K_12.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -255,7 +255,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_13 != null ? K_13.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_13 != null ? K_13.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -281,7 +281,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_14 != null ? K_14.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_14 != null ? K_14.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -307,7 +307,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_15 != null ? K_15.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_15 != null ? K_15.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -333,7 +333,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_16 != null ? K_16.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_16 != null ? K_16.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -359,7 +359,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_17 != null ? K_17.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_17 != null ? K_17.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -385,7 +385,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_18 != null ? K_18.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_18 != null ? K_18.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -411,7 +411,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_19 != null ? K_19.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_19 != null ? K_19.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -437,7 +437,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_20 != null ? K_20.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_20 != null ? K_20.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -463,7 +463,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_21 != null ? K_21.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_21 != null ? K_21.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -489,7 +489,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_22 != null ? K_22.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_22 != null ? K_22.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -515,7 +515,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_23 != null ? K_23.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_23 != null ? K_23.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -541,7 +541,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_24 != null ? K_24.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_24 != null ? K_24.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -567,7 +567,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_25 != null ? K_25.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_25 != null ? K_25.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -593,7 +593,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_26 != null ? K_26.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_26 != null ? K_26.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -619,7 +619,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_27 != null ? K_27.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_27 != null ? K_27.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -645,7 +645,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_28 != null ? K_28.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_28 != null ? K_28.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -671,7 +671,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_29 != null ? K_29.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_29 != null ? K_29.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -697,7 +697,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_30 != null ? K_30.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_30 != null ? K_30.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -723,7 +723,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_31 != null ? K_31.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_31 != null ? K_31.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -749,7 +749,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_32 != null ? K_32.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_32 != null ? K_32.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -775,7 +775,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_33 != null ? K_33.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_33 != null ? K_33.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -801,7 +801,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_34 != null ? K_34.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_34 != null ? K_34.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -827,7 +827,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_35 != null ? K_35.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_35 != null ? K_35.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -853,7 +853,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return K_36 != null ? K_36.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return K_36 != null ? K_36.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {
@@ -888,7 +888,7 @@ namespace JPK_V7M_2
         {
             get
             {
-                return SprzedazVAT_Marza != null ? SprzedazVAT_Marza.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : "";
+                return SprzedazVAT_Marza != null ? SprzedazVAT_Marza.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null;
             }
             set
             {

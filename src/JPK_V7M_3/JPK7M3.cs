@@ -59,14 +59,14 @@ namespace JPK_V7M_3
         /// <summary>
         /// K_40 to K_47 and ZakupVAT_Marza each pair a decimal? with a string twin under the same
         /// element name; the twin writes two decimals with a dot, e.g. 250 gives "250.00", and null
-        /// gives "".
+        /// gives null, so the element is left out.
         /// </summary>
         [XmlElement(ElementName = "K_40")]
         public string K_40AsString
         {
             get
             {
-                return K_40?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+                return K_40?.ToString("0.00", CultureInfo.InvariantCulture);
             }
             set
             {
@@ -94,7 +94,7 @@ namespace JPK_V7M_3
         {
             get
             {
-                return K_41?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+                return K_41?.ToString("0.00", CultureInfo.InvariantCulture);
             }
             set
             {
@@ -114,7 +114,7 @@ namespace JPK_V7M_3
         {
             get
             {
-                return K_42?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+                return K_42?.ToString("0.00", CultureInfo.InvariantCulture);
             }
             set
             {
@@ -134,7 +134,7 @@ namespace JPK_V7M_3
         {
             get
             {
-                return K_43?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+                return K_43?.ToString("0.00", CultureInfo.InvariantCulture);
             }
             set
             {
@@ -154,7 +154,7 @@ namespace JPK_V7M_3
         {
             get
             {
-                return K_44?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+                return K_44?.ToString("0.00", CultureInfo.InvariantCulture);
             }
             set
             {
@@ -174,7 +174,7 @@ namespace JPK_V7M_3
         {
             get
             {
-                return K_45?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+                return K_45?.ToString("0.00", CultureInfo.InvariantCulture);
             }
             set
             {
@@ -194,7 +194,7 @@ namespace JPK_V7M_3
         {
             get
             {
-                return K_46?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+                return K_46?.ToString("0.00", CultureInfo.InvariantCulture);
             }
             set
             {
@@ -214,7 +214,7 @@ namespace JPK_V7M_3
         {
             get
             {
-                return K_47?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+                return K_47?.ToString("0.00", CultureInfo.InvariantCulture);
             }
             set
             {
@@ -235,7 +235,7 @@ namespace JPK_V7M_3
         {
             get
             {
-                return ZakupVAT_Marza?.ToString("0.00", CultureInfo.InvariantCulture) ?? "";
+                return ZakupVAT_Marza?.ToString("0.00", CultureInfo.InvariantCulture);
             }
             set
             {

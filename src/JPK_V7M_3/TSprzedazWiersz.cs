@@ -175,12 +175,11 @@ namespace JPK_V7M_3
         {
             // "0.00" with the invariant culture always gives a dot and two decimals with no group
             // separators: 1234.5 gives "1234.50", 12.345678 gives "12.35", -5 gives "-5.00". Null
-            // gives an empty string.
-            get { return K_10.HasValue ? ((decimal)K_10).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            // gives null, so XmlSerializer leaves the element out.
+            get { return K_10.HasValue ? ((decimal)K_10).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
-                // Empty text maps back to null, so a null amount survives a write and read as
-                // empty text.
+                // Empty text maps back to null, as a left-out element does.
                 if (string.IsNullOrEmpty(value))
                 {
                     K_10 = null;
@@ -206,7 +205,7 @@ namespace JPK_V7M_3
         [XmlElement("K_11")]
         public string K_11AsString
         {
-            get { return K_11.HasValue ? ((decimal)K_11).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_11.HasValue ? ((decimal)K_11).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -231,7 +230,7 @@ namespace JPK_V7M_3
         [XmlElement("K_12")]
         public string K_12AsString
         {
-            get { return K_12.HasValue ? ((decimal)K_12).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_12.HasValue ? ((decimal)K_12).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -256,7 +255,7 @@ namespace JPK_V7M_3
         [XmlElement("K_13")]
         public string K_13AsString
         {
-            get { return K_13.HasValue ? ((decimal)K_13).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_13.HasValue ? ((decimal)K_13).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -281,7 +280,7 @@ namespace JPK_V7M_3
         [XmlElement("K_14")]
         public string K_14AsString
         {
-            get { return K_14.HasValue ? ((decimal)K_14).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_14.HasValue ? ((decimal)K_14).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -306,7 +305,7 @@ namespace JPK_V7M_3
         [XmlElement("K_15")]
         public string K_15AsString
         {
-            get { return K_15.HasValue ? ((decimal)K_15).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_15.HasValue ? ((decimal)K_15).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -331,7 +330,7 @@ namespace JPK_V7M_3
         [XmlElement("K_16")]
         public string K_16AsString
         {
-            get { return K_16.HasValue ? ((decimal)K_16).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_16.HasValue ? ((decimal)K_16).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -356,7 +355,7 @@ namespace JPK_V7M_3
         [XmlElement("K_17")]
         public string K_17AsString
         {
-            get { return K_17.HasValue ? ((decimal)K_17).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_17.HasValue ? ((decimal)K_17).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -381,7 +380,7 @@ namespace JPK_V7M_3
         [XmlElement("K_18")]
         public string K_18AsString
         {
-            get { return K_18.HasValue ? ((decimal)K_18).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_18.HasValue ? ((decimal)K_18).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -406,7 +405,7 @@ namespace JPK_V7M_3
         [XmlElement("K_19")]
         public string K_19AsString
         {
-            get { return K_19.HasValue ? ((decimal)K_19).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_19.HasValue ? ((decimal)K_19).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -431,7 +430,7 @@ namespace JPK_V7M_3
         [XmlElement("K_20")]
         public string K_20AsString
         {
-            get { return K_20.HasValue ? ((decimal)K_20).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_20.HasValue ? ((decimal)K_20).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -456,7 +455,7 @@ namespace JPK_V7M_3
         [XmlElement("K_21")]
         public string K_21AsString
         {
-            get { return K_21.HasValue ? ((decimal)K_21).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_21.HasValue ? ((decimal)K_21).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -481,7 +480,7 @@ namespace JPK_V7M_3
         [XmlElement("K_22")]
         public string K_22AsString
         {
-            get { return K_22.HasValue ? ((decimal)K_22).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_22.HasValue ? ((decimal)K_22).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -506,7 +505,7 @@ namespace JPK_V7M_3
         [XmlElement("K_23")]
         public string K_23AsString
         {
-            get { return K_23.HasValue ? ((decimal)K_23).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_23.HasValue ? ((decimal)K_23).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -531,7 +530,7 @@ namespace JPK_V7M_3
         [XmlElement("K_24")]
         public string K_24AsString
         {
-            get { return K_24.HasValue ? ((decimal)K_24).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_24.HasValue ? ((decimal)K_24).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -556,7 +555,7 @@ namespace JPK_V7M_3
         [XmlElement("K_25")]
         public string K_25AsString
         {
-            get { return K_25.HasValue ? ((decimal)K_25).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_25.HasValue ? ((decimal)K_25).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -581,7 +580,7 @@ namespace JPK_V7M_3
         [XmlElement("K_26")]
         public string K_26AsString
         {
-            get { return K_26.HasValue ? ((decimal)K_26).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_26.HasValue ? ((decimal)K_26).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -606,7 +605,7 @@ namespace JPK_V7M_3
         [XmlElement("K_27")]
         public string K_27AsString
         {
-            get { return K_27.HasValue ? ((decimal)K_27).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_27.HasValue ? ((decimal)K_27).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -631,7 +630,7 @@ namespace JPK_V7M_3
         [XmlElement("K_28")]
         public string K_28AsString
         {
-            get { return K_28.HasValue ? ((decimal)K_28).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_28.HasValue ? ((decimal)K_28).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -656,7 +655,7 @@ namespace JPK_V7M_3
         [XmlElement("K_29")]
         public string K_29AsString
         {
-            get { return K_29.HasValue ? ((decimal)K_29).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_29.HasValue ? ((decimal)K_29).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -681,7 +680,7 @@ namespace JPK_V7M_3
         [XmlElement("K_30")]
         public string K_30AsString
         {
-            get { return K_30.HasValue ? ((decimal)K_30).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_30.HasValue ? ((decimal)K_30).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -706,7 +705,7 @@ namespace JPK_V7M_3
         [XmlElement("K_31")]
         public string K_31AsString
         {
-            get { return K_31.HasValue ? ((decimal)K_31).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_31.HasValue ? ((decimal)K_31).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -731,7 +730,7 @@ namespace JPK_V7M_3
         [XmlElement("K_32")]
         public string K_32AsString
         {
-            get { return K_32.HasValue ? ((decimal)K_32).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_32.HasValue ? ((decimal)K_32).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -756,7 +755,7 @@ namespace JPK_V7M_3
         [XmlElement("K_33")]
         public string K_33AsString
         {
-            get { return K_33.HasValue ? ((decimal)K_33).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_33.HasValue ? ((decimal)K_33).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -781,7 +780,7 @@ namespace JPK_V7M_3
         [XmlElement("K_34")]
         public string K_34AsString
         {
-            get { return K_34.HasValue ? ((decimal)K_34).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_34.HasValue ? ((decimal)K_34).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -806,7 +805,7 @@ namespace JPK_V7M_3
         [XmlElement("K_35")]
         public string K_35AsString
         {
-            get { return K_35.HasValue ? ((decimal)K_35).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_35.HasValue ? ((decimal)K_35).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -831,7 +830,7 @@ namespace JPK_V7M_3
         [XmlElement("K_36")]
         public string K_36AsString
         {
-            get { return K_36.HasValue ? ((decimal)K_36).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return K_36.HasValue ? ((decimal)K_36).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))
@@ -857,7 +856,7 @@ namespace JPK_V7M_3
         [XmlElement("SprzedazVAT_Marza")]
         public string SprzedazVAT_MarzaAsString
         {
-            get { return SprzedazVAT_Marza.HasValue ? ((decimal)SprzedazVAT_Marza).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : ""; }
+            get { return SprzedazVAT_Marza.HasValue ? ((decimal)SprzedazVAT_Marza).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) : null; }
             set
             {
                 if (string.IsNullOrEmpty(value))

@@ -57,6 +57,20 @@ public class JpkModelsTests
     }
 
     [Fact]
+    public void JpkV7_RowsLeaveOutAmountsThatAreNotSet()
+    {
+        string xml = Serialize(new JPK_V7M_1.TSprzedazWiersz { K_19 = 100m }) + Serialize(new JPK_V7M_1.TZakupWiersz { K_42 = 50m })
+            + Serialize(new JPK_V7M_2.TSprzedazWiersz { K_19 = 100m }) + Serialize(new JPK_V7M_2.TZakupWiersz { K_42 = 50m })
+            + Serialize(new JPK_V7M_3.TSprzedazWiersz { K_19 = 100m }) + Serialize(new JPK_V7M_3.TZakupWiersz { K_42 = 50m });
+
+        Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(xml, "<K_19>100.00</K_19>").Count);
+        Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(xml, "<K_42>50.00</K_42>").Count);
+        Assert.DoesNotContain("<K_10", xml);
+        Assert.DoesNotContain("<K_40", xml);
+        Assert.DoesNotContain("Marza", xml);
+    }
+
+    [Fact]
     public void Fa3_ReadsInvoiceAndGivesCommonRateOnlyWhenAllLinesShareIt()
     {
         const string xml = @"<Faktura xmlns=""http://crd.gov.pl/wzor/2025/06/25/13775/"">
