@@ -518,6 +518,10 @@ namespace SYRORIX
 				}
 				drv["Suma"] = "P_";
 			}
+			else
+			{
+				return false;
+			}
 			return true;
 		}
 		void OpenData()

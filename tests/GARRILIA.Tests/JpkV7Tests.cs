@@ -179,6 +179,22 @@ public class JpkV7Tests : IDisposable
 		Assert.Equal(2, Convert.ToInt32(CommonInfo.ReturnSingleValueFromSQL($"SELECT Lp FROM fktVat7 WHERE ID={id}")));
 	}
 
+	// Outside version 21 a tax position V that is not "P_" and a number is refused as a base position K is.
+	[Fact]
+	public void Algorithm_row_of_version_22_with_a_tax_position_not_P_is_refused()
+	{
+		var wiersze = CommonInfo.ReturnSingleValueFromSQL("SELECT COUNT(*) FROM fktVat7");
+		var f = new F_JPK_V7_Alg_Add(-1, 1, "M", 22);
+		f.Show();
+		Application.DoEvents();
+		Pole<TextBox>(f, "tbV").Text = "X_33";
+		Pole<TextBox>(f, "tbNazwa").Text = "Podatek";
+		Pole<TextBox>(f, "tbRejestry").Text = "2";
+
+		Assert.Contains("Pozycja niezgodna ze strukturą pliku XNL", Komunikaty(() => Klik(f, "btnSave")));
+		Assert.Equal(wiersze, CommonInfo.ReturnSingleValueFromSQL("SELECT COUNT(*) FROM fktVat7"));
+	}
+
 	// A new row with its name empty, as the export browser opens it: a click on Zapisz saves nothing, a click on Zakończ
 	// (in a panel) closes it.
 	[Fact]
