@@ -511,8 +511,10 @@ namespace SYRORIX
                         swk[i].LpSprzedazy += lpSP;
                         swSM.Add(swk[i]);
                         sww = swk[i];
-                        // Every file row enters the K sums here, FP included. Only the stored rows
-                        // above are filtered by type.
+                        // File rows of type FP are merged but kept out of the K sums, the same as
+                        // stored rows.
+                        if (sww.TypDokumentu == "FP")
+                            continue;
                         if (sww.K_10 != null)
                             k_10 += (decimal)sww.K_10;
                         if (sww.K_11 != null)
@@ -1548,8 +1550,8 @@ namespace SYRORIX
                         swSM.Add(swk[i]);
                         sww = swk[i];
 
-                        // From this schema set on, file rows of type FP are also kept out of the K
-                        // sums, the same as stored rows.
+                        // File rows of type FP are also kept out of the K sums, the same as stored
+                        // rows.
                         if (sww.TypDokumentu == null || sww.TypDokumentu != "FP")
                         {
                             if (sww.K_10 != null) k_10 += (decimal)sww.K_10;

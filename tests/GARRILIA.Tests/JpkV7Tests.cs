@@ -129,6 +129,28 @@ public class JpkV7Tests : IDisposable
 	}
 
 	[Fact]
+	public void Merged_V7_of_version_21_keeps_FP_rows_of_the_file_out_of_the_totals()
+	{
+		// A year before 2022 gives version 21.
+		var id = Generuj(1, "2025/01", "2021", "1", kwartal: false);
+		// The file is the stored declaration with its sales row an FP (an invoice for sales on receipts).
+		var plik = Czytaj<JPK_V7M_1.JPK_V7M>(id);
+		plik.Ewidencja.SprzedazWiersz[0].TypDokumentu = "FP";
+		var drugi = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+		using (var w = new StreamWriter(drugi)) new XmlSerializer<JPK_V7M_1.JPK_V7M>().Serialize(w, plik);
+
+		var f = new F_JPK_V7_Scal(id);
+		f.Show();
+		Application.DoEvents();
+		Pole<TextBox>(f, "tbPlik").Text = drugi;
+		Klik(f, "btnSave");
+
+		var d = Czytaj<JPK_V7M_1.JPK_V7M>(id);
+		Assert.Equal(new[] { null, "FP" }, d.Ewidencja.SprzedazWiersz.Select(x => x.TypDokumentu));
+		Assert.Equal((1000, 230, 246), (d.Deklaracja.PozycjeSzczegolowe.P_19, d.Deklaracja.PozycjeSzczegolowe.P_20, d.Deklaracja.PozycjeSzczegolowe.P_38));
+	}
+
+	[Fact]
 	public void Merged_V7_of_version_23_keeps_P_360_and_takes_it_off_P_38()
 	{
 		var id = Generuj(1, "2026/03", "2026", "3", kwartal: false);
