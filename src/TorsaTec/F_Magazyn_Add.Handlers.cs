@@ -199,7 +199,7 @@ namespace TorsaTec
         /// <param name="e">Argumenty zdarzenia.</param>
         private void cmsMaskaFaktury_Opening(object sender, CancelEventArgs e)
         {
-            this.cmsMaskaFaktury_KD.Visible = !this.btnMaskaFaktury.Focused || this.btnMaskaDokMag.Focused || this.btnMaskaPartii.Focused;
+            this.cmsMaskaFaktury_KD.Visible = this.btnMaskaFaktury.Focused || this.btnMaskaDokMag.Focused || this.btnMaskaPartii.Focused;
             this.cmsMaskaFaktury_SD.Visible = (this.btnMaskaFaktury.Focused || this.btnMaskaDokMag.Focused);
             this.cmsMaskaFaktury_NX.Visible = this.btnMaskaFaktury.Focused || this.btnMaskaDokMag.Focused || this.btnMaskaPartii.Focused;
             this.cmsMaskaFaktury_CK.Visible = !this.btnMaskaFaktury.Focused && !this.btnMaskaDokMag.Focused;

@@ -345,6 +345,26 @@ public class AdminTests
 		f.Close();
 	}
 
+	// A new warehouse: the token menu opened from the invoice mask's button offers the document code (as for the other
+	// masks), and picking it puts <KD> into the invoice mask.
+	[Fact]
+	public void Magazyn_the_invoice_masks_menu_offers_the_document_code()
+	{
+		TestDatabase.Open();
+		using var f = new F_Magazyn_Add(-1, -1);
+		using (new Ui())
+			f.Show();
+		Ui.Field<TabControl>(f, "tabCtrl").SelectedIndex = 1;
+		var btn = Ui.Field<lanroVio.DropDownButton>(f, "btnMaskaFaktury");
+		btn.Focus();
+		btn.ShowDropDownMenu();
+		var kd = Ui.Field<ToolStripMenuItem>(f, "cmsMaskaFaktury_KD");
+		Assert.True(kd.Available, "Kod dokumentu is hidden");
+		kd.PerformClick();
+		btn.HideDropDownMenu();
+		Assert.Equal("<KD>", Ui.Field<Control>(f, "tbMaskaFaktury").Text);
+	}
+
 	[Fact]
 	public void Parametry_the_save_key_stores_the_rights_inheritance_setting()
 	{
