@@ -126,8 +126,6 @@ namespace norneVia
                         break;
                     }
             }
-
-            e.Handled = false;
         }
 
         protected override bool ProcessCmdKey(ref Message m, Keys k)
