@@ -211,8 +211,6 @@ namespace norneVia
             char ns = nfi.NegativeSign[nfi.NegativeSign.Length - 1];
             //NegativeSign — Gets or sets the string that denotes that the associated number is negative.
 
-            e.Handled = false;
-
             // In every mode except AllChars, control characters such as Backspace always pass.
             // AllChars only filters the negative sign.
             if (AllowInputCharacters == CharactersAllowed.AllChars)

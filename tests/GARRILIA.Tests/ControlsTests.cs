@@ -17,4 +17,17 @@ public class ControlsTests
 		Ui.Type(cb, "ab12");
 		Assert.Equal("AB", cb.Text);
 	}
+
+	// The same for the text box, in its every-character mode.
+	[Fact]
+	public void TextBox_a_character_its_KeyPress_handler_refuses_is_not_typed()
+	{
+		using var f = new Form();
+		var tb = new gnTextBoxCtrl();
+		f.Controls.Add(tb);
+		f.Show();
+		tb.KeyPress += (s, e) => e.Handled = char.IsDigit(e.KeyChar);
+		Ui.Type(tb, "ab12");
+		Assert.Equal("ab", tb.Text);
+	}
 }
