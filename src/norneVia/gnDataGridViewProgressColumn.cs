@@ -244,9 +244,10 @@ namespace norneVia
                 }
                 catch (Exception ex)
                 {
-                    // Any exception thrown while painting is shown in a message box and does not
-                    // reach the grid.
-                    MessageBox.Show(ex.Message);
+                    // Any exception thrown while painting leaves the cell with its standard
+                    // background and the message as its tooltip, and does not reach the grid.
+                    base.Paint(g, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
+                    this.ToolTipText = ex.Message;
                 }
             }
 

@@ -30,4 +30,25 @@ public class ControlsTests
 		Ui.Type(tb, "ab12");
 		Assert.Equal("ab", tb.Text);
 	}
+
+	// A progress cell bound to a decimal column (its value not an int) opens no window as the grid is drawn; the cell gets
+	// its background.
+	[Fact]
+	public void ProgressColumn_a_value_it_cannot_draw_opens_no_window_and_the_cell_is_drawn()
+	{
+		var dt = new DataTable();
+		dt.Columns.Add("Postep", typeof(decimal));
+		dt.Rows.Add(50m);
+		using var f = new Form();
+		var dg = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, RowHeadersVisible = false };
+		dg.Columns.Add(new gnDataGridViewProgressColumn { DataPropertyName = "Postep" });
+		f.Controls.Add(dg);
+		dg.DataSource = dt;
+		dg.ClearSelection();
+		using var bmp = new System.Drawing.Bitmap(dg.Width, dg.Height);
+		using (new Ui())
+			dg.DrawToBitmap(bmp, new System.Drawing.Rectangle(System.Drawing.Point.Empty, bmp.Size));
+		var cell = dg.GetCellDisplayRectangle(0, 0, false);
+		Assert.Equal(dg.DefaultCellStyle.BackColor.ToArgb(), bmp.GetPixel(cell.X + cell.Width / 2, cell.Y + cell.Height / 2).ToArgb());
+	}
 }
