@@ -107,6 +107,9 @@ public class AdminTests
 		var f = Ui.OpenMdi(new F_Uzytkownicy(true));
 		Dodaj(f, "jan", "Jan Kowalski");
 		Assert.Equal("U", Scalar("SELECT typ FROM toolSysUzytkownicy WHERE Login='jan'"));
+		// F2, the program's key for Dodaj, opens a new user's form.
+		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a => { Assert.Equal("", Ui.Field<TextBox>(a, "tbLogin").Text); a.Close(); })))
+			Ui.Click(f, "OnKeyDown", new KeyEventArgs(Keys.F2));
 		Assert.Equal("OK U", Login("jan", "tajne"));
 		Assert.Equal("Nieprawidłowy login lub hasło", Login("jan", "zle"));
 		// A new user's form with no login, and the password change with a wrong old password, close by their X; the form
