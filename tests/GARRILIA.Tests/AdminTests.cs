@@ -107,6 +107,9 @@ public class AdminTests
 		var f = Ui.OpenMdi(new F_Uzytkownicy(true));
 		Dodaj(f, "jan", "Jan Kowalski");
 		Assert.Equal("U", Scalar("SELECT typ FROM toolSysUzytkownicy WHERE Login='jan'"));
+		// F2, the program's key for Dodaj, opens a new user's form.
+		using (new Ui(Ui.Do<F_Uzytkownicy_Add>(a => { Assert.Equal("", Ui.Field<TextBox>(a, "tbLogin").Text); a.Close(); })))
+			Ui.Click(f, "OnKeyDown", new KeyEventArgs(Keys.F2));
 		Assert.Equal("OK U", Login("jan", "tajne"));
 		Assert.Equal("Nieprawidłowy login lub hasło", Login("jan", "zle"));
 		// A new user's form with no login, and the password change with a wrong old password, close by their X; the form
@@ -343,6 +346,26 @@ public class AdminTests
 		Assert.Equal("SK", f.CurSymbol);
 		Assert.Equal("Sąd Rejonowy", Scalar("SELECT Nazwa FROM fksUrzedyWykaz WHERE TypU='SK'"));
 		f.Close();
+	}
+
+	// A new warehouse: the token menu opened from the invoice mask's button offers the document code (as for the other
+	// masks), and picking it puts <KD> into the invoice mask.
+	[Fact]
+	public void Magazyn_the_invoice_masks_menu_offers_the_document_code()
+	{
+		TestDatabase.Open();
+		using var f = new F_Magazyn_Add(-1, -1);
+		using (new Ui())
+			f.Show();
+		Ui.Field<TabControl>(f, "tabCtrl").SelectedIndex = 1;
+		var btn = Ui.Field<lanroVio.DropDownButton>(f, "btnMaskaFaktury");
+		btn.Focus();
+		btn.ShowDropDownMenu();
+		var kd = Ui.Field<ToolStripMenuItem>(f, "cmsMaskaFaktury_KD");
+		Assert.True(kd.Available, "Kod dokumentu is hidden");
+		kd.PerformClick();
+		btn.HideDropDownMenu();
+		Assert.Equal("<KD>", Ui.Field<Control>(f, "tbMaskaFaktury").Text);
 	}
 
 	[Fact]
