@@ -9,9 +9,17 @@ namespace JPK_MAG
     public class JPK_MAG1
     {
         /// <summary>
+        /// The header and entity data start as new objects, so they appear in the output unless
+        /// replaced with null.
+        /// </summary>
+        public TNaglowek Naglowek { get; set; } = new TNaglowek();
+
+        public JPKPodmiot1 Podmiot1 { get; set; } = new JPKPodmiot1();
+
+        /// <summary>
         /// XmlSerializer writes elements in declaration order. Moving these properties changes the
-        /// element order in the file, which is now Magazyn, then the document sections, then
-        /// Naglowek and Podmiot1.
+        /// element order in the file, which the schema fixes as Naglowek, Podmiot1, Magazyn, then
+        /// the document sections.
         /// </summary>
         public string Magazyn { get; set; }
 
@@ -28,19 +36,13 @@ namespace JPK_MAG
         public bool ShouldSerializeWZ() => WZ != null;
         public bool ShouldSerializeRW() => RW != null;
         public bool ShouldSerializeMM() => MM != null;
-
-        /// <summary>
-        /// The header and entity data start as new objects, so they appear in the output unless
-        /// replaced with null.
-        /// </summary>
-        public TNaglowek Naglowek { get; set; } = new TNaglowek();
-
-        public JPKPodmiot1 Podmiot1 { get; set; } = new JPKPodmiot1();
     }
 
     /// <summary>thttp://jpk.mf.gov.pl/wzor/2016/03/09/03093/TNaglowek</summary>
     public class TNaglowek
     {
+        public TNaglowekKodFormularza KodFormularza { get; set; } = new TNaglowekKodFormularza();
+
         /// <summary>
         /// An sbyte holds only -128 to 127, and larger form codes do not fit.
         /// </summary>
@@ -87,8 +89,6 @@ namespace JPK_MAG
         public currCode_Type DomyslnyKodWaluty { get; set; }
 
         public string KodUrzedu { get; set; }
-
-        public TNaglowekKodFormularza KodFormularza { get; set; } = new TNaglowekKodFormularza();
     }
 
     /// <summary>thttp://jpk.mf.gov.pl/wzor/2016/03/09/03093/TNaglowek/KodFormularza</summary>

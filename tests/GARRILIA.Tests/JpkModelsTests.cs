@@ -1,6 +1,7 @@
 using System.Globalization;
 using System.IO;
 using System.Threading;
+using System.Xml.Linq;
 using System.Xml.Serialization;
 
 namespace GARRILIA.Tests;
@@ -42,6 +43,16 @@ public class JpkModelsTests
         {
             Thread.CurrentThread.CurrentCulture = kultura;
         }
+    }
+
+    [Fact]
+    public void JpkMag_WritesHeaderAndEntityBeforeTheWarehouseAndSectionsAndFormCodeFirstInHeader()
+    {
+        var jpk = new JPK_MAG.JPK_MAG1 { Magazyn = "(0001) Magazyn", PZ = new JPK_MAG.JPKPZ() };
+        var xml = XDocument.Parse(Serialize(jpk));
+
+        Assert.Equal(new[] { "Naglowek", "Podmiot1", "Magazyn", "PZ" }, xml.Root.Elements().Select(e => e.Name.LocalName));
+        Assert.Equal("KodFormularza", xml.Root.Elements().First().Elements().First().Name.LocalName);
     }
 
     [Fact]
