@@ -188,7 +188,7 @@ namespace GARRILIA
                     }
                     else
                     {
-                        jpkPZDok.DataFaPZSpecified = false;
+                        jpkPZDok.DataFaPZSpecified = true;
                         jpkPZDok.DataFaPZ = (DateTime)dNag.Rows[cntNag]["Data_Faktury"];
                     }
                     jpkPZWartosciLista.Add(jpkPZDok);
@@ -285,7 +285,7 @@ namespace GARRILIA
                     }
                     else
                     {
-                        jpkWZDok.DataFaWZSpecified = false;
+                        jpkWZDok.DataFaWZSpecified = true;
                         jpkWZDok.DataFaWZ = (DateTime)dNag.Rows[cntNag]["Data_Faktury"];
                     }
                     jpkWZWartosciLista.Add(jpkWZDok);
@@ -733,7 +733,7 @@ namespace GARRILIA
                     }
                     else
                     {
-                        jpkPZDok.DataFaPZSpecified = false;
+                        jpkPZDok.DataFaPZSpecified = true;
                         jpkPZDok.DataFaPZ = (DateTime)dNag.Rows[cntNag]["DataFaktury"];
                     }
                     jpkPZWartosciLista.Add(jpkPZDok);
@@ -844,7 +844,7 @@ namespace GARRILIA
                     }
                     else
                     {
-                        jpkWZDok.DataFaWZSpecified = false;
+                        jpkWZDok.DataFaWZSpecified = true;
                         jpkWZDok.DataFaWZ = (DateTime)dNag.Rows[cntNag]["DataFaktury"];
                     }
                     jpkWZWartosciLista.Add(jpkWZDok);

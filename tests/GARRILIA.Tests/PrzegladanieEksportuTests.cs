@@ -290,6 +290,16 @@ public class PrzegladanieEksportuTests : BrowserTests
 	}
 
 	[Fact]
+	public void New_JPK_MAG_gives_the_invoice_date_of_a_receipt_and_of_an_issue_that_have_one()
+	{
+		var xml = NowyJPK(Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG));
+
+		// PZ/1/2026 carries its supplier's invoice of 4 January, WZ/1/2026 the sales invoice FV/1/2026 of 10 January.
+		Assert.Equal(("D/100/2026", "2026-01-04"), (Tekst(xml, "NumerFaPZ"), Tekst(xml, "DataFaPZ")));
+		Assert.Equal(("FV/1/2026", "2026-01-10"), (Tekst(xml, "NumerFaWZ"), Tekst(xml, "DataFaWZ")));
+	}
+
+	[Fact]
 	public void New_JPK_FA_lists_the_invoices_of_the_period_with_their_lines_gross_totals_and_the_units_office()
 	{
 		var browser = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA);
