@@ -725,7 +725,7 @@ namespace GARRILIA
                     // The issue date also serves as the receipt date, and no separate column is
                     // read.
                     jpkPZDok.DataOtrzymaniaPZ = (DateTime)dNag.Rows[cntNag]["DataWystawienia"];
-                    jpkPZDok.Dostawca = (string)dNag.Rows[cntNag]["Nazwa_Firmy"];
+                    jpkPZDok.Dostawca = dNag.Rows[cntNag]["Nazwa_Firmy"] as string;
                     jpkPZDok.NumerFaPZ = dNag.Rows[cntNag]["NrFaktury"] == DBNull.Value ? string.Empty : (string)dNag.Rows[cntNag]["NrFaktury"];
                     if (dNag.Rows[cntNag]["DataFaktury"] == DBNull.Value)
                     {
@@ -834,7 +834,7 @@ namespace GARRILIA
 
                     // The issue date also serves as the release date.
                     jpkWZDok.DataWydaniaWZ = (DateTime)dNag.Rows[cntNag]["DataWystawienia"];
-                    jpkWZDok.OdbiorcaWZ = (string)dNag.Rows[cntNag]["Nazwa_Firmy"];
+                    jpkWZDok.OdbiorcaWZ = dNag.Rows[cntNag]["Nazwa_Firmy"] as string;
                     // Because the query supplies 'BRAK', a null here only occurs if NrDokum of the
                     // sales document itself is null.
                     jpkWZDok.NumerFaWZ = (dNag.Rows[cntNag]["NrFaktury"] as string ?? string.Empty);
@@ -932,9 +932,10 @@ namespace GARRILIA
 
                     jpkRWDok.DataWydaniaRW = (DateTime)dNag.Rows[cntNag]["DataWystawienia"];
                     // The source is always the selected warehouse and the destination is the
-                    // client name from the query.
+                    // client name from the query. A document without a client has no name, and the
+                    // element is left out, as are Dostawca and OdbiorcaWZ above.
                     jpkRWDok.SkadRW = $"({(short)cbMagazyn.SelectedValue:0000}) {((DataRowView)cbMagazyn.SelectedItem)["Nazwa"]}"; ;
-                    jpkRWDok.DokadRW = (string)dNag.Rows[cntNag]["Nazwa_Firmy"];
+                    jpkRWDok.DokadRW = dNag.Rows[cntNag]["Nazwa_Firmy"] as string;
                     jpkRWWartosciLista.Add(jpkRWDok);
 
                     #region Pozycje RW

@@ -300,6 +300,31 @@ public class PrzegladanieEksportuTests : BrowserTests
 	}
 
 	[Fact]
+	public void New_JPK_MAG_takes_an_internal_issue_and_an_issue_without_a_client()
+	{
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO tblDokMag (Nr_Mag, KodDok, DataWystawienia, NrDokum, IDOdbiorcy)
+			VALUES (1, 3, '20260120', 'RW/2/2026', NULL), (1, 2, '20260121', 'WZ/2/2026', NULL)");
+		var browser = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG);
+		Exception blad = null;
+		Polecenie(() => Klik(browser, "btnNowy"), f =>
+		{
+			if (f is not F_JPK_OBROT) { f.Close(); return; }
+			Okres(f, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
+			try { Pole<Button>(f, "btnGeneruj").PerformClick(); }
+			catch (Exception e) { blad = e; f.Close(); }
+		});
+		Assert.Null(blad);
+		Assert.Empty(komunikaty);
+		var xml = new XmlDocument();
+		xml.LoadXml((string)CommonInfo.ReturnSingleValueFromSQL("SELECT Zawartosc FROM tblDeklaracje WHERE ID=" + browser.CurrID));
+
+		Assert.Equal(("2", "2"), (Tekst(xml, "LiczbaRW"), Tekst(xml, "LiczbaWZ")));
+		var rw = xml.SelectSingleNode("//*[local-name()='RWWartosc'][*[local-name()='NumerRW']='RW/2/2026']");
+		Assert.Null(rw.SelectSingleNode("*[local-name()='DokadRW']"));
+		Assert.Equal("Odbiorca Sp. z o.o.", Tekst(xml, "DokadRW"));
+	}
+
+	[Fact]
 	public void New_JPK_FA_lists_the_invoices_of_the_period_with_their_lines_gross_totals_and_the_units_office()
 	{
 		var browser = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA);
