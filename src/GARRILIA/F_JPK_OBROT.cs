@@ -52,6 +52,7 @@ namespace GARRILIA
             if (progressBar.Maximum == 0)
             {
                 MessageBox.Show("W wybranym okresie nie było żadnych dokumentów w wybranym magazynie", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                btnGeneruj.Enabled = true;
                 return;
             }
             lblMax.Text = progressBar.Maximum.ToString();
@@ -91,6 +92,7 @@ namespace GARRILIA
             if (MagazynDane.Rows.Count == 0)
             {
                 MessageBox.Show("Wystąpił problem z otwarciem danych z tabeli tslMagazyn");
+                btnGeneruj.Enabled = true;
                 return;
             }
 
@@ -98,6 +100,7 @@ namespace GARRILIA
             if (!(Enum.TryParse((MagazynDane.Rows[0]["IDKraju"] as string ?? string.Empty), out GARRILIABase.TKodKraju kraj)))
             {
                 MessageBox.Show($"Błędny kod kraju {(string)MagazynDane.Rows[0]["IDKraju"]} w magazynie");
+                btnGeneruj.Enabled = true;
                 return;
             }
             jpkAdr.KodKraju = kraj.ToString();
@@ -610,6 +613,7 @@ namespace GARRILIA
             if (MagazynDane.Rows.Count == 0)
             {
                 MessageBox.Show("Wystąpił problem z otwarciem danych z tabeli tslMagazyn");
+                btnGeneruj.Enabled = true;
                 return;
             }
 
@@ -619,6 +623,7 @@ namespace GARRILIA
             if (!(Enum.TryParse((MagazynDane.Rows[0]["IDKraju"] as string ?? string.Empty), out GARRILIABase.TKodKraju kraj)))
             {
                 MessageBox.Show($"Błędny kod kraju {(string)MagazynDane.Rows[0]["IDKraju"]} w magazynie");
+                btnGeneruj.Enabled = true;
                 return;
             }
             // The enum name is written back, so KodKraju holds the same text that was stored in
@@ -1161,12 +1166,14 @@ namespace GARRILIA
             if (dMagazyn.Rows.Count == 0)
             {
                 MessageBox.Show("Wystąpił problem z otwarciem danych z tabeli tslMagazyn");
+                btnGeneruj.Enabled = true;
                 return;
             }
 
             if (!(Enum.TryParse((dMagazyn.Rows[0]["IDKraju"] as string ?? string.Empty), out GARRILIABase.TKodKraju kraj)))
             {
                 MessageBox.Show($"Błędny kod kraju {(string)dMagazyn.Rows[0]["IDKraju"]} w magazynie");
+                btnGeneruj.Enabled = true;
                 return;
             }
             jpkAdr.KodKraju = kraj.ToString();
@@ -1493,6 +1500,7 @@ namespace GARRILIA
                 // The filter is the same as the count's, so this is reached only if the data
                 // changed between the two queries.
                 MessageBox.Show("Nie ma faktur w wybranym okresie w magazynie");
+                btnGeneruj.Enabled = true;
                 return;
             }
             #endregion

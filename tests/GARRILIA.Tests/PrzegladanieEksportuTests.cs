@@ -379,6 +379,30 @@ public class PrzegladanieEksportuTests : BrowserTests
 	}
 
 	[Fact]
+	public void Generating_for_a_warehouse_with_a_bad_country_code_or_without_its_row_leaves_the_window_ready_again()
+	{
+		CommonInfo.ExecuteNonQuerySQL("UPDATE tslMagazyn SET IDKraju='XX'");
+		foreach (var (typ, usun) in new[] { (P88TypJPK.FA, false), (P88TypJPK.MAG, false), (P88TypJPK.FA, true), (P88TypJPK.MAG, true) })
+		{
+			bool gotowy = false;
+			Polecenie(() => Klik(Otworz(P88Modules.OBROT, P88TypDok.JPK, typ), "btnNowy"), f =>
+			{
+				if (f is not F_JPK_OBROT) { f.Close(); return; }
+				Okres(f, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
+				// The warehouse was listed when the window opened and is gone when Generuj is pressed.
+				if (usun) CommonInfo.ExecuteNonQuerySQL("UPDATE tslMagazyn SET Nr_Mag=99");
+				Pole<Button>(f, "btnGeneruj").PerformClick();
+				if (usun) CommonInfo.ExecuteNonQuerySQL("UPDATE tslMagazyn SET Nr_Mag=1");
+				gotowy = Pole<Button>(f, "btnGeneruj").Enabled;
+				f.Close();
+			});
+			Assert.True(gotowy, typ + (usun ? " bez magazynu" : " XX"));
+		}
+		Assert.Equal(new[] { "Błędny kod kraju XX w magazynie", "Błędny kod kraju XX w magazynie",
+			"Wystąpił problem z otwarciem danych z tabeli tslMagazyn", "Wystąpił problem z otwarciem danych z tabeli tslMagazyn" }, komunikaty);
+	}
+
+	[Fact]
 	public void XML_file_read_in_is_stored_when_of_the_browsers_type_and_refused_otherwise()
 	{
 		var fa = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA);
