@@ -1188,8 +1188,8 @@ namespace GARRILIA
             jpkAdr.Wojewodztwo = dMagazyn.Rows[0]["Wojewodztwo"] as string ?? string.Empty;
             jpkPod.AdresPodmiotu = jpkAdr;
 
-            // The seller NIP goes into the header as stored, without removing dashes.
-            jpkOsNieF.NIP = dMagazyn.Rows[0]["NIP"] as string ?? string.Empty;
+            // The seller NIP goes into the header without dashes and spaces, as in JPK_MAG.
+            jpkOsNieF.NIP = (dMagazyn.Rows[0]["NIP"] as string ?? string.Empty).Replace("-", "").Replace(" ", "");
             jpkOsNieF.PelnaNazwa = dMagazyn.Rows[0]["NazwaFirmy"] as string ?? string.Empty;
             jpkOsNieF.REGON = dMagazyn.Rows[0]["REGON"] as string ?? string.Empty;
             jpkPod.IdentyfikatorPodmiotu = jpkOsNieF;
@@ -1272,11 +1272,11 @@ namespace GARRILIA
                     jpkFa.P_3D = (dMagazyn.Rows[0]["Ulica"] as string ?? string.Empty) + " " + (dMagazyn.Rows[0]["NrDomu"] as string ?? string.Empty) +
                                  (string.IsNullOrEmpty(dMagazyn.Rows[0]["NrLokalu"] as string) ? string.Empty : "/" + dMagazyn.Rows[0]["NrLokalu"]) + ", " + dMagazyn.Rows[0]["Miasto"];
 
-                    string NIP = (dMagazyn.Rows[0]["NIP"] as string ?? string.Empty).Trim().Replace("-", "");
+                    string NIP = (dMagazyn.Rows[0]["NIP"] as string ?? string.Empty).Trim().Replace("-", "").Replace(" ", "");
                     jpkFa.P_4ASpecified = false;
                     // If the first two characters are letters they are split off as the country
                     // prefix. "PL1234567890" gives P_4A "PL" and P_4B "1234567890".
-                    // "123-456-78-90" becomes "1234567890", and P_4A stays empty and unspecified.
+                    // "123-456 78-90" becomes "1234567890", and P_4A stays empty and unspecified.
                     // A NIP of two characters or fewer leaves both P_4A and P_4B unset.
                     if (NIP.Length > 2)
                     {

@@ -359,6 +359,15 @@ public class PrzegladanieEksportuTests : BrowserTests
 	}
 
 	[Fact]
+	public void New_JPK_FA_and_JPK_MAG_give_the_warehouse_NIP_as_digits_when_stored_with_dashes_and_spaces()
+	{
+		CommonInfo.ExecuteNonQuerySQL("UPDATE tslMagazyn SET NIP='525-987 65-42'");
+		var fa = NowyJPK(Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA));
+		Assert.Equal(("5259876542", "5259876542"), (Tekst(fa, "NIP"), Tekst(fa, "P_4B")));
+		Assert.Equal("5259876542", Tekst(NowyJPK(Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG)), "NIP"));
+	}
+
+	[Fact]
 	public void Generating_for_a_period_without_documents_leaves_the_window_ready_for_another_period()
 	{
 		foreach (var typ in new[] { P88TypJPK.FA, P88TypJPK.MAG })
