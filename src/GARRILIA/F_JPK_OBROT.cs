@@ -52,6 +52,7 @@ namespace GARRILIA
             if (progressBar.Maximum == 0)
             {
                 MessageBox.Show("W wybranym okresie nie było żadnych dokumentów w wybranym magazynie", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                btnGeneruj.Enabled = true;
                 return;
             }
             lblMax.Text = progressBar.Maximum.ToString();
@@ -91,6 +92,7 @@ namespace GARRILIA
             if (MagazynDane.Rows.Count == 0)
             {
                 MessageBox.Show("Wystąpił problem z otwarciem danych z tabeli tslMagazyn");
+                btnGeneruj.Enabled = true;
                 return;
             }
 
@@ -98,6 +100,7 @@ namespace GARRILIA
             if (!(Enum.TryParse((MagazynDane.Rows[0]["IDKraju"] as string ?? string.Empty), out GARRILIABase.TKodKraju kraj)))
             {
                 MessageBox.Show($"Błędny kod kraju {(string)MagazynDane.Rows[0]["IDKraju"]} w magazynie");
+                btnGeneruj.Enabled = true;
                 return;
             }
             jpkAdr.KodKraju = kraj.ToString();
@@ -188,7 +191,7 @@ namespace GARRILIA
                     }
                     else
                     {
-                        jpkPZDok.DataFaPZSpecified = false;
+                        jpkPZDok.DataFaPZSpecified = true;
                         jpkPZDok.DataFaPZ = (DateTime)dNag.Rows[cntNag]["Data_Faktury"];
                     }
                     jpkPZWartosciLista.Add(jpkPZDok);
@@ -285,7 +288,7 @@ namespace GARRILIA
                     }
                     else
                     {
-                        jpkWZDok.DataFaWZSpecified = false;
+                        jpkWZDok.DataFaWZSpecified = true;
                         jpkWZDok.DataFaWZ = (DateTime)dNag.Rows[cntNag]["Data_Faktury"];
                     }
                     jpkWZWartosciLista.Add(jpkWZDok);
@@ -610,6 +613,7 @@ namespace GARRILIA
             if (MagazynDane.Rows.Count == 0)
             {
                 MessageBox.Show("Wystąpił problem z otwarciem danych z tabeli tslMagazyn");
+                btnGeneruj.Enabled = true;
                 return;
             }
 
@@ -619,6 +623,7 @@ namespace GARRILIA
             if (!(Enum.TryParse((MagazynDane.Rows[0]["IDKraju"] as string ?? string.Empty), out GARRILIABase.TKodKraju kraj)))
             {
                 MessageBox.Show($"Błędny kod kraju {(string)MagazynDane.Rows[0]["IDKraju"]} w magazynie");
+                btnGeneruj.Enabled = true;
                 return;
             }
             // The enum name is written back, so KodKraju holds the same text that was stored in
@@ -725,7 +730,7 @@ namespace GARRILIA
                     // The issue date also serves as the receipt date, and no separate column is
                     // read.
                     jpkPZDok.DataOtrzymaniaPZ = (DateTime)dNag.Rows[cntNag]["DataWystawienia"];
-                    jpkPZDok.Dostawca = (string)dNag.Rows[cntNag]["Nazwa_Firmy"];
+                    jpkPZDok.Dostawca = dNag.Rows[cntNag]["Nazwa_Firmy"] as string;
                     jpkPZDok.NumerFaPZ = dNag.Rows[cntNag]["NrFaktury"] == DBNull.Value ? string.Empty : (string)dNag.Rows[cntNag]["NrFaktury"];
                     if (dNag.Rows[cntNag]["DataFaktury"] == DBNull.Value)
                     {
@@ -733,7 +738,7 @@ namespace GARRILIA
                     }
                     else
                     {
-                        jpkPZDok.DataFaPZSpecified = false;
+                        jpkPZDok.DataFaPZSpecified = true;
                         jpkPZDok.DataFaPZ = (DateTime)dNag.Rows[cntNag]["DataFaktury"];
                     }
                     jpkPZWartosciLista.Add(jpkPZDok);
@@ -834,7 +839,7 @@ namespace GARRILIA
 
                     // The issue date also serves as the release date.
                     jpkWZDok.DataWydaniaWZ = (DateTime)dNag.Rows[cntNag]["DataWystawienia"];
-                    jpkWZDok.OdbiorcaWZ = (string)dNag.Rows[cntNag]["Nazwa_Firmy"];
+                    jpkWZDok.OdbiorcaWZ = dNag.Rows[cntNag]["Nazwa_Firmy"] as string;
                     // Because the query supplies 'BRAK', a null here only occurs if NrDokum of the
                     // sales document itself is null.
                     jpkWZDok.NumerFaWZ = (dNag.Rows[cntNag]["NrFaktury"] as string ?? string.Empty);
@@ -844,7 +849,7 @@ namespace GARRILIA
                     }
                     else
                     {
-                        jpkWZDok.DataFaWZSpecified = false;
+                        jpkWZDok.DataFaWZSpecified = true;
                         jpkWZDok.DataFaWZ = (DateTime)dNag.Rows[cntNag]["DataFaktury"];
                     }
                     jpkWZWartosciLista.Add(jpkWZDok);
@@ -932,9 +937,10 @@ namespace GARRILIA
 
                     jpkRWDok.DataWydaniaRW = (DateTime)dNag.Rows[cntNag]["DataWystawienia"];
                     // The source is always the selected warehouse and the destination is the
-                    // client name from the query.
+                    // client name from the query. A document without a client has no name, and the
+                    // element is left out, as are Dostawca and OdbiorcaWZ above.
                     jpkRWDok.SkadRW = $"({(short)cbMagazyn.SelectedValue:0000}) {((DataRowView)cbMagazyn.SelectedItem)["Nazwa"]}"; ;
-                    jpkRWDok.DokadRW = (string)dNag.Rows[cntNag]["Nazwa_Firmy"];
+                    jpkRWDok.DokadRW = dNag.Rows[cntNag]["Nazwa_Firmy"] as string;
                     jpkRWWartosciLista.Add(jpkRWDok);
 
                     #region Pozycje RW
@@ -1160,12 +1166,14 @@ namespace GARRILIA
             if (dMagazyn.Rows.Count == 0)
             {
                 MessageBox.Show("Wystąpił problem z otwarciem danych z tabeli tslMagazyn");
+                btnGeneruj.Enabled = true;
                 return;
             }
 
             if (!(Enum.TryParse((dMagazyn.Rows[0]["IDKraju"] as string ?? string.Empty), out GARRILIABase.TKodKraju kraj)))
             {
                 MessageBox.Show($"Błędny kod kraju {(string)dMagazyn.Rows[0]["IDKraju"]} w magazynie");
+                btnGeneruj.Enabled = true;
                 return;
             }
             jpkAdr.KodKraju = kraj.ToString();
@@ -1180,8 +1188,8 @@ namespace GARRILIA
             jpkAdr.Wojewodztwo = dMagazyn.Rows[0]["Wojewodztwo"] as string ?? string.Empty;
             jpkPod.AdresPodmiotu = jpkAdr;
 
-            // The seller NIP goes into the header as stored, without removing dashes.
-            jpkOsNieF.NIP = dMagazyn.Rows[0]["NIP"] as string ?? string.Empty;
+            // The seller NIP goes into the header without dashes and spaces, as in JPK_MAG.
+            jpkOsNieF.NIP = (dMagazyn.Rows[0]["NIP"] as string ?? string.Empty).Replace("-", "").Replace(" ", "");
             jpkOsNieF.PelnaNazwa = dMagazyn.Rows[0]["NazwaFirmy"] as string ?? string.Empty;
             jpkOsNieF.REGON = dMagazyn.Rows[0]["REGON"] as string ?? string.Empty;
             jpkPod.IdentyfikatorPodmiotu = jpkOsNieF;
@@ -1264,11 +1272,11 @@ namespace GARRILIA
                     jpkFa.P_3D = (dMagazyn.Rows[0]["Ulica"] as string ?? string.Empty) + " " + (dMagazyn.Rows[0]["NrDomu"] as string ?? string.Empty) +
                                  (string.IsNullOrEmpty(dMagazyn.Rows[0]["NrLokalu"] as string) ? string.Empty : "/" + dMagazyn.Rows[0]["NrLokalu"]) + ", " + dMagazyn.Rows[0]["Miasto"];
 
-                    string NIP = (dMagazyn.Rows[0]["NIP"] as string ?? string.Empty).Trim().Replace("-", "");
+                    string NIP = (dMagazyn.Rows[0]["NIP"] as string ?? string.Empty).Trim().Replace("-", "").Replace(" ", "");
                     jpkFa.P_4ASpecified = false;
                     // If the first two characters are letters they are split off as the country
                     // prefix. "PL1234567890" gives P_4A "PL" and P_4B "1234567890".
-                    // "123-456-78-90" becomes "1234567890", and P_4A stays empty and unspecified.
+                    // "123-456 78-90" becomes "1234567890", and P_4A stays empty and unspecified.
                     // A NIP of two characters or fewer leaves both P_4A and P_4B unset.
                     if (NIP.Length > 2)
                     {
@@ -1492,6 +1500,7 @@ namespace GARRILIA
                 // The filter is the same as the count's, so this is reached only if the data
                 // changed between the two queries.
                 MessageBox.Show("Nie ma faktur w wybranym okresie w magazynie");
+                btnGeneruj.Enabled = true;
                 return;
             }
             #endregion

@@ -290,6 +290,41 @@ public class PrzegladanieEksportuTests : BrowserTests
 	}
 
 	[Fact]
+	public void New_JPK_MAG_gives_the_invoice_date_of_a_receipt_and_of_an_issue_that_have_one()
+	{
+		var xml = NowyJPK(Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG));
+
+		// PZ/1/2026 carries its supplier's invoice of 4 January, WZ/1/2026 the sales invoice FV/1/2026 of 10 January.
+		Assert.Equal(("D/100/2026", "2026-01-04"), (Tekst(xml, "NumerFaPZ"), Tekst(xml, "DataFaPZ")));
+		Assert.Equal(("FV/1/2026", "2026-01-10"), (Tekst(xml, "NumerFaWZ"), Tekst(xml, "DataFaWZ")));
+	}
+
+	[Fact]
+	public void New_JPK_MAG_takes_an_internal_issue_and_an_issue_without_a_client()
+	{
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO tblDokMag (Nr_Mag, KodDok, DataWystawienia, NrDokum, IDOdbiorcy)
+			VALUES (1, 3, '20260120', 'RW/2/2026', NULL), (1, 2, '20260121', 'WZ/2/2026', NULL)");
+		var browser = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG);
+		Exception blad = null;
+		Polecenie(() => Klik(browser, "btnNowy"), f =>
+		{
+			if (f is not F_JPK_OBROT) { f.Close(); return; }
+			Okres(f, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
+			try { Pole<Button>(f, "btnGeneruj").PerformClick(); }
+			catch (Exception e) { blad = e; f.Close(); }
+		});
+		Assert.Null(blad);
+		Assert.Empty(komunikaty);
+		var xml = new XmlDocument();
+		xml.LoadXml((string)CommonInfo.ReturnSingleValueFromSQL("SELECT Zawartosc FROM tblDeklaracje WHERE ID=" + browser.CurrID));
+
+		Assert.Equal(("2", "2"), (Tekst(xml, "LiczbaRW"), Tekst(xml, "LiczbaWZ")));
+		var rw = xml.SelectSingleNode("//*[local-name()='RWWartosc'][*[local-name()='NumerRW']='RW/2/2026']");
+		Assert.Null(rw.SelectSingleNode("*[local-name()='DokadRW']"));
+		Assert.Equal("Odbiorca Sp. z o.o.", Tekst(xml, "DokadRW"));
+	}
+
+	[Fact]
 	public void New_JPK_FA_lists_the_invoices_of_the_period_with_their_lines_gross_totals_and_the_units_office()
 	{
 		var browser = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA);
@@ -324,6 +359,15 @@ public class PrzegladanieEksportuTests : BrowserTests
 	}
 
 	[Fact]
+	public void New_JPK_FA_and_JPK_MAG_give_the_warehouse_NIP_as_digits_when_stored_with_dashes_and_spaces()
+	{
+		CommonInfo.ExecuteNonQuerySQL("UPDATE tslMagazyn SET NIP='525-987 65-42'");
+		var fa = NowyJPK(Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.FA));
+		Assert.Equal(("5259876542", "5259876542"), (Tekst(fa, "NIP"), Tekst(fa, "P_4B")));
+		Assert.Equal("5259876542", Tekst(NowyJPK(Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG)), "NIP"));
+	}
+
+	[Fact]
 	public void Generating_for_a_period_without_documents_leaves_the_window_ready_for_another_period()
 	{
 		foreach (var typ in new[] { P88TypJPK.FA, P88TypJPK.MAG })
@@ -341,6 +385,30 @@ public class PrzegladanieEksportuTests : BrowserTests
 		}
 		Assert.All(komunikaty, k => Assert.StartsWith("W wybranym okresie nie było żadnych dokumentów", k));
 		Assert.Equal(2, komunikaty.Count);
+	}
+
+	[Fact]
+	public void Generating_for_a_warehouse_with_a_bad_country_code_or_without_its_row_leaves_the_window_ready_again()
+	{
+		CommonInfo.ExecuteNonQuerySQL("UPDATE tslMagazyn SET IDKraju='XX'");
+		foreach (var (typ, usun) in new[] { (P88TypJPK.FA, false), (P88TypJPK.MAG, false), (P88TypJPK.FA, true), (P88TypJPK.MAG, true) })
+		{
+			bool gotowy = false;
+			Polecenie(() => Klik(Otworz(P88Modules.OBROT, P88TypDok.JPK, typ), "btnNowy"), f =>
+			{
+				if (f is not F_JPK_OBROT) { f.Close(); return; }
+				Okres(f, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
+				// The warehouse was listed when the window opened and is gone when Generuj is pressed.
+				if (usun) CommonInfo.ExecuteNonQuerySQL("UPDATE tslMagazyn SET Nr_Mag=99");
+				Pole<Button>(f, "btnGeneruj").PerformClick();
+				if (usun) CommonInfo.ExecuteNonQuerySQL("UPDATE tslMagazyn SET Nr_Mag=1");
+				gotowy = Pole<Button>(f, "btnGeneruj").Enabled;
+				f.Close();
+			});
+			Assert.True(gotowy, typ + (usun ? " bez magazynu" : " XX"));
+		}
+		Assert.Equal(new[] { "Błędny kod kraju XX w magazynie", "Błędny kod kraju XX w magazynie",
+			"Wystąpił problem z otwarciem danych z tabeli tslMagazyn", "Wystąpił problem z otwarciem danych z tabeli tslMagazyn" }, komunikaty);
 	}
 
 	[Fact]
