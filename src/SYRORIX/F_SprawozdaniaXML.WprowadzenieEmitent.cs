@@ -183,16 +183,16 @@ namespace SYRORIX
             else
                 p_5.P_5A = false;
 
-            if ((bool)drvW["ZagrKontynuacji"])
+            if (!(bool)drvW["ZagrKontynuacji"])
             {
-                p_5.P_5B = true;
+                p_5.P_5B = false;
                 // The threat description is written only when the threat is flagged and the text
                 // is non-empty.
                 if (drvW["OpisZagr"] != DBNull.Value && ((string)drvW["OpisZagr"]).Length > 0)
                     p_5.P_5C = (string)drvW["OpisZagr"];
             }
             else
-                p_5.P_5B = false;
+                p_5.P_5B = true;
             P_1.P_5 = p_5;
 
             // p_6

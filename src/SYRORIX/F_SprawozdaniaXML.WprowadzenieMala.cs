@@ -204,11 +204,11 @@ namespace SYRORIX
                 {
                     s5.P_5A = false ;
                 }
-                // P_5C is set only when a going-concern threat is flagged and its description is
-                // non-empty.
-                if ((bool)drvW["ZagrKontynuacji"])
+                // P_5C is set only when a going-concern threat is flagged (box 2, "no
+                // circumstances threaten it", unticked) and its description is non-empty.
+                if (!(bool)drvW["ZagrKontynuacji"])
                 {
-                    s5.P_5B = true;
+                    s5.P_5B = false;
 
                     if (drvW["OpisZagr"] != System.DBNull.Value && ((String)drvW["OpisZagr"]).Length > 0)
                     {
@@ -217,7 +217,7 @@ namespace SYRORIX
                 }
                 else
                 {
-                    s5.P_5B = false;
+                    s5.P_5B = true;
                 }
                 wprowadzenie.P_5 = s5;
                 var s6 = new XMLSprFinMala.WprowadzenieDoSprawozdaniaFinansowegoJednostkaMala_P6();

@@ -192,9 +192,9 @@ namespace SYRORIX
 			{
 				P5.P_5A = false;
 			}
-			if((bool)drvW["ZagrKontynuacji"])
+			if(!(bool)drvW["ZagrKontynuacji"])
 			{
-				P5.P_5B = true;
+				P5.P_5B = false;
 				if(drvW["OpisZagr"]!=System.DBNull.Value && ((string)drvW["OpisZagr"]).Length>0)
 				{
 					P5.P_5C = (string)drvW["OpisZagr"];
@@ -202,7 +202,7 @@ namespace SYRORIX
 			}
 			else
 			{
-				P5.P_5B = false;
+				P5.P_5B = true;
 			}
 			inf.P_5 = P5;
 			
@@ -364,10 +364,10 @@ namespace SYRORIX
                 {
                     P5.P_5A = 2;
                 }
-                // In v2.0 a threat to continuity is coded 2 and no threat is coded 1, the reverse
-                // of the P_5A coding above. P_5C is filled only when there is a threat and
-                // OpisZagr is non-empty.
-                if ((bool)drvW["ZagrKontynuacji"])
+                // In v2.0 a threat to continuity is coded 2 and no threat is coded 1. The box
+                // ZagrKontynuacji reads "no circumstances threaten it", so unticked is a threat.
+                // P_5C is filled only when there is a threat and OpisZagr is non-empty.
+                if (!(bool)drvW["ZagrKontynuacji"])
                 {
                     P5.P_5B = 2;
                     if (drvW["OpisZagr"] != System.DBNull.Value && ((string)drvW["OpisZagr"]).Length > 0)

@@ -313,9 +313,9 @@ namespace SYRORIX
             else
                 wprowadzenieDoSprawozdaniaFinansowegoP9.P_9A = false;
 
-            if ((bool)drvW["ZagrKontynuacji"] == true)
+            if ((bool)drvW["ZagrKontynuacji"] == false)
             {
-                wprowadzenieDoSprawozdaniaFinansowegoP9.P_9B = true;
+                wprowadzenieDoSprawozdaniaFinansowegoP9.P_9B = false;
                 // P_9C is written only when a going-concern threat is flagged and the description
                 // is not empty. Otherwise it stays unset.
                 if (drvW["OpisZagr"] != DBNull.Value && ((string)drvW["OpisZagr"]).Length > 0)
@@ -323,7 +323,7 @@ namespace SYRORIX
             }
             else
             {
-                wprowadzenieDoSprawozdaniaFinansowegoP9.P_9B = false;
+                wprowadzenieDoSprawozdaniaFinansowegoP9.P_9B = true;
             }
 
             wprowadzenieDoSprawozdaniaFinansowego.P_9 = wprowadzenieDoSprawozdaniaFinansowegoP9;

@@ -785,6 +785,46 @@ public class SprawozdaniaXMLTests : IDisposable
 		Assert.Equal((750m, 700m, 50m), (rp20.KwotaA, rp20.KwotaB, rp20.KwotaC));
 	}
 
+	// Box 2 of the introduction (ZagrKontynuacji) reads "no circumstances threaten the going concern": unticked, each entity
+	// type writes its P_5B (the consolidated P_9B) as no, 2 in the 2.0 schemas, with the threat's description; ticked, yes.
+	[Fact]
+	public void A_going_concern_threat_and_its_description_go_into_each_entity_types_introduction()
+	{
+		TestDatabase.Open();
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fksSprFin (JK,RokObr,PodlegaBadaniu,Zatrudnienie,DaneL,KontynuacjaD,ZagrKontynuacji,OpisZagr,PolSp,
+			WynFin,ZasadyRach,MetodyWyc,Grupowanie,Amortyzacja,ZmianyPolityki,KryteriaWyl,Sposob)
+			VALUES (1,'2026',0,12,0,1,0,N'Utrata głównego odbiorcy',0,N'w',N'z',N'm',N'g',N'a',N'p',N'k',N's')");
+		CommonInfo.ExecuteNonQuerySQL("UPDATE fksJednKalk SET FormaPrawnaSFin='117' WHERE JK=1");
+		CommonInfo.ExecuteNonQuerySQL("INSERT INTO fksSprFinS (JK,RokObr,TypJK,Wyl,NazwaSiedziba,PrzedmiotDzi,Powiazania,Udzial) VALUES (1,'2026',1,0,N'Córka',N'Handel',N'Zależna',100)");
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		var drvW = Pole<DataRowView>(f, "drvW");
+		T Wprowadzenie<T>(DefTypSprFin.WersjaSpr wersja, string pole, T jednostka, string metoda)
+		{
+			UstawPole(f, "_wersjaSpr", wersja);
+			UstawPole(f, pole, jednostka);
+			using (new Ui())
+				Assert.True((bool)Wywolaj(f, metoda));
+			return jednostka;
+		}
+		foreach (bool zagr in new[] { false, true })
+		{
+			drvW["ZagrKontynuacji"] = zagr;
+			string opis = zagr ? null : "Utrata głównego odbiorcy";
+			var mala = Wprowadzenie(DefTypSprFin.WersjaSpr.v1_3, "jednostkaMala", new XMLSprFinMala.JednostkaMala_1_3(), "ZapiszWprowadzenie2").WprowadzenieDoSprawozdaniaFinansowegoJednostkaMala.P_5;
+			Assert.Equal((zagr, opis), (mala.P_5B, mala.P_5C));
+			var mala20 = Wprowadzenie(DefTypSprFin.WersjaSpr.v2_0, "jednostkaMala", new XMLSprFinJM.TJednostkaMala(), "ZapiszWprowadzenie2").WprowadzenieDoSprawozdaniaFinansowegoJednostkaMala.P_5;
+			Assert.Equal((zagr ? 1 : 2, opis), (mala20.P_5B, mala20.P_5C));
+			var mikro = Wprowadzenie(DefTypSprFin.WersjaSpr.v1_3, "jednostkaMikro", new XMLSprFinMikro.JednostkaMikro_1_3(), "ZapiszWprowadzenie3").InformacjeOgolneJednostkaMikro.P_5;
+			Assert.Equal((zagr, opis), (mikro.P_5B, mikro.P_5C));
+			var mikro20 = Wprowadzenie(DefTypSprFin.WersjaSpr.v2_0, "jednostkaMikro", new XMLSprFinJMik.TJednostkaMikro(), "ZapiszWprowadzenie3").InformacjeOgolneJednostkaMikro.P_5;
+			Assert.Equal((zagr ? 1 : 2, opis), (mikro20.P_5B, mikro20.P_5C));
+			var sk = Wprowadzenie(DefTypSprFin.WersjaSpr.v1_3, "skonsolidowanaJednostkaInna", new XMLSprFinSk.SkonsolidowanaJednostkaInna_1_3(), "ZapiszWprowadzenie5").WprowadzenieDoSprawozdaniaFinansowego.P_9;
+			Assert.Equal((zagr, opis), (sk.P_9B, sk.P_9C));
+			var emitent = Wprowadzenie(DefTypSprFin.WersjaSpr.v1_3, "jednostkaEmitent", new XMLSprFinEmitent.JednostkaEmitent(), "ZapiszWprowadzenie7").WprowadzenieDoSprawozdaniaFinansowego.P_5;
+			Assert.Equal((zagr, opis), (emitent.P_5B, emitent.P_5C));
+		}
+	}
+
 	// An account amount saved in the account list of a line (double click on a line with account terms) shows in that line's
 	// own grid: the nature-of-expense profit and loss (statement 3, seeded) and the indirect cash flow (statement 4).
 	[Fact]
