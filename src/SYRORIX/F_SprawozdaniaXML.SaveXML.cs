@@ -1426,10 +1426,11 @@ namespace SYRORIX
                 }
 
                 // zapis metryki
-                if (xNIP.Checked && _TypSpr == TypSpraw.Inna)
+                if (xNIP.Checked && _TypSpr == TypSpraw.Inna && _wersjaSpr != DefTypSprFin.WersjaSpr.v2_0)
                 {
                     // Metadata is offered only for Inna statements saved in folder mode, because
                     // only there do the statement and metadata share a folder with fixed names.
+                    // It describes the 1.2 and 1.3 schemas only: a 2.0 document gets none.
                     if (MessageBox.Show("Zapisać metrykę na potrzeby programu MF", "Uwaga", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         SprFinMetrics.Metryka _metryka = new SprFinMetrics.Metryka();

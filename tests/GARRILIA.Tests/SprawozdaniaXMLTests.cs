@@ -323,6 +323,31 @@ public class SprawozdaniaXMLTests : IDisposable
 		Assert.Null(Pole<object>(f, "jednostkaInna"));
 	}
 
+	// A basic entity's statement of 2026 (schema 2.0) saved in folder mode (xNIP): the folder is chosen, the file written and
+	// validation declined; the MF metadata, which names only the 1.2 and 1.3 schemas, is not offered.
+	[Fact]
+	public void A_2_0_statement_saved_to_a_folder_is_written_without_offering_the_1_x_metadata()
+	{
+		TestDatabase.Open();
+		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO fksSprFin (JK,RokObr,PodlegaBadaniu,Zatrudnienie,DaneL,KontynuacjaD,ZagrKontynuacji,PolSp,WynFin,ZasadyRach,MetodyWyc,Sposob)
+			VALUES (1,'2026',0,12,0,1,1,0,N'w',N'z',N'm',N's')");
+		CommonInfo.ExecuteNonQuerySQL("UPDATE fksJednKalk SET FormaPrawnaSFin='117' WHERE JK=1");
+		string folder = Path.Combine(Path.GetTempPath(), "sprawozdanie-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		using var f = OtworzNa(new DateTime(2026, 12, 31), "2025/12");
+		Pole<RadioButton>(f, "xNIP").Checked = true;
+		Pole<CheckBox>(f, "chbBilans").Checked = true;
+		// The function's activation window is closed with OK, which carries on; then the folder, and no validation.
+		using (new Ui(Ui.Reply(DialogResult.OK),
+			d => { ((FolderBrowserDialog)Ui.Field<CommonDialog>(d, "owner")).SelectedPath = folder; d.DialogResult = DialogResult.OK; },
+			Ui.Reply(DialogResult.No)))
+			Wywolaj(f, "SaveXML", false);
+		Assert.Equal(DefTypSprFin.WersjaSpr.v2_0, Pole<DefTypSprFin.WersjaSpr>(f, "_wersjaSpr"));
+		Assert.True(File.Exists(Path.Combine(folder, "eSPR_sprawozdanie.xml")));
+		Assert.False(File.Exists(Path.Combine(folder, "eSPR_metrics.xml")));
+		Directory.Delete(folder, true);
+	}
+
 	[Fact]
 	public void User_item_and_consolidated_unit_are_added_through_their_editors_and_read_again()
 	{
