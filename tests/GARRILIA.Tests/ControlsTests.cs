@@ -5,31 +5,26 @@ namespace GARRILIA.Tests;
 /// <summary>The program's own controls (norneVia), on a form of their own.</summary>
 public class ControlsTests
 {
-	// A KeyPress handler that refuses digits drops them; the letters typed are upper-cased as the combo's casing asks.
-	[Fact]
-	public void ComboBox_a_character_its_KeyPress_handler_refuses_is_not_typed()
+	/// <summary>Types "ab12" into the box, on a form of its own, with a KeyPress handler that refuses digits; its text.</summary>
+	static string TypedWithDigitsRefused(Control box)
 	{
 		using var f = new Form();
-		var cb = new gnComboBoxCtrl { CharacterCasing = gnComboBoxCtrl.CharactersCasing.Upper };
-		f.Controls.Add(cb);
+		f.Controls.Add(box);
 		f.Show();
-		cb.KeyPress += (s, e) => e.Handled = char.IsDigit(e.KeyChar);
-		Ui.Type(cb, "ab12");
-		Assert.Equal("AB", cb.Text);
+		box.KeyPress += (s, e) => e.Handled = char.IsDigit(e.KeyChar);
+		Ui.Type(box, "ab12");
+		return box.Text;
 	}
+
+	// A KeyPress handler that refuses digits drops them; the letters typed are upper-cased as the combo's casing asks.
+	[Fact]
+	public void ComboBox_a_character_its_KeyPress_handler_refuses_is_not_typed() =>
+		Assert.Equal("AB", TypedWithDigitsRefused(new gnComboBoxCtrl { CharacterCasing = gnComboBoxCtrl.CharactersCasing.Upper }));
 
 	// The same for the text box, in its every-character mode.
 	[Fact]
-	public void TextBox_a_character_its_KeyPress_handler_refuses_is_not_typed()
-	{
-		using var f = new Form();
-		var tb = new gnTextBoxCtrl();
-		f.Controls.Add(tb);
-		f.Show();
-		tb.KeyPress += (s, e) => e.Handled = char.IsDigit(e.KeyChar);
-		Ui.Type(tb, "ab12");
-		Assert.Equal("ab", tb.Text);
-	}
+	public void TextBox_a_character_its_KeyPress_handler_refuses_is_not_typed() =>
+		Assert.Equal("ab", TypedWithDigitsRefused(new gnTextBoxCtrl()));
 
 	// A progress cell bound to a decimal column (its value not an int) opens no window as the grid is drawn; the cell gets
 	// its background.

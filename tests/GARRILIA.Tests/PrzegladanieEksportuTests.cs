@@ -87,12 +87,16 @@ public class PrzegladanieEksportuTests : BrowserTests
 	/// <summary>Generates the OBROT file of January 2026 of warehouse 1 through the browser's "new JPK".</summary>
 	private XmlDocument NowyJPK(F_PrzegladanieEksportu browser)
 	{
+		// What Generuj throws closes the window (it would hang the modal loop) and fails the test.
+		Exception blad = null;
 		Polecenie(() => Klik(browser, "btnNowy"), f =>
 		{
 			if (f is not F_JPK_OBROT) { f.Close(); return; }
 			Okres(f, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
-			Pole<Button>(f, "btnGeneruj").PerformClick();
+			try { Pole<Button>(f, "btnGeneruj").PerformClick(); }
+			catch (Exception e) { blad = e; f.Close(); }
 		});
+		Assert.Null(blad);
 		Assert.Empty(komunikaty);
 		var xml = new XmlDocument();
 		xml.LoadXml((string)CommonInfo.ReturnSingleValueFromSQL("SELECT Zawartosc FROM tblDeklaracje WHERE ID=" + browser.CurrID));
@@ -304,19 +308,7 @@ public class PrzegladanieEksportuTests : BrowserTests
 	{
 		CommonInfo.ExecuteNonQuerySQL(@"INSERT INTO tblDokMag (Nr_Mag, KodDok, DataWystawienia, NrDokum, IDOdbiorcy)
 			VALUES (1, 3, '20260120', 'RW/2/2026', NULL), (1, 2, '20260121', 'WZ/2/2026', NULL)");
-		var browser = Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG);
-		Exception blad = null;
-		Polecenie(() => Klik(browser, "btnNowy"), f =>
-		{
-			if (f is not F_JPK_OBROT) { f.Close(); return; }
-			Okres(f, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
-			try { Pole<Button>(f, "btnGeneruj").PerformClick(); }
-			catch (Exception e) { blad = e; f.Close(); }
-		});
-		Assert.Null(blad);
-		Assert.Empty(komunikaty);
-		var xml = new XmlDocument();
-		xml.LoadXml((string)CommonInfo.ReturnSingleValueFromSQL("SELECT Zawartosc FROM tblDeklaracje WHERE ID=" + browser.CurrID));
+		var xml = NowyJPK(Otworz(P88Modules.OBROT, P88TypDok.JPK, P88TypJPK.MAG));
 
 		Assert.Equal(("2", "2"), (Tekst(xml, "LiczbaRW"), Tekst(xml, "LiczbaWZ")));
 		var rw = xml.SelectSingleNode("//*[local-name()='RWWartosc'][*[local-name()='NumerRW']='RW/2/2026']");
